@@ -1,0 +1,91 @@
+using Microsoft.VisualC;
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime;
+using std;
+
+namespace HADS
+{
+    public abstract partial class HardwareManagerWrapper : IDisposable
+    {
+        /// <summary>
+        /// The native manager is static and therefore shared by every instance. Disposing any one
+        /// instance releases it for all of them.
+        /// </summary>
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            {
+                if (disposing)
+                {
+                    // Release happens only on explicit dispose. Without a finalizer path, an
+                    // undisposed wrapper keeps the native manager alive.
+                    this.ReleaseHardwareManager();
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+
+        /// <summary>
+        /// Returns IntPtr.Zero when no device extension matches deviceName and suffix, so callers
+        /// must test for zero.
+        /// </summary>
+        public static unsafe IntPtr GetDeviceExtensionPointer(string deviceName, string suffix)
+        {
+            HwMgr.DeviceInfo* devInfo = GetDeviceExtensionInfo(deviceName, suffix);
+                                                                  
+            if ( devInfo != null)
+            {
+                return (IntPtr)devInfo; 
+            }
+
+            return IntPtr.Zero;
+        }
+
+        private unsafe void ReleaseHardwareManager()
+        {
+            if(m_HardwareManager!=null)
+            {
+               HwMgr.HardwareManager* tmpVar0 = m_HardwareManager;
+               {
+                  if (tmpVar0 != null)
+                  {
+                     // peb runs before delete, so native teardown sees a live object. Clearing the
+                     // field afterwards makes a second release a no-op.
+                     Module1.peb(tmpVar0);
+                     Module1.delete(tmpVar0);
+                  }
+               }
+
+               m_HardwareManager = (HwMgr.HardwareManager*)null;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public static unsafe bool AbortIo()
+        {
+            // With no manager, there is no I/O to abort, and the call reports success.
+            bool status = true; 
+            if(m_HardwareManager!=null)
+            {
+                status = Module1.pes(m_HardwareManager); 
+            }
+            return status; 
+        }
+
+        public static void SetDebugLevel(int dbgLevel)
+        {
+            Module1.debugLevel = dbgLevel;
+        }
+
+
+        private static unsafe HwMgr.HardwareManager* m_HardwareManager = null;
+    }
+
+
+}

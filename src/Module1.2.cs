@@ -1,0 +1,1363 @@
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+    /// <summary>
+    /// Runs phk on the slot only when _Ptr is non-null. If phk throws, the finally block deletes
+    /// the slot; on a normal return the guard is dismissed and the slot is kept.
+    /// </summary>
+    internal static unsafe void InvokeWithCleanupGuard(std.NativeValueFive* a, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
+    {
+        var scopeExit_Val = _Ptr;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            // A null slot has nothing to fill, so the guard is dismissed before returning and
+            // nothing is deleted.
+            if (_Ptr == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            phk(_Ptr, _Val);
+            // Dismissal comes after phk on purpose: the slot is freed only when phk has thrown.
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            // Reached with the flag still false only when phk threw, so the partly built slot is
+            // released while the exception continues upward.
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit_Val, _Ptr);
+            }
+        }
+    }
+
+    internal static unsafe HwMgr.EeHeaderAccessInfo* ReturnAccessInfoPointer(HwMgr.EeHeaderAccessInfo* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void NoOpBoolStruct(std._Bool_struct* a)
+    {
+        // intentionally empty
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreCharPointeeEqual(sbyte* _Left, sbyte* _Right)
+    {
+        return *_Left == *_Right ? 1 != 0 : 0 != 0;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ArePointeeIntEqual(int* _Left, int* _Right)
+    {
+        return *_Left == *_Right ? 1 != 0 : 0 != 0;
+    }
+
+    internal static int ReturnMinusOne()
+    {
+        // Bitwise NOT of zero sets every bit, which as an int is -1.
+        return ~0;
+    }
+
+    /// <summary>
+    /// Clears every bit in the 0xE00 mask and then sets 0x200, so exactly one bit of that group
+    /// stays set.
+    /// </summary>
+    internal static unsafe std.ios_base* SetIosHexFlags(std.ios_base* _Iosbase)
+    {
+        // The mask is cleared before the value is written, so bits from an earlier setting inside
+        // 0xE00 cannot remain.
+        web(_Iosbase, 0x200, 0xE00);
+        return _Iosbase;
+    }
+
+    /// <summary>
+    /// Same pattern as above with the 0x1C0 mask and value 0x80; bits outside the mask are left as
+    /// they were.
+    /// </summary>
+    internal static unsafe std.ios_base* SetIosDecFlags(std.ios_base* _Iosbase)
+    {
+        web(_Iosbase, 0x80, 0x1C0);
+        return _Iosbase;
+    }
+
+    internal static unsafe std.ByteBuffer* ConcatStringPointers(std.ByteBuffer* a, std.ByteBuffer* _Right)
+    {
+        return ybs(a, _Right);
+    }
+
+    /// <summary>
+    /// Maps the caller's mode bits to a different bit layout. Bits 1 and 2 work inversely (clear
+    /// in, set out); bits 8 and 4 work directly. Mode 0 gives 0x06, mode 3 gives 0, and mode 15
+    /// gives 0x18.
+    /// </summary>
+    internal static unsafe int BuildOpenModeFlags(std.NativeOpenModeFlags* a, int _Mode)
+    {
+        int _Bits = 0;
+        // Starts from 0x04 only when mode bit 1 is clear; otherwise it starts from 0.
+        _Bits = (_Mode & 1) != 0 ? _Bits : 0x04;
+        if ((_Mode & 2) == 0)
+        {
+            _Bits |= 0x02;
+        }
+
+        if ((_Mode & 8) != 0)
+        {
+            _Bits |= 0x08;
+        }
+
+        // Input bit 4 becomes output 0x10, not 0x04; 0x04 already stands for "bit 1 clear".
+        if ((_Mode & 4) != 0)
+        {
+            _Bits |= 0x10;
+        }
+
+        return _Bits;
+    }
+
+    internal static unsafe std.NativeCharBuffer* AssignCharAtPointer(std.NativeCharBuffer* a, sbyte _Ch)
+    {
+        *(sbyte*)a = _Ch;
+        return a;
+    }
+
+    internal static unsafe std.NativeValueOne* ReturnIteratorPointer(std.NativeValueOne* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.ByteBuffer* ReturnStringPointer(std.ByteBuffer* _Arg)
+    {
+        return _Arg;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ReturnFalseEqualityChar(std.NativeValueOne* _Left, std.NativeValueOne* _Right)
+    {
+        return false;
+    }
+
+    internal static unsafe std.NativeCharBuffer* AssignCharAtPointerAlt(std.NativeCharBuffer* a, sbyte _Ch)
+    {
+        *(sbyte*)a = _Ch;
+        return a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ReturnTrueEquality(std.NativeValueOne* a, std.NativeValueOne* b)
+    {
+        return true;
+    }
+
+    internal static unsafe void ThrowLogicErrorBase(std.logic_error* a)
+    {
+        wdw((std.exception*)a);
+    }
+
+    internal static unsafe void ThrowInvalidArgumentBase(std.invalid_argument* a)
+    {
+        wdw((std.exception*)a);
+    }
+
+    internal static unsafe void EnterCriticalSectionLock(HwMgr.CritSecLock* a)
+    {
+        EnterCriticalSection((_RTL_CRITICAL_SECTION*)a);
+    }
+
+    internal static unsafe void LeaveCriticalSectionLock(HwMgr.CritSecLock* a)
+    {
+        LeaveCriticalSection((_RTL_CRITICAL_SECTION*)a);
+    }
+
+    /// <summary>
+    /// The lock pointer is stored before the section is entered, so the release below always leaves
+    /// the same section that was entered. The scoped object must not be moved or reused before it
+    /// is released.
+    /// </summary>
+    internal static unsafe HwMgr.CritSecScopedLock* AcquireScopedCriticalSection(HwMgr.CritSecScopedLock* a, HwMgr.CritSecLock* plock)
+    {
+        *(HwMgr.CritSecLock**)a = plock;
+        // Blocks until the section is free. A thread that already owns it enters again, and every
+        // enter needs a matching leave.
+        EnterCriticalSection((_RTL_CRITICAL_SECTION*)plock);
+        return a;
+    }
+
+    /// <summary>
+    /// Leaves through the pointer stored at acquire time; calling this without a matching acquire
+    /// leaves a section the thread does not hold.
+    /// </summary>
+    internal static unsafe void ReleaseScopedCriticalSection(HwMgr.CritSecScopedLock* a)
+    {
+        LeaveCriticalSection(*(_RTL_CRITICAL_SECTION**)a);
+    }
+
+    internal static unsafe void SetLatchState(HwMgr.Latch* a, [MarshalAs(UnmanagedType.U1)] bool b)
+    {
+        // intentionally empty
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ReturnFalseLatch(HwMgr.Latch* a)
+    {
+        return false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ReturnTrueLatchBase(HwMgr.LatchBase* a)
+    {
+        return true;
+    }
+
+    /// <summary>
+    /// Copies the whole of excpMsg into cfm, from offset 0 with the maximum count, which covers the
+    /// string to its end. It then clears cfn.
+    /// </summary>
+    internal static unsafe void ReleaseExceptionMessage(std.ByteBuffer* excpMsg)
+    {
+        osw(cfm, excpMsg, 0ul, ulong.MaxValue);
+        cfn = false;
+    }
+
+    /// <summary>
+    /// Only the low byte of the int is kept; 0x141, for example, becomes 0x41.
+    /// </summary>
+    internal static unsafe sbyte ReadSByteFromPointer(int* _Meta)
+    {
+        return (sbyte)*_Meta;
+    }
+
+    /// <summary>
+    /// An id packs a 5-bit low field under an 11-bit high field. The shift drops the low 5 bits:
+    /// 0x0065 (101) gives 3.
+    /// </summary>
+    internal static ushort ExtractIdUpperBits(ushort idVal)
+    {
+        return (ushort)((uint)idVal >> 5);
+    }
+
+    /// <summary>
+    /// Keeps only the low 5 bits (values 0 to 31): 0x0065 gives 5.
+    /// </summary>
+    internal static ushort ExtractIdLowerBits(ushort idVal)
+    {
+        return (ushort)(idVal & 0b000000000011111);
+    }
+
+    /// <summary>
+    /// Puts idVal into bits 5 to 15 and keeps the target's low 5 bits. Any idVal bits above bit 10
+    /// are shifted out. With target 0x001F and id 3 the result is 0x007F.
+    /// </summary>
+    internal static unsafe void WriteIdToTargetBits(ushort idVal, ushort* trgt)
+    {
+        *trgt = (ushort)((idVal << 5) | (*trgt & 0b000000000011111));
+    }
+
+    /// <summary>
+    /// A masked merge: the low 5 bits come from idVal and bits 5 to 15 stay as the target's. With
+    /// target 0x00FF and id 0x0003 the result is 0x00E3.
+    /// </summary>
+    internal static unsafe void XorIdIntoTargetBits(ushort idVal, ushort* trgt)
+    {
+        *trgt = (ushort)(((*trgt ^ idVal) & 0b000000000011111) ^ *trgt);
+    }
+
+    internal static unsafe std.NativeInputStream* AppendSByteToStream(std.NativeInputStream* _Istr, sbyte* _Ch)
+    {
+        return ybz(_Istr, _Ch);
+    }
+
+    internal static unsafe std.NativeInputStream* AppendByteToStream(std.NativeInputStream* _Istr, byte* _Ch)
+    {
+        return ybz(_Istr, (sbyte*)_Ch);
+    }
+
+    /// <summary>
+    /// The byte is reinterpreted as sbyte, so values 0x80 and above pass through as negative chars
+    /// with the same bit pattern.
+    /// </summary>
+    internal static unsafe std.NativeOutputStream* AppendByteToOutStream(std.NativeOutputStream* _Ostr, byte _Ch)
+    {
+        return piy(_Ostr, (sbyte)_Ch);
+    }
+
+    internal static unsafe std.NativeInputStream* ReturnStreamPointer(std.NativeInputStream* _Arg)
+    {
+        return _Arg;
+    }
+
+    /// <summary>
+    /// Offset 0 with the maximum count asks for all of _Right.
+    /// </summary>
+    internal static unsafe std.ByteBuffer* ConcatStringRange(std.ByteBuffer* a, std.ByteBuffer* _Right)
+    {
+        return pnr(a, _Right, 0ul, ulong.MaxValue);
+    }
+
+    internal static unsafe void NoOpDeviceInfo(HwMgr.DeviceInfo* a)
+    {
+    }
+
+    /// <summary>
+    /// An iterator here is one 8-byte pointer. It starts at the first 8 bytes of the block, which
+    /// hold the element array's start.
+    /// </summary>
+    internal static unsafe std.NativeIteratorA* GetVectorBegin(std.EntryBlock32* a, std.NativeIteratorA* b)
+    {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe std.NativeIteratorB* GetVectorBegin(std.EntryBlock32* a, std.NativeIteratorB* b)
+    {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe void NoOpOperationPointer(std.NativeOperationPointer* a)
+    {
+    }
+
+    /// <summary>
+    /// ulong.MaxValue divided by the 40-byte element size, truncated: 18446744073709551615 / 40 =
+    /// 461168601842738790. A count above this would overflow the byte size.
+    /// </summary>
+    internal static unsafe ulong ReturnMaxElementCount(std.EntryBlock32* a)
+    {
+        return 461168601842738790UL;
+    }
+
+    /// <summary>
+    /// The element count is ignored; the whole block is freed in one delete.
+    /// </summary>
+    internal static unsafe void ReleaseBufferPointer(std.NativeValueThree* a, std.ByteBuffer* _Ptr, ulong _)
+    {
+        delete(_Ptr);
+    }
+
+    internal static unsafe std.NativeIteratorB* AssignContainerIteratorA(std.NativeIteratorB* a, std.ByteBuffer* _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreIteratorsNotEqual(std.NativeIteratorB* a, std.NativeIteratorB* _Right)
+    {
+        // Iterators are compared by address alone, so they are equal only when they point at the
+        // same element.
+        return *(long*)a != *(long*)_Right;
+    }
+
+    internal static unsafe std.NativeIteratorA* AssignContainerIteratorB(std.NativeIteratorA* a, std.ByteBuffer* _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreIteratorsEqual(std.NativeIteratorB* a, std.NativeIteratorB* _Right)
+    {
+        return *(long*)a == *(long*)_Right;
+    }
+
+    internal static unsafe void NoOpIteratorPair(std.NativeIteratorB* a, std.NativeIteratorB* b)
+    {
+    }
+
+    /// <summary>
+    /// The nonscalar tag selects the element-by-element copy in ppj rather than a raw memory copy,
+    /// since 40-byte elements are not plain pointers.
+    /// </summary>
+    internal static unsafe std.ByteBuffer* CopyRangeToDestination(std.NativeIteratorB _First, std.NativeIteratorB _Last, std.ByteBuffer* _Dest, std.NativeValueThree* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _t = default;
+        return ppj(_First, _Last, _Dest, _Al, _t);
+    }
+
+    internal static unsafe std.ByteBuffer* ReturnBytePointer(std.ByteBuffer* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ReturnNonscalarTagFromPair(std.ByteBuffer* a, std.ByteBuffer* b)
+    {
+        std._Nonscalar_ptr_iterator_tag _In = default;
+        return _In;
+    }
+
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ReturnNonscalarTagFromIterator(std.NativeIteratorB* a, std.ByteBuffer** b)
+    {
+        std._Nonscalar_ptr_iterator_tag _In = default;
+        return _In;
+    }
+
+    internal static unsafe std.ByteBuffer* ReturnBytePointerAlt(std.ByteBuffer* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.ByteBuffer* DereferenceBytePointer(std.NativeIteratorB* a)
+    {
+        // Returns the element address the iterator holds; no bounds check is done, so an end
+        // iterator must not be dereferenced.
+        return (std.ByteBuffer*)*(long*)a;
+    }
+
+    /// <summary>
+    /// Steps one whole element, 40 bytes, so the iterator stays aligned with the element array.
+    /// </summary>
+    internal static unsafe std.NativeIteratorB* AdvanceIteratorBy40(std.NativeIteratorB* a)
+    {
+        *(long*)a = *(long*)a + 40L;
+        return a;
+    }
+
+    internal static unsafe int ReturnOneHandle(HwMgr.AddressHandle* a)
+    {
+        return 1;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool ReturnFalseHandle(HwMgr.AddressHandle* a)
+    {
+        return false;
+    }
+
+    /// <summary>
+    /// Always runs the cleanup; bit 0 of b decides whether the memory is also freed. The same
+    /// pointer is returned either way.
+    /// </summary>
+    internal static unsafe void* DisposeUsbScanner(HwMgr.UsbScanner* a, uint b)
+    {
+        qkg(a);
+        // Only bit 0 is tested. With b = 0 the object is cleaned up in place and its storage is
+        // left to the caller.
+        if ((b & 1) != 0)
+        {
+            delete(a);
+        }
+
+        return a;
+    }
+
+    internal static unsafe void* DisposeDeviceString(HwMgr.DeviceString* a, uint b)
+    {
+        pql(a);
+        if ((b & 1) != 0)
+        {
+            delete(a);
+        }
+
+        return a;
+    }
+
+    internal static unsafe void* DisposePciDeviceString(HwMgr.PciDeviceString* a, uint b)
+    {
+        qnz(a);
+        if ((b & 1) != 0)
+        {
+            delete(a);
+        }
+
+        return a;
+    }
+
+    /// <summary>
+    /// Element address = array start + _Pos * 40. Position 3 lands 120 bytes in. _Pos is not
+    /// checked against the size.
+    /// </summary>
+    internal static unsafe std.ByteBuffer* OffsetBy40Bytes(std.EntryBlock32* a, ulong _Pos)
+    {
+        return (std.ByteBuffer*)((long)(_Pos * 40ul) + *(long*)a);
+    }
+
+    internal static unsafe HwMgr.SerialDeviceInfo** OffsetBy8BytesSerial(std.OverlayBlock32* a, ulong _Pos)
+    {
+        // Pointer-sized slots: position 3 is 24 bytes from the start of the array.
+        return (HwMgr.SerialDeviceInfo**)((long)(_Pos * 8ul) + *(long*)a);
+    }
+
+    internal static unsafe std.NativeBuilderIterator* CopyLongToOxIterator(std.OwnerBlock32* a, std.NativeBuilderIterator* b)
+    {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe HwMgr.DeviceBuilder** OffsetBy8BytesBuilder(std.OwnerBlock32* a, ulong _Pos)
+    {
+        return (HwMgr.DeviceBuilder**)((long)(_Pos * 8ul) + *(long*)a);
+    }
+
+    internal static unsafe HwMgr.PciDeviceInfo** OffsetBy8BytesPciInfo(std.OutputBlock32* a, ulong _Pos)
+    {
+        return (HwMgr.PciDeviceInfo**)((long)(_Pos * 8ul) + *(long*)a);
+    }
+
+    internal static unsafe std.NativeStringOperand* AssignHandleOperator(std.NativeStringOperand* a, std.NativeStringOperand* _Right)
+    {
+        owg((std.NativeStringBase*)a, (std.NativeStringBase*)_Right);
+        return a;
+    }
+
+    internal static unsafe HwMgr.IviDeviceInfo** OffsetBy8BytesIvi(std.OffsetBlock32* a, ulong _Pos)
+    {
+        return (HwMgr.IviDeviceInfo**)((long)(_Pos * 8ul) + *(long*)a);
+    }
+
+    internal static unsafe std.NativePbIterator* CopyLongToPbIterator(std.PathBlock32* a, std.NativePbIterator* b)
+    {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe HwMgr.DeviceBuilder** DereferenceOxIterator(std.NativeBuilderIterator* a)
+    {
+        return (HwMgr.DeviceBuilder**)*(long*)a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreOtIteratorsNotEqual(std.NativeOtIterator* a, std.NativeOtIterator* _Right)
+    {
+        return *(long*)a != *(long*)_Right;
+    }
+
+    internal static unsafe std.NativeBuilderIterator* DereferencePbIterator(std.NativePbIterator* a)
+    {
+        return (std.NativeBuilderIterator*)*(long*)a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreIteratorsNotEqualPc(std.NativePcIterator* a, std.NativePcIterator* _Right)
+    {
+        return *(long*)a != *(long*)_Right;
+    }
+
+    internal static unsafe void NoOpAddressRange(std.StateBlock32* a, HwMgr.Address** b, HwMgr.Address** i)
+    {
+    }
+
+    internal static unsafe void NoOpDeviceBuilderRange(std.OwnerBlock32* a, HwMgr.DeviceBuilder** _First, HwMgr.DeviceBuilder** _Last)
+    {
+    }
+
+    internal static unsafe void NoOpDeviceBuilderPair(std.OwnerBlock32* a, HwMgr.DeviceBuilder** b, HwMgr.DeviceBuilder** i)
+    {
+    }
+
+    internal static unsafe void NoOpPlIterator(std.NativePlIterator* a)
+    {
+    }
+
+    internal static unsafe std.NativeStructThree* ReturnStructThree(std.NativeStructThree* a)
+    {
+        return a;
+    }
+
+    internal static unsafe std.NativeStructThree* ReturnStructThree(std.NativeStructThree* a, std.NativeStructThree* b)
+    {
+        return a;
+    }
+
+    internal static unsafe void NoOpPmIterator(std.NativePmIterator* a)
+    {
+    }
+
+    internal static unsafe std.NativeStructFour* ReturnStructFour(std.NativeStructFour* a)
+    {
+        return a;
+    }
+
+    internal static unsafe std.NativeStructFour* ReturnStructFour(std.NativeStructFour* a, std.NativeStructFour* b)
+    {
+        return a;
+    }
+
+    internal static unsafe void NoOpPnIterator(std.NativePnIterator* a)
+    {
+    }
+
+    internal static unsafe std.NativeStructFive* ReturnStructFive(std.NativeStructFive* a)
+    {
+        return a;
+    }
+
+    internal static unsafe std.NativeStructFive* ReturnStructFive(std.NativeStructFive* a, std.NativeStructFive* b)
+    {
+        return a;
+    }
+
+    internal static unsafe void NoOpPaRange(std.PathBlock32* a, std.NativeBuilderIterator* b, std.NativeBuilderIterator* i)
+    {
+    }
+
+    internal static unsafe void NoOpPoIterator(std.NativePoIterator* a)
+    {
+        // intentionally empty
+    }
+
+    internal static unsafe std.NativeStructSix* ReturnStructSix(std.NativeStructSix* a)
+    {
+        return a;
+    }
+
+    internal static unsafe std.NativeStructSix* ReturnStructSix(std.NativeStructSix* a, std.NativeStructSix* b)
+    {
+        return a;
+    }
+
+    internal static unsafe std.NativeBuilderIterator* AssignOxFromBuilder(std.NativeBuilderIterator* a, HwMgr.DeviceBuilder** _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    internal static unsafe std.NativeBuilderIterator* AdvanceOxByEight(std.NativeBuilderIterator* a)
+    {
+        *(long*)a = *(long*)a + 8L;
+        return a;
+    }
+
+    internal static unsafe HwMgr.DeviceBuilder** DereferenceOtIterator(std.NativeOtIterator* a)
+    {
+        return (HwMgr.DeviceBuilder**)*(long*)a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreOtIteratorsEqual(std.NativeOtIterator* a, std.NativeOtIterator* _Right)
+    {
+        return *(long*)a == *(long*)_Right;
+    }
+
+    internal static unsafe std.NativePbIterator* AssignPbFromOx(std.NativePbIterator* a, std.NativeBuilderIterator* _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    internal static unsafe std.NativePbIterator* AdvancePbByEight(std.NativePbIterator* a)
+    {
+        *(long*)a = *(long*)a + 8L;
+        return a;
+    }
+
+    internal static unsafe std.NativeBuilderIterator* DereferencePcIterator(std.NativePcIterator* a)
+    {
+        return (std.NativeBuilderIterator*)*(long*)a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreIteratorsEqualPc(std.NativePcIterator* a, std.NativePcIterator* _Right)
+    {
+        return *(long*)a == *(long*)_Right;
+    }
+
+    internal static unsafe ulong ReturnMaxKfCount(std.StateBlock32* a)
+    {
+        // ulong.MaxValue / 8 = 2305843009213693951 (2^61 - 1), the largest count of 8-byte
+        // pointers whose byte size still fits in 64 bits.
+        return 2305843009213693951UL;
+    }
+
+    internal static unsafe ulong ReturnMaxOwCount(std.OwnerBlock32* a)
+    {
+        return 2305843009213693951UL;
+    }
+
+    internal static unsafe void ReleasePdBuffer(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr, ulong _)
+    {
+        delete(_Ptr);
+    }
+
+    internal static unsafe void NoOpOyRange(std.OutputBlock32* a, HwMgr.PciDeviceInfo** _First, HwMgr.PciDeviceInfo** _Last)
+    {
+    }
+
+    internal static unsafe void ReleasePfBuffer(std.NativeStructFour* a, HwMgr.PciDeviceInfo** _Ptr, ulong _)
+    {
+        delete(_Ptr);
+    }
+
+    internal static unsafe std.NativeStringResult* ReturnHbIterator(std.NativeStringBase* a, std.NativeStringResult* b)
+    {
+        return b;
+    }
+
+    internal static unsafe void NoOpOzRange(std.OffsetBlock32* a, HwMgr.IviDeviceInfo** _First, HwMgr.IviDeviceInfo** _Last)
+    {
+    }
+
+    internal static unsafe void ReleasePhBuffer(std.NativeStructFive* a, HwMgr.IviDeviceInfo** _Ptr, ulong _)
+    {
+        delete(_Ptr);
+    }
+
+    internal static unsafe ulong ReturnMaxPaCount(std.PathBlock32* a)
+    {
+        return 2305843009213693951UL;
+    }
+
+    internal static unsafe void NoOpPaRangeAlt(std.PathBlock32* a, std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last)
+    {
+    }
+
+    internal static unsafe void ReleasePjBuffer(std.NativeStructSix* a, std.NativeBuilderIterator* _Ptr, ulong _)
+    {
+        delete(_Ptr);
+    }
+
+    /// <summary>
+    /// Moves back _Off slots: _Off = 2 subtracts 16 bytes. A negative _Off moves forward.
+    /// </summary>
+    internal static unsafe std.NativeBuilderIterator* RetreatOxByEight(std.NativeBuilderIterator* a, long _Off)
+    {
+        *(long*)a = *(long*)a + _Off * -8L;
+        return a;
+    }
+
+    internal static unsafe std.NativeOtIterator* AssignOtFromBuilder(std.NativeOtIterator* a, HwMgr.DeviceBuilder** _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    internal static unsafe std.NativeOtIterator* AdvanceOtByEight(std.NativeOtIterator* a)
+    {
+        *(long*)a = *(long*)a + 8L;
+        return a;
+    }
+
+    internal static unsafe void NoOpOtPair(std.NativeOtIterator* a, std.NativeOtIterator* b)
+    {
+    }
+
+    internal static unsafe std.NativePcIterator* AssignPcFromOx(std.NativePcIterator* a, std.NativeBuilderIterator* _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    internal static unsafe std.NativePcIterator* AdvancePcByEight(std.NativePcIterator* a)
+    {
+        *(long*)a = *(long*)a + 8L;
+        return a;
+    }
+
+    internal static unsafe void NoOpPcPair(std.NativePcIterator* a, std.NativePcIterator* b)
+    {
+    }
+
+    internal static unsafe void NoOpKfAddressRange(std.StateBlock32* a, HwMgr.Address** _First, HwMgr.Address** _Last)
+    {
+    }
+
+    internal static unsafe void ReleaseKmAddressBuffer(std.NativeStructTwo* a, HwMgr.Address** _Ptr, ulong _)
+    {
+        delete(_Ptr);
+    }
+
+    internal static unsafe ulong ReturnMaxKmCount(std.NativeStructTwo* a)
+    {
+        return 2305843009213693951UL;
+    }
+
+    internal static unsafe ulong ReturnMaxPdCount(std.NativeStructThree* a)
+    {
+        return 2305843009213693951UL;
+    }
+
+    internal static unsafe ulong ReturnMaxPjCount(std.NativeStructSix* a)
+    {
+        return 2305843009213693951UL;
+    }
+
+    /// <summary>
+    /// Moves _Off pointer slots; _Off = 2 adds 16 bytes. The result is not checked against the
+    /// array end.
+    /// </summary>
+    internal static unsafe std.NativeBuilderIterator* OffsetOxByEight(std.NativeBuilderIterator* a, long _Off)
+    {
+        *(long*)a = *(long*)a + _Off * 8L;
+        return a;
+    }
+
+    internal static unsafe std.NativeOtIterator* OffsetOtByEight(std.NativeOtIterator* a, long _Off)
+    {
+        *(long*)a = *(long*)a + _Off * 8L;
+        return a;
+    }
+
+    internal static unsafe int ReturnOneForPp(HwMgr.FlagOne* a)
+    {
+        return 1;
+    }
+
+    internal static unsafe int ReturnTwoForPq(HwMgr.FlagTwo* a)
+    {
+        return 2;
+    }
+
+    internal static unsafe int ReturnFourForPr(HwMgr.FlagFour* a)
+    {
+        return 4;
+    }
+
+    internal static unsafe int ReturnEightForPs(HwMgr.FlagEight* a)
+    {
+        return 8;
+    }
+
+    internal static unsafe HwMgr.Address** ReturnAddressPointer(HwMgr.Address** _Val)
+    {
+        return _Val;
+    }
+
+    /// <summary>
+    /// Copies the pointer from _Src into the slot. The guard deletes the slot only if the copy
+    /// faults before dismissal.
+    /// </summary>
+    internal static unsafe void ConstructAddressAtPointer(std.NativeStructTwo* _Alval, HwMgr.Address** _Pdest, HwMgr.Address** _Src)
+    {
+        var scopeExit_Pdest = _Pdest;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            // A null destination means there is no slot to build, so nothing is written and
+            // nothing is deleted.
+            if (_Pdest == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Pdest = *_Src;
+            // Set only after the write has completed, so a normal return never triggers the
+            // delete.
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            // The flag is still false only when the copy above did not complete.
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit_Pdest, _Pdest);
+            }
+        }
+    }
+
+    internal static unsafe void ConstructAddressAtPointerAlt(std.NativeStructTwo* _Alval, HwMgr.Address** _Pdest, HwMgr.Address** _Src)
+    {
+        var _Pdest2 = _Pdest;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Pdest == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Pdest = *_Src;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(_Pdest2, _Pdest);
+            }
+        }
+    }
+
+    internal static unsafe HwMgr.DeviceBuilder** ReturnBuilderPointer(HwMgr.DeviceBuilder** _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void ConstructBuilderAtPointer(std.NativeStructThree* _Alval, HwMgr.DeviceBuilder** _Pdest, HwMgr.DeviceBuilder** _Src)
+    {
+        var scopeExit_Pdest = _Pdest;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Pdest == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Pdest = *_Src;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit_Pdest, _Pdest);
+            }
+        }
+    }
+
+    internal static unsafe void ConstructBuilderAtPointerAlt(std.NativeStructThree* _Alval, HwMgr.DeviceBuilder** _Pdest, HwMgr.DeviceBuilder** _Src)
+    {
+        var _Pdest2 = _Pdest;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Pdest == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Pdest = *_Src;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(_Pdest2, _Pdest);
+            }
+        }
+    }
+
+    internal static unsafe void NoOpBuilderDestroy(std.NativeStructThree* _Alval, HwMgr.DeviceBuilder** _Pdest)
+    {
+    }
+
+    internal static unsafe std.NativeBuilderIterator* ReturnOxPointer(std.NativeBuilderIterator* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe void DestroyBuilderRange(HwMgr.DeviceBuilder** _First, HwMgr.DeviceBuilder** _Last, std.NativeStructThree* _Al)
+    {
+    }
+
+    internal static unsafe void DestroyPciRange(HwMgr.PciDeviceInfo** _First, HwMgr.PciDeviceInfo** _Last, std.NativeStructFour* _Al)
+    {
+    }
+
+    internal static unsafe void DestroyIviRange(HwMgr.IviDeviceInfo** _First, HwMgr.IviDeviceInfo** _Last, std.NativeStructFive* _Al)
+    {
+    }
+
+    internal static unsafe void DestroyOxRange(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeStructSix* _Al)
+    {
+    }
+
+    internal static unsafe void DestroyAddressRange(HwMgr.Address** _First, HwMgr.Address** _Last, std.NativeStructTwo* _Al)
+    {
+    }
+
+    /// <summary>
+    /// Same guarded copy as the construct helpers: a null _Ptr is skipped, and the slot is deleted
+    /// only if the assignment does not complete.
+    /// </summary>
+    internal static unsafe void AssignAddressAtPointer(std.NativeStructTwo* a, HwMgr.Address** _Ptr, HwMgr.Address** _Val)
+    {
+        var scopeExit__Ptr = _Ptr;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Ptr = *_Val;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit__Ptr, _Ptr);
+            }
+        }
+    }
+
+    internal static unsafe void AssignBuilderAtPointer(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr, HwMgr.DeviceBuilder** _Val)
+    {
+        var scopeExit__Ptr = _Ptr;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Ptr = *_Val;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit__Ptr, _Ptr);
+            }
+        }
+    }
+
+    internal static unsafe void NoOpBuilderDestroyAlt(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr)
+    {
+    }
+
+    internal static unsafe HwMgr.Address** ReturnAddressArg(HwMgr.Address** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void AssignAddressAtPointerAlt(std.NativeStructTwo* a, HwMgr.Address** _Ptr, HwMgr.Address** _Val)
+    {
+        var scopeExit__Ptr = _Ptr;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Ptr = *_Val;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit__Ptr, _Ptr);
+            }
+        }
+    }
+
+    internal static unsafe HwMgr.Address** ReturnAddressArgAlt(HwMgr.Address** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe HwMgr.DeviceBuilder** ReturnBuilderArg(HwMgr.DeviceBuilder** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void AssignBuilderAtPointerAlt(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr, HwMgr.DeviceBuilder** _Val)
+    {
+        var scopeExit__Ptr = _Ptr;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Ptr = *_Val;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit__Ptr, _Ptr);
+            }
+        }
+    }
+
+    internal static unsafe HwMgr.DeviceBuilder** ReturnBuilderArgAlt(HwMgr.DeviceBuilder** _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std._Scalar_ptr_iterator_tag ReturnScalarTagForBuilder(HwMgr.DeviceBuilder** a, HwMgr.DeviceBuilder** b)
+    {
+        std._Scalar_ptr_iterator_tag _In = default;
+        return _In;
+    }
+
+    internal static unsafe std.NativeBuilderIterator* ReturnOxArg(std.NativeBuilderIterator* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.NativeBuilderIterator* ReturnOxArgAlt(std.NativeBuilderIterator* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe void DestroyBuilderRange(HwMgr.DeviceBuilder** _First, HwMgr.DeviceBuilder** _Last, std.NativeStructThree* _Al, std._Scalar_ptr_iterator_tag _)
+    {
+    }
+
+    internal static unsafe std._Scalar_ptr_iterator_tag ReturnScalarTagForPci(HwMgr.PciDeviceInfo** a, HwMgr.PciDeviceInfo** b)
+    {
+        std._Scalar_ptr_iterator_tag _In = default;
+        return _In;
+    }
+
+    internal static unsafe void DestroyPciRange(HwMgr.PciDeviceInfo** _First, HwMgr.PciDeviceInfo** _Last, std.NativeStructFour* _Al, std._Scalar_ptr_iterator_tag _)
+    {
+    }
+
+    internal static unsafe std._Scalar_ptr_iterator_tag ReturnScalarTagForIvi(HwMgr.IviDeviceInfo** a, HwMgr.IviDeviceInfo** b)
+    {
+        std._Scalar_ptr_iterator_tag _In = default;
+        return _In;
+    }
+
+    internal static unsafe void DestroyIviRange(HwMgr.IviDeviceInfo** _First, HwMgr.IviDeviceInfo** _Last, std.NativeStructFive* _Al, std._Scalar_ptr_iterator_tag _)
+    {
+    }
+
+    /// <summary>
+    /// The trailing 0 and the nonscalar tag select the per-element copy path in pym.
+    /// </summary>
+    internal static unsafe std.NativeBuilderIterator* CopyOxRangeToDestination(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeBuilderIterator* _Dest, std.NativeStructSix* _Al)
+    {
+        std._Nonscalar_ptr_iterator_tag _Ut = default;
+        return pym(_First, _Last, _Dest, _Al, 0L, _Ut);
+    }
+
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ReturnNonscalarTagForOx(std.NativeBuilderIterator* a, std.NativeBuilderIterator* b)
+    {
+        std._Nonscalar_ptr_iterator_tag _In = default;
+        return _In;
+    }
+
+    internal static unsafe void DestroyOxRange(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeStructSix* _Al, std._Nonscalar_ptr_iterator_tag _)
+    {
+    }
+
+    internal static unsafe std._Scalar_ptr_iterator_tag ReturnScalarTagForAddress(HwMgr.Address** a, HwMgr.Address** b)
+    {
+        std._Scalar_ptr_iterator_tag _In = default;
+        return _In;
+    }
+
+    internal static unsafe void DestroyAddressRange(HwMgr.Address** _First, HwMgr.Address** _Last, std.NativeStructTwo* _Al, std._Scalar_ptr_iterator_tag _)
+    {
+    }
+
+    internal static unsafe void AssignAddressAtPointerPair(HwMgr.Address** _Ptr, HwMgr.Address** _Val)
+    {
+        var scopeExit__Ptr = _Ptr;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Ptr = *_Val;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit__Ptr, _Ptr);
+            }
+        }
+    }
+
+    internal static unsafe void AssignBuilderAtPointerPair(HwMgr.DeviceBuilder** _Ptr, HwMgr.DeviceBuilder** _Val)
+    {
+        var scopeExit__Ptr = _Ptr;
+        var scopeExit_Dismissed = false;
+        try
+        {
+            if (_Ptr == null)
+            {
+                scopeExit_Dismissed = true;
+                return;
+            }
+
+            *_Ptr = *_Val;
+            scopeExit_Dismissed = true;
+        }
+        finally
+        {
+            if (!scopeExit_Dismissed)
+            {
+                delete(scopeExit__Ptr, _Ptr);
+            }
+        }
+    }
+
+    internal static unsafe void NoOpBuilderDestroyPair(HwMgr.DeviceBuilder** _Ptr)
+    {
+    }
+
+    internal static unsafe HwMgr.Address** ReturnNullAddress(HwMgr.Address** a)
+    {
+        // Always null whatever is passed in, so a caller must treat the result as empty.
+        return null;
+    }
+
+    internal static unsafe HwMgr.DeviceBuilder** ReturnNullBuilder(HwMgr.DeviceBuilder** a)
+    {
+        return null;
+    }
+
+    internal static unsafe std.NativeBuilderIterator* ReturnNullOx(std.NativeBuilderIterator* a)
+    {
+        return null;
+    }
+
+    internal static unsafe void NoOpPjAllocOx(std.NativeStructSix* _Alval, std.NativeBuilderIterator* _Pdest)
+    {
+    }
+
+    internal static unsafe void NoOpPjOxPointer(std.NativeStructSix* a, std.NativeBuilderIterator* _Ptr)
+    {
+    }
+
+    internal static unsafe void NoOpOxPointer(std.NativeBuilderIterator* _Ptr)
+    {
+    }
+
+    internal static unsafe std.NativeBuilderIterator* ReturnOxArgPair(std.NativeBuilderIterator* _Arg)
+    {
+        return _Arg;
+    }
+
+    internal static unsafe std.NativeHdwIteratorA* GetHdwVectorBegin(std.PayloadBlock32* a, std.NativeHdwIteratorA* b)
+    {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    internal static unsafe std.NativeHdwIteratorB* GetHdwVectorBegin(std.PayloadBlock32* a, std.NativeHdwIteratorB* b)
+    {
+        *(long*)b = *(long*)a;
+        return b;
+    }
+
+    /// <summary>
+    /// A default iterator holds a null address and must not be dereferenced or advanced.
+    /// </summary>
+    internal static unsafe std.NativeHdwIteratorA* InitHdwIteratorA(std.NativeHdwIteratorA* a)
+    {
+        *(long*)a = 0L;
+        return a;
+    }
+
+    internal static unsafe HwMgr.HdwInfo** DereferencePzIterator(std.NativeHdwIteratorA* a)
+    {
+        return (HwMgr.HdwInfo**)*(long*)a;
+    }
+
+    /// <summary>
+    /// Each step moves past one pointer slot of 8 bytes.
+    /// </summary>
+    internal static unsafe std.NativeHdwIteratorA* AdvancePzByEight(std.NativeHdwIteratorA* a)
+    {
+        *(long*)a = *(long*)a + 8L;
+        return a;
+    }
+
+    internal static unsafe std.NativeHdwIteratorB* InitHdwIteratorB(std.NativeHdwIteratorB* a)
+    {
+        *(long*)a = 0L;
+        return a;
+    }
+
+    internal static unsafe HwMgr.HdwInfo** DereferencePxIterator(std.NativeHdwIteratorB* a)
+    {
+        return (HwMgr.HdwInfo**)*(long*)a;
+    }
+
+    internal static unsafe std.NativeHdwIteratorB* AdvancePxByEight(std.NativeHdwIteratorB* a)
+    {
+        *(long*)a = *(long*)a + 8L;
+        return a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreIteratorsNotEqualPx(std.NativeHdwIteratorB* a, std.NativeHdwIteratorB* _Right)
+    {
+        return *(long*)a != *(long*)_Right;
+    }
+
+    internal static unsafe void NoOpPyRange(std.PayloadBlock32* a, HwMgr.HdwInfo** _First, HwMgr.HdwInfo** _Last)
+    {
+    }
+
+    internal static unsafe void NoOpPyPair(std.PayloadBlock32* a, HwMgr.HdwInfo** b, HwMgr.HdwInfo** i)
+    {
+    }
+
+    internal static unsafe void NoOpQcDestroy(std.NativeQcIterator* a)
+    {
+    }
+
+    internal static unsafe std.NativeStructSeven* ReturnStructSeven(std.NativeStructSeven* a)
+    {
+        return a;
+    }
+
+    internal static unsafe std.NativeStructSeven* ReturnStructSeven(std.NativeStructSeven* a, std.NativeStructSeven* b)
+    {
+        return a;
+    }
+
+    /// <summary>
+    /// Stores _Parg as the position; the container argument is not used for checking.
+    /// </summary>
+    internal static unsafe std.NativeHdwIteratorA* InitHdwIteratorA(std.NativeHdwIteratorA* a, HwMgr.HdwInfo** _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    internal static unsafe std.NativeHdwIteratorB* InitHdwIteratorB(std.NativeHdwIteratorB* a, HwMgr.HdwInfo** _Parg, std._Container_base0* _Pvector)
+    {
+        *(long*)a = (long)_Parg;
+        return a;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool AreIteratorsEqualPx(std.NativeHdwIteratorB* a, std.NativeHdwIteratorB* _Right)
+    {
+        return *(long*)a == *(long*)_Right;
+    }
+
+    internal static unsafe ulong ReturnMaxPyCount(std.PayloadBlock32* a)
+    {
+        return 2305843009213693951UL;
+    }
+
+    /// <summary>
+    /// The count argument is ignored; the buffer is freed as one block.
+    /// </summary>
+    internal static unsafe void ReleaseQaBuffer(std.NativeStructSeven* a, HwMgr.HdwInfo** _Ptr, ulong _)
+    {
+        delete(_Ptr);
+    }
+
+    internal static unsafe void NoOpPxPair(std.NativeHdwIteratorB* a, std.NativeHdwIteratorB* b)
+    {
+    }
+
+    internal static unsafe ulong ReturnMaxQaCount(std.NativeStructSeven* a)
+    {
+        return 2305843009213693951UL;
+    }
+
+    internal static unsafe HwMgr.HdwInfo** ReturnHdwPointer(HwMgr.HdwInfo** _Val)
+    {
+        return _Val;
+    }
+}

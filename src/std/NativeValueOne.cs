@@ -1,0 +1,16 @@
+using Microsoft.VisualC;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using std;
+
+namespace std {
+    internal struct NativeValueOne
+    {
+        /// <summary>
+        /// The body is empty; calls copy nothing.
+        /// </summary>
+        [SpecialName]
+        public unsafe static void CopyFrom(NativeValueOne* thisObj, NativeValueOne* lhsObj) {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Microsoft.VisualC;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using std;
+
+namespace std {
+    internal struct NativeValueThree
+    {
+        /// <summary>
+        /// The body is empty; neither operand is touched.
+        /// </summary>
+        [SpecialName]
+        public unsafe static void CopyFrom(NativeValueThree* thisObj, NativeValueThree* lhsObj) { 
+        }
+    }
+}
