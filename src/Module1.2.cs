@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using std;
 
 internal unsafe partial class Module1
 {

@@ -1,3 +1,4 @@
+using std;
 internal partial class Module1 {
     internal static unsafe ulong ReadFt4232hVendorId(HwMgr.FT4232hVendorIdProductIdAddressParseState* self) {
         // Always reports 0 for this address type.

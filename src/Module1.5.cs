@@ -1,3 +1,4 @@
+using std;
 internal partial class Module1
 {
 	internal static unsafe std.afr* ReturnPointerAfr(std.afr* _Val)

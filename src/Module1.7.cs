@@ -1,4 +1,3 @@
-using Microsoft.VisualC;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Runtime.ConstrainedExecution;

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using std;
 
 internal partial class Module1
 {

@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualC;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Security;

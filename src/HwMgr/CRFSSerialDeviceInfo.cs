@@ -1,0 +1,8 @@
+namespace HwMgr
+{
+    internal unsafe struct CRFSSerialDeviceInfo
+    {
+        internal DeviceInfo device;
+        internal void* lockHandle;
+    }
+}

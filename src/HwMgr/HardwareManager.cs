@@ -1,0 +1,8 @@
+namespace HwMgr
+{
+    internal unsafe struct HardwareManager
+    {
+        internal DeviceInfo* devices;
+        internal Latch* latches;
+    }
+}
