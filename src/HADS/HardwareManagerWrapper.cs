@@ -8,6 +8,19 @@ namespace HADS
     public abstract partial class HardwareManagerWrapper : IDisposable
     {
         /// <summary>
+        /// The first instance creates the native manager from the hardware description file; later
+        /// instances share it until it is released.
+        /// </summary>
+        protected unsafe HardwareManagerWrapper(string hardwareDescriptionFile)
+        {
+            if (m_HardwareManager == null)
+            {
+                HwMgr.HardwareManager* manager = (HwMgr.HardwareManager*)Module1.@new((ulong)sizeof(HwMgr.HardwareManager));
+                m_HardwareManager = Module1.ConstructHardwareManager(manager, hardwareDescriptionFile);
+            }
+        }
+
+        /// <summary>
         /// The native manager is static and therefore shared by every instance. Disposing any one
         /// instance releases it for all of them.
         /// </summary>
@@ -44,6 +57,19 @@ namespace HADS
             }
 
             return IntPtr.Zero;
+        }
+
+        private static unsafe HwMgr.DeviceInfo* GetDeviceExtensionInfo(string deviceName, string suffix)
+        {
+            return m_HardwareManager == null ? null : Module1.FindDeviceInfo(m_HardwareManager, deviceName, suffix);
+        }
+
+        /// <summary>
+        /// Returns IntPtr.Zero when the hardware description file names no such latch.
+        /// </summary>
+        public static unsafe IntPtr GetLatchPointer(string latchName)
+        {
+            return m_HardwareManager == null ? IntPtr.Zero : (IntPtr)Module1.FindLatch(m_HardwareManager, latchName);
         }
 
         private unsafe void ReleaseHardwareManager()

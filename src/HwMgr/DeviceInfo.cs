@@ -18,6 +18,11 @@ namespace HwMgr
     /// </summary>
     internal struct RegisterRequest
     {
+        /// <summary>
+        /// Banks 0 to 255 are the register bytes of each assembly id; this one is the EEPROM.
+        /// </summary>
+        internal const int EepromBank = 256;
+
         internal int control;
         internal int kind;
         internal uint address;

@@ -234,4 +234,8 @@ namespace std
     internal struct tj { }
     internal struct tr { }
     internal struct exception { }
+    internal struct afk { }
+    internal struct agp { }
+    internal struct any { }
+    internal struct hm { }
 }

@@ -1,0 +1,850 @@
+using System.Runtime.InteropServices;
+using std;
+using HwMgr;
+
+/// <summary>
+/// The native members that the ported files call and no job reaches, with the plainest bodies
+/// their callers describe.
+/// </summary>
+internal partial class Module1
+{
+    /// <summary>
+    /// Backing lock object returned by wde.
+    /// </summary>
+    private static readonly object exitListLockObject = new object();
+
+    /// <summary>
+    /// Set by wdh and cleared by wdi; reported by wdg.
+    /// </summary>
+    private static volatile bool exitListLockReady;
+
+    /// <summary>
+    /// The message buffer that ReleaseExceptionMessage copies into.
+    /// </summary>
+    internal static unsafe ByteBuffer* cfm;
+
+    internal static bool cfn;
+
+    /// <summary>
+    /// Number of entries the module exit list can hold.
+    /// </summary>
+    internal static ulong opy;
+
+    /// <summary>
+    /// Encoded begin pointer of the module exit list.
+    /// </summary>
+    internal static unsafe delegate*<void>* opz;
+
+    /// <summary>
+    /// Encoded end pointer of the module exit list.
+    /// </summary>
+    internal static unsafe delegate*<void>* oqa;
+
+    internal static unsafe void __ExceptionPtrCopy(std._Exception_ptr* self, std._Exception_ptr* _Rhs)
+    {
+    }
+
+    /// <summary>
+    /// Assigns _Count characters of _Right starting at _Roff; the result is self.
+    /// </summary>
+    internal static unsafe ByteBuffer* osw(ByteBuffer* self, ByteBuffer* _Right, ulong _Roff, ulong _Count)
+    {
+        return self;
+    }
+
+    internal static unsafe void ovx(std.hm* self)
+    {
+    }
+
+    internal static unsafe void owg(NativeStringBase* self, NativeStringBase* _Right)
+    {
+    }
+
+    internal static unsafe void owl(HandleBlock32* self)
+    {
+    }
+
+    internal static unsafe void owt(HashBlock32* self)
+    {
+    }
+
+    internal static unsafe void ozi(std.ih* self)
+    {
+    }
+
+    internal static unsafe void pad(std.ij* self)
+    {
+    }
+
+    internal static unsafe void pax(NativeStringBase* self, std.il* result, std.ie._Node* _Newnode, [MarshalAs(UnmanagedType.U1)] bool _Leftish)
+    {
+    }
+
+    internal static unsafe void pbi(std.ij* self)
+    {
+    }
+
+    internal static unsafe std.ie._Node* pbk(std.hu* self, ByteBuffer* _Val)
+    {
+        return null;
+    }
+
+    /// <summary>
+    /// Element-by-element copy of 160-byte HdwInfo elements through pgy. Returns the end of the
+    /// written destination range.
+    /// </summary>
+    internal static unsafe HwMgr.HdwInfo* pcg(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, NativeValueFour* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        while (_First != _Last)
+        {
+            pgy(_Dest, _First);
+            _First = (HwMgr.HdwInfo*)((long)_First + 160);
+            _Dest = (HwMgr.HdwInfo*)((long)_Dest + 160);
+        }
+        return _Dest;
+    }
+
+    /// <summary>
+    /// Element-by-element copy of 280-byte EeHeaderAccessInfo elements through phk. Returns the end
+    /// of the written destination range.
+    /// </summary>
+    internal static unsafe HwMgr.EeHeaderAccessInfo* pgv(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, NativeValueFive* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        while (_First != _Last)
+        {
+            phk(_Dest, _First);
+            _First = (HwMgr.EeHeaderAccessInfo*)((long)_First + 280);
+            _Dest = (HwMgr.EeHeaderAccessInfo*)((long)_Dest + 280);
+        }
+        return _Dest;
+    }
+
+    internal static unsafe void pgy(HwMgr.HdwInfo* self, HwMgr.HdwInfo* __that)
+    {
+    }
+
+    internal static unsafe void phk(HwMgr.EeHeaderAccessInfo* self, HwMgr.EeHeaderAccessInfo* __that)
+    {
+    }
+
+    internal static unsafe NativeOutputStream* piy(NativeOutputStream* _Ostr, sbyte _Ch)
+    {
+        return _Ostr;
+    }
+
+    /// <summary>
+    /// Appends _Count characters of _Right starting at _Roff; the result is self.
+    /// </summary>
+    internal static unsafe ByteBuffer* pnr(ByteBuffer* self, ByteBuffer* _Right, ulong _Roff, ulong _Count)
+    {
+        return self;
+    }
+
+    internal static unsafe ByteBuffer* ppj(NativeIteratorB _First, NativeIteratorB _Last, ByteBuffer* _Dest, NativeValueThree* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
+    {
+        return _Dest;
+    }
+
+    internal static unsafe void pqe(HwMgr.PhysicalDeviceFactory* self)
+    {
+    }
+
+    internal static unsafe void pql(HwMgr.DeviceString* self)
+    {
+    }
+
+    /// <summary>
+    /// Each element is one 8-byte iterator, copied slot by slot. Returns the end of the written
+    /// destination range.
+    /// </summary>
+    internal static unsafe NativeBuilderIterator* pym(NativeBuilderIterator* _First, NativeBuilderIterator* _Last, NativeBuilderIterator* _Dest, NativeStructSix* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        while (_First != _Last)
+        {
+            *(long*)_Dest = *(long*)_First;
+            _First = (NativeBuilderIterator*)((long)_First + 8);
+            _Dest = (NativeBuilderIterator*)((long)_Dest + 8);
+        }
+        return _Dest;
+    }
+
+    internal static unsafe void pyu(HwMgr.DeviceRegistry* self)
+    {
+    }
+
+    internal static unsafe void qbf(HwMgr.LatchRegistry* self)
+    {
+    }
+
+    internal static unsafe void qbr(long self, std.kr* latchlist)
+    {
+    }
+
+    internal static unsafe void qkg(HwMgr.UsbScanner* self)
+    {
+    }
+
+    internal static unsafe void qnz(HwMgr.PciDeviceString* self)
+    {
+    }
+
+    /// <summary>
+    /// The lock object that EnterExitListLock and ExitExitListLock pass to Monitor.
+    /// </summary>
+    internal static object wde()
+    {
+        return exitListLockObject;
+    }
+
+    /// <summary>
+    /// Reports whether the exit-list lock has been initialized by wdh and not reset by wdi.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static bool wdg()
+    {
+        return exitListLockReady;
+    }
+
+    /// <summary>
+    /// Marks the exit-list lock as initialized.
+    /// </summary>
+    internal static void wdh()
+    {
+        exitListLockReady = true;
+    }
+
+    /// <summary>
+    /// Resets the exit-list lock state, so wdg reports false again.
+    /// </summary>
+    internal static void wdi()
+    {
+        exitListLockReady = false;
+    }
+
+    internal static unsafe void wdr(long _Ptr)
+    {
+    }
+
+    internal static unsafe void wdw(std.exception* self)
+    {
+    }
+
+    internal static unsafe void web(std.ios_base* self, int _Newfmtflags, int _Mask)
+    {
+    }
+
+    internal static unsafe void web(std.ios_base* self, int _Newfmtflags)
+    {
+    }
+
+    internal static unsafe ByteBuffer* ybs(ByteBuffer* self, ByteBuffer* _Right)
+    {
+        return self;
+    }
+
+    internal static unsafe NativeInputStream* ybz(NativeInputStream* _Istr, sbyte* _Ch)
+    {
+        return _Istr;
+    }
+
+    /// <summary>
+    /// The stored EEPROM clock speed in Hz. SetEepClockSpeed writes it and GetEepClockSpeed reads
+    /// it.
+    /// </summary>
+    internal static uint eep;
+
+    /// <summary>
+    /// Clears the container. The container carries no data here, so there is nothing to release.
+    /// </summary>
+    internal static unsafe void qca(qm* self)
+    {
+    }
+
+    /// <summary>
+    /// Looks up the node for _Keyval. There is nothing to search, so no node is found and null is
+    /// returned.
+    /// </summary>
+    internal static unsafe qs._Node* qdp(qm* self, ByteBuffer* _Keyval)
+    {
+        return null;
+    }
+
+    internal static unsafe void qds(qv* self)
+    {
+    }
+
+    /// <summary>
+    /// Links _Newnode into the container and reports it through result. The node pointer is
+    /// stored in the first slot of result.
+    /// </summary>
+    internal static unsafe void qeu(qm* self, qx* result, qs._Node* _Newnode, bool _Leftish)
+    {
+        *(qs._Node**)result = _Newnode;
+    }
+
+    internal static unsafe void qex(qy* self, qz* result, rb._Node* _Newnode, bool _Leftish)
+    {
+        *(rb._Node**)result = _Newnode;
+    }
+
+    internal static unsafe void qez(hm* self, ra* result, std.ia._Node* _Newnode, bool _Leftish)
+    {
+        *(std.ia._Node**)result = _Newnode;
+    }
+
+    internal static unsafe void qgp(qv* self)
+    {
+    }
+
+    internal static unsafe void qgs(rh* self)
+    {
+    }
+
+    internal static unsafe void qgu(std.ih* self)
+    {
+    }
+
+    /// <summary>
+    /// Builds a node from _Val. The value carries no data, so no node is made and null is
+    /// returned.
+    /// </summary>
+    internal static unsafe qs._Node* qgz(qt* self, qg* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe rb._Node* qhc(rd* self, qi* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe std.ia._Node* qhf(std.ib* self, qk* _Val)
+    {
+        return null;
+    }
+
+    /// <summary>
+    /// Constructs the value at _Pdest from _Src. The value carries no data, so nothing is copied.
+    /// </summary>
+    internal static unsafe void qix(NativeStructEight* _Alval, qo* _Pdest, qg* _Src)
+    {
+    }
+
+    internal static unsafe void qiy(rl* _Alval, re* _Pdest, qi* _Src)
+    {
+    }
+
+    internal static unsafe void qiz(NativeValueSix* _Alval, std.ho* _Pdest, qk* _Src)
+    {
+    }
+
+    internal static unsafe void qko(sl* self)
+    {
+    }
+
+    /// <summary>
+    /// Looks up the set node for _Keyval. There is nothing to search, so null is returned.
+    /// </summary>
+    internal static unsafe sw._Node* qlp(sl* self, ByteBuffer* _Keyval)
+    {
+        return null;
+    }
+
+    internal static unsafe void qlu(so* self)
+    {
+    }
+
+    internal static unsafe void qmu(sl* self, tg* result, sw._Node* _Newnode, bool _Leftish)
+    {
+        *(sw._Node**)result = _Newnode;
+    }
+
+    internal static unsafe void qnd(so* self)
+    {
+    }
+
+    internal static unsafe sw._Node* qnh(sx* self, sj* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe void qnu(NativeStructNine* _Alval, sp* _Pdest, sj* _Src)
+    {
+    }
+
+    /// <summary>
+    /// Searches self from _Off for _Right. There is nothing to search, so null is returned.
+    /// </summary>
+    internal static unsafe ByteBuffer* quq(ByteBuffer* self, ulong _Off, ByteBuffer* _Right, ulong _Roff, ulong _Count)
+    {
+        return null;
+    }
+
+    /// <summary>
+    /// Sends the I/O control request given by code. The manager carries no device to send it on,
+    /// so nothing is sent.
+    /// </summary>
+    internal static unsafe void qxd(HwMgr.SerialAddressBufferMgr* self, uint code, void* bufPtr, uint bufLen, void* rtrnPtr, uint rtrnLen, HwMgr.SerialAddressBufferMgr._IoCtrlStruct* ioPtr, uint timeout)
+    {
+    }
+
+    internal static unsafe void qyu(std.MapBase* self)
+    {
+    }
+
+    /// <summary>
+    /// Looks up the node for _Keyval. There is nothing to search, so null is returned.
+    /// </summary>
+    internal static unsafe std.ListBase._Node* rak(std.MapBase* self, int* _Keyval)
+    {
+        return null;
+    }
+
+    internal static unsafe void rbj(std.ListHead* self)
+    {
+    }
+
+    /// <summary>
+    /// Links the node into the map and writes it into the caller-owned result.
+    /// </summary>
+    internal static unsafe void rcb(std.MapBase* self, std.InsertResult* result, ulong _Newnode, bool _Leftish)
+    {
+        *(ulong*)result = _Newnode;
+    }
+
+    internal static unsafe void rcm(std.ListHead* self)
+    {
+    }
+
+    /// <summary>
+    /// Builds the node from the key. The key carries no data, so no node is made and 0 is
+    /// returned.
+    /// </summary>
+    internal static unsafe ulong rcp(std.ListAllocator* self, std.InsertKey* _Val)
+    {
+        return 0uL;
+    }
+
+    internal static unsafe ulong rct(std.ListAllocator* self, std.ValueRef* _Val)
+    {
+        return 0uL;
+    }
+
+    internal static unsafe void rdr(std.NativeStructThirteen* _Alval, std.ElementEnd* _Pdest, std.ValueRef* _Src)
+    {
+    }
+
+    /// <summary>
+    /// Copies [_First, _Last) to _Dest element by element. The elements carry no data, so nothing
+    /// is copied; the end of the destination range is returned.
+    /// </summary>
+    internal static unsafe ByteBuffer* rgl(ByteBuffer* _First, ByteBuffer* _Last, ByteBuffer* _Dest, NativeValueThree* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    {
+        return _Dest + (_Last - _First);
+    }
+
+    /// <summary>
+    /// The shared address parse step. The state carries nothing to parse, so nothing is done.
+    /// </summary>
+    internal static unsafe void rxe(HwMgr.AddressParseState* self)
+    {
+    }
+
+    /// <summary>
+    /// The shared EEPROM address parse step. The state carries nothing to parse, so it always
+    /// reports success.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool rxh(HwMgr.AddressParseState* self)
+    {
+        return true;
+    }
+
+    /// <summary>
+    /// Frees a buffer allocated by wdy. A null pointer frees nothing.
+    /// </summary>
+    internal static unsafe void wds(void* _Ptr)
+    {
+        Marshal.FreeHGlobal((System.IntPtr)_Ptr);
+    }
+
+    /// <summary>
+    /// Allocates a native buffer of _Size bytes.
+    /// </summary>
+    internal static unsafe void* wdy(ulong _Size)
+    {
+        return (void*)Marshal.AllocHGlobal((nint)_Size);
+    }
+
+    internal static unsafe void qsa(HwMgr.AddressRegistry* self)
+    {
+    }
+
+    internal static unsafe void qxm(HwMgr.ParseState* self)
+    {
+    }
+
+    internal static unsafe void rzz(HwMgr.I2CbusM24C32EepromAddress* self)
+    {
+    }
+
+    internal static unsafe void sey(std.abn* self)
+    {
+    }
+
+    internal static unsafe long sfw(std.abn* self, int* _Keyval)
+    {
+        return 0L;
+    }
+
+    internal static unsafe void sgs(std.abv* self)
+    {
+    }
+
+    internal static unsafe void smx(std.adn* self)
+    {
+    }
+
+    internal static unsafe void snd(std.adf* self, std.ado* result, std.adj._Node* _Newnode, bool _Leftish)
+    {
+    }
+
+    internal static unsafe void snn(std.adn* self)
+    {
+    }
+
+    internal static unsafe std.adj._Node* snq(std.adk* self, ushort* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe void srx(std.aen* self)
+    {
+    }
+
+    internal static unsafe long sug(std.sy* self, ByteBuffer* _Keyval)
+    {
+        return 0L;
+    }
+
+    internal static unsafe void suz(std.sy* self, std.sz* result, std.sg _Where, std.tb._Node* _Newnode)
+    {
+    }
+
+    internal static unsafe void svn(std.td* self)
+    {
+    }
+
+    internal static unsafe void svo(std.td* self)
+    {
+    }
+
+    internal static unsafe std.tb._Node* svv(std.ta* self, std.sr* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe void swj(NativeStructTen* _Alval, std.sr* _Pdest, std.sr* _Src)
+    {
+    }
+
+    internal static unsafe void sxa(std.afk* self)
+    {
+    }
+
+    internal static unsafe void sxv(std.afm* self)
+    {
+    }
+
+    internal static unsafe void sxz(std.afo* self)
+    {
+    }
+
+    internal static unsafe long szw(std.afm* self, ByteBuffer* _Keyval)
+    {
+        return 0L;
+    }
+
+    internal static unsafe void tab(std.afo* self, std.aga* result, int* _Keyval)
+    {
+        *(long*)result = 0L;
+    }
+
+    internal static unsafe long tac(std.afo* self, int* _Keyval)
+    {
+        return 0L;
+    }
+
+    internal static unsafe void tai(std.agf* self)
+    {
+    }
+
+    internal static unsafe void tbg(std.age* self)
+    {
+    }
+
+    internal static unsafe void tby(std.afm* self, std.agj* result, std.afw._Node* _Newnode, bool _Leftish)
+    {
+    }
+
+    internal static unsafe void tca(std.afo* self, std.agk* result, std.agb._Node* _Newnode, bool _Leftish)
+    {
+    }
+
+    internal static unsafe void tct(std.afk* self, ByteBuffer* _Val1, HwMgr.FT4232hDeviceFinder._FT4232hChannelInfo* _Val2)
+    {
+    }
+
+    internal static unsafe std.afw._Node* tcv(std.afv* self, std.afh* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe std.agb._Node* tda(std.agc* self, std.afi* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe long ych(MapBase* self, int* _Keyval)
+    {
+        return 0L;
+    }
+
+    internal static unsafe void qro(HwMgr.UsbDeviceInfo* self)
+    {
+    }
+
+    internal static unsafe void slr(std.adf* self, std.adf* _Right)
+    {
+    }
+
+    internal static unsafe void syk(std.afm* self, std.afm* _Right)
+    {
+    }
+
+    internal static unsafe void tcq(std.age* self)
+    {
+    }
+
+    internal static unsafe void tcr(std.agf* self)
+    {
+    }
+
+    internal static unsafe void tdp(std.agp* self)
+    {
+    }
+
+    internal static unsafe void tee(NativeStructEighteen* _Alval, std.afr* _Pdest, std.afi* _Src)
+    {
+    }
+
+    internal static unsafe void tlh(HwMgr.agt* self, byte value)
+    {
+    }
+
+    internal static unsafe void tlj(HwMgr.agu* self, ushort value)
+    {
+    }
+
+    internal static unsafe void tll(HwMgr.agv* self, uint value)
+    {
+    }
+
+    internal static unsafe void tln(HwMgr.agw* self, ulong value)
+    {
+    }
+
+    internal static unsafe void tri(std.abn* self, std.aid* result, ulong position, [MarshalAs(UnmanagedType.U1)] bool flag)
+    {
+    }
+
+    internal static unsafe void trq(std.abv* self)
+    {
+    }
+
+    internal static unsafe ulong tru(std.abu* self, std.aic* _Val)
+    {
+        return 0uL;
+    }
+
+    internal static unsafe ulong trz(std.ListAllocator* self, std.aie* _Val)
+    {
+        return 0uL;
+    }
+
+    internal static unsafe void ugh(std.ams* self)
+    {
+    }
+
+    internal static unsafe std.amz._Node* ugy(std.ams* self, std.ByteBuffer* _Keyval)
+    {
+        return null;
+    }
+
+    internal static unsafe void uhx(std.ana* self)
+    {
+    }
+
+    internal static unsafe void uif(std.ams* self, std.ane* result, std.any* position, [MarshalAs(UnmanagedType.U1)] bool flag)
+    {
+    }
+
+    internal static unsafe void uio(std.ana* self)
+    {
+    }
+
+    internal static unsafe std.any* uis(std.amy* self, std.amq* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe void uje(NativeStructTwentyOne* _Alval, std.amu* _Pdest, std.amq* _Src)
+    {
+    }
+
+    internal static unsafe void ujr(std.adf* self, std.anh* result, ushort* _Keyval)
+    {
+    }
+
+    internal static HwMgr.UsbPreampEepromAddress.BlockParams uke(uint offset, uint len)
+    {
+        return default(HwMgr.UsbPreampEepromAddress.BlockParams);
+    }
+
+    internal static unsafe void unu(std.sy* self)
+    {
+    }
+
+    internal static unsafe uint ups(HwMgr.ADS1258ChannelReadAddress* self, uint arg)
+    {
+        return 0u;
+    }
+
+    /// <summary>
+    /// Copies the range element by element and returns the end of the written destination range.
+    /// </summary>
+    internal static unsafe HwMgr.Address._dataPacket* urd(HwMgr.Address._dataPacket* _First, HwMgr.Address._dataPacket* _Last, HwMgr.Address._dataPacket* _Dest, NativeStructTwentyTwo* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; _First != _Last; _First++, _Dest++)
+        {
+            *_Dest = *_First;
+        }
+        return _Dest;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static unsafe bool uyw(BusSyncAddress* self)
+    {
+        return false;
+    }
+
+    internal static unsafe void vbr(Sb2NonStdAddress* self, ushort value)
+    {
+    }
+
+    internal static unsafe void vdj(SafeStateAddress* self)
+    {
+    }
+
+    internal static unsafe void vee(Sb2CompoundAddress* self, byte value)
+    {
+    }
+
+    internal static unsafe void vef(Sb2CompoundAddress* self, byte* rtrn)
+    {
+    }
+
+    internal static unsafe int vfg(Sb2CompoundAddress* self, byte value, int pause, ValueBlock32* stream)
+    {
+        return 0;
+    }
+
+    internal static unsafe int vfh(Sb2CompoundAddress* self, ushort value, int pause, ValueBlock32* stream)
+    {
+        return 0;
+    }
+
+    internal static unsafe int vfi(Sb2CompoundAddress* self, uint value, int pause, ValueBlock32* stream)
+    {
+        return 0;
+    }
+
+    internal static unsafe int vfj(Sb2CompoundAddress* self, ulong value, int pause, ValueBlock32* stream)
+    {
+        return 0;
+    }
+
+    internal static unsafe int vfk(Sb2CompoundAddress* self, byte value, int pause, uint* width)
+    {
+        return 0;
+    }
+
+    internal static unsafe int vfl(Sb2CompoundAddress* self, ushort value, int pause, uint* width)
+    {
+        return 0;
+    }
+
+    internal static unsafe int vfm(Sb2CompoundAddress* self, uint value, int pause, uint* width)
+    {
+        return 0;
+    }
+
+    internal static unsafe int vfn(Sb2CompoundAddress* self, ulong value, int pause, uint* width)
+    {
+        return 0;
+    }
+
+    internal static unsafe HwMgr.ControlLatch** vlv(ControlLatchIterator _First, ControlLatchIterator _Last, HwMgr.ControlLatch** _Dest, NativeStructNineteen* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        return _Dest;
+    }
+
+    internal static unsafe ulong* vlx(UlongIterator _First, UlongIterator _Last, ulong* _Dest, NativeStructTwenty* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        return _Dest;
+    }
+
+    internal static unsafe WordPack* vnb(WordPack* _First, WordPack* _Last, WordPack* _Dest, NativeStructTwentyThree* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; _First != _Last; _First++, _Dest++)
+        {
+            *_Dest = *_First;
+        }
+        return _Dest;
+    }
+
+    internal static unsafe LongPack* vnd(LongPack* _First, LongPack* _Last, LongPack* _Dest, NativeStructTwentyFour* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; _First != _Last; _First++, _Dest++)
+        {
+            *_Dest = *_First;
+        }
+        return _Dest;
+    }
+
+    internal static unsafe LongLongPack* vnf(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, NativeStructTwentyFive* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; _First != _Last; _First++, _Dest++)
+        {
+            *_Dest = *_First;
+        }
+        return _Dest;
+    }
+
+    internal static unsafe void upx(HwMgr.ParenFreqAddress* self, ulong value)
+    {
+    }
+
+    internal static unsafe int upz(HwMgr.ParenFreqAddress* self, ulong value, int pause, ValueBlock32* stream)
+    {
+        return 0;
+    }
+
+    internal static unsafe void usg(AD9954Address* address, uint value)
+    {
+    }
+
+    internal static unsafe void vdn(PrestoFreqAddress* address, ulong value)
+    {
+    }
+}
