@@ -8,12 +8,13 @@ using NativeDefinitions;
 namespace HwMgr
 {
     /// <summary>
-    /// The devices and latches of one hardware description file.
+    /// The latches and devices of one hardware description file; LoadLatchList reads the latches
+    /// as the first member.
     /// </summary>
     internal unsafe struct HardwareManager
     {
-        internal DeviceInfo* devices;
         internal Latch* latches;
+        internal DeviceInfo* devices;
     }
 }
 
