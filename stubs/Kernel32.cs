@@ -212,21 +212,20 @@ public static class Kernel32
         if (request == null || available == null)
             return false;
         int aborts = board.aborts;
-        Queue<byte> fifo = board.Channel(request->channel);
         EventWaitHandle abort = request->abortHandle == null ? null : Lookup<EventWaitHandle>((IntPtr)request->abortHandle);
         Stopwatch clock = Stopwatch.StartNew();
-        while (fifo.Count < request->wanted && clock.ElapsedMilliseconds < request->timeout)
+        while (board.aborts == aborts && (abort == null || !abort.WaitOne(0)))
         {
-            if (board.aborts != aborts || (abort != null && abort.WaitOne(0)))
-                return false;
+            uint count = (uint)board.Channel(request->channel).Count;
+            if (count >= request->wanted || clock.ElapsedMilliseconds >= request->timeout)
+            {
+                *available = count;
+                returned = 4;
+                return true;
+            }
             Monitor.Wait(board, 10);
-            fifo = board.Channel(request->channel);
         }
-        if (board.aborts != aborts || (abort != null && abort.WaitOne(0)))
-            return false;
-        *available = (uint)fifo.Count;
-        returned = 4;
-        return true;
+        return false;
     }
 
     public static unsafe bool ReadFile(IntPtr file, void* buffer, uint numberOfBytesToRead, uint* numberOfBytesRead, NativeOverlapped* overlapped)

@@ -27,7 +27,7 @@ internal partial class Module1
     internal static unsafe void pdr(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint value, int width)
     {
         ulong data = value;
-        CrfsRegisterRequest(self, 2252808u, width == 8 ? GlobalControlCodes.CRFSSerial8 : width == 16 ? GlobalControlCodes.CRFSSerial16 : GlobalControlCodes.CRFSSerial32, address, &data);
+        CrfsRegisterRequest(self, 2252808u, CrfsSerialKind(width), address, &data);
     }
 
     /// <summary>
@@ -36,8 +36,13 @@ internal partial class Module1
     internal static unsafe uint pdq(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint current, int width)
     {
         ulong data = current;
-        CrfsRegisterRequest(self, 2269188u, width == 8 ? GlobalControlCodes.CRFSSerial8 : width == 16 ? GlobalControlCodes.CRFSSerial16 : GlobalControlCodes.CRFSSerial32, address, &data);
+        CrfsRegisterRequest(self, 2269188u, CrfsSerialKind(width), address, &data);
         return (uint)data;
+    }
+
+    internal static int CrfsSerialKind(int width)
+    {
+        return width == 8 ? GlobalControlCodes.CRFSSerial8 : width == 16 ? GlobalControlCodes.CRFSSerial16 : GlobalControlCodes.CRFSSerial32;
     }
 
     internal static unsafe uint pdm(HwMgr.CRFSSerialDeviceInfo* self, uint address)
