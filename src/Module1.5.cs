@@ -1156,8 +1156,8 @@ internal partial class Module1
 
 	internal static unsafe int GetAt45MaxAddress(HwMgr.FtdiUsbToXilinxSpiAT45DB642DEepromAddress* self)
 	{
-		// This returned maximum is used as-is; it is not checked here against the minimum of 0.
-		return 8388608;
+		// The AT45DB642D has addresses 0 to 8388607, which is 8388608 bytes; the maximum is the last one.
+		return 8388607;
 	}
 
 	internal static unsafe void WriteAt45Byte(HwMgr.AT45DB642DEepromAddress* self, byte value)
@@ -1216,9 +1216,7 @@ internal partial class Module1
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static unsafe bool IsSgEqual(std.sg* self, std.sg* _Right)
 	{
-		// Despite the name, this returns true when the two stored pointers differ and false when
-		// they match. It is the same test as the NotEqual helpers.
-		return (byte)((*(long*)self == *(long*)_Right) ? 0 : 1) != 0;
+		return (byte)((*(long*)self == *(long*)_Right) ? 1 : 0) != 0;
 	}
 
 	internal static unsafe std.th* ReturnThPointer(std.th* self, NativeStringResult _Parg)
