@@ -165,12 +165,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Tears down the object through peb first. It frees the memory only when bit 0 of flags is
-    /// set, so callers that own the storage pass flags with bit 0 clear.
+    /// Tears down the object through CloseHardwareManager first. It frees the memory only when
+    /// bit 0 of flags is set, so callers that own the storage pass flags with bit 0 clear.
     /// </summary>
     internal static unsafe void* DestroyHardwareManager(HwMgr.HardwareManager* self, uint flags)
     {
-        peb(self);
+        CloseHardwareManager(self);
         if ((flags & 1) != 0)
             delete(self);
         return self;
@@ -974,43 +974,43 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The current byte is passed as the third argument to pdq along with a width of 8, and the
-    /// result overwrites *rtrnVal. The caller must therefore point rtrnVal at a readable,
-    /// initialised byte.
+    /// The current byte is passed as the third argument to ReadCrfsSerialRegister along with a
+    /// width of 8, and the result overwrites *rtrnVal. The caller must therefore point rtrnVal at
+    /// a readable, initialised byte.
     /// </summary>
     internal static unsafe void ReadByteRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, byte* rtrnVal)
     {
         uint current = *rtrnVal;
-        *(sbyte*)rtrnVal = (sbyte)pdq(self, address, current, 8);
+        *(sbyte*)rtrnVal = (sbyte)ReadCrfsSerialRegister(self, address, current, 8);
     }
 
     /// <summary>
-    /// The third argument of pdr is the width in bits. It must match the register size, which is 8
-    /// here, 16 and 32 in the other two writers.
+    /// The third argument of WriteCrfsSerialRegister is the width in bits. It must match the
+    /// register size, which is 8 here, 16 and 32 in the other two writers.
     /// </summary>
     internal static unsafe void WriteByteRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, byte rtrnVal)
     {
-        pdr(self, address, rtrnVal, 8);
+        WriteCrfsSerialRegister(self, address, rtrnVal, 8);
     }
 
     internal static unsafe void WriteWordRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, ushort rtrnVal)
     {
-        pdr(self, address, rtrnVal, 16);
+        WriteCrfsSerialRegister(self, address, rtrnVal, 16);
     }
 
     /// <summary>
-    /// Same pattern as ReadByteRegister with a 16-bit width. Only the low 16 bits of the pdq result
-    /// are stored.
+    /// Same pattern as ReadByteRegister with a 16-bit width. Only the low 16 bits of the
+    /// ReadCrfsSerialRegister result are stored.
     /// </summary>
     internal static unsafe void ReadWordRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, ushort* rtrnVal)
     {
         uint current = *rtrnVal;
-        *(short*)rtrnVal = (short)pdq(self, address, current, 16);
+        *(short*)rtrnVal = (short)ReadCrfsSerialRegister(self, address, current, 16);
     }
 
     internal static unsafe void WriteDwordRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint rtrnVal)
     {
-        pdr(self, address, rtrnVal, 32);
+        WriteCrfsSerialRegister(self, address, rtrnVal, 32);
     }
 
     /// <summary>
@@ -1020,7 +1020,7 @@ internal partial class Module1
     internal static unsafe void ReadDwordRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint* rtrnVal)
     {
         uint current = (uint)*(int*)rtrnVal;
-        *(int*)rtrnVal = (int)pdq(self, address, current, 32);
+        *(int*)rtrnVal = (int)ReadCrfsSerialRegister(self, address, current, 32);
     }
 
     /// <summary>

@@ -18,7 +18,7 @@ namespace HADS
             {
                 try
                 {
-                    Module1.pdj(GetNativeCrfsDevice(devInfo), lockHandleIn.ToPointer());
+                    Module1.SetCrfsLockHandle(GetNativeCrfsDevice(devInfo), lockHandleIn.ToPointer());
                 }
                 catch (Exception e)
                 {
@@ -84,7 +84,7 @@ namespace HADS
 
             try
             {
-                data = Module1.pdm(GetNativeCrfsDevice(devInfo), address);
+                data = Module1.ReadCrfsPresto(GetNativeCrfsDevice(devInfo), address);
             }
             catch (Exception e)
             {
@@ -98,7 +98,7 @@ namespace HADS
         {
             try
             {
-                Module1.pdn(GetNativeCrfsDevice(devInfo), address, data);
+                Module1.WriteCrfsPresto(GetNativeCrfsDevice(devInfo), address, data);
             }
             catch (Exception e)
             {
@@ -113,7 +113,7 @@ namespace HADS
 
             try
             {
-                data = Module1.pdo(GetNativeCrfsDevice(devInfo), address);
+                data = Module1.ReadCrfsPresto64(GetNativeCrfsDevice(devInfo), address);
             }
             catch (Exception e)
             {
@@ -127,7 +127,7 @@ namespace HADS
         {
             try
             {
-                Module1.pdp(GetNativeCrfsDevice(devInfo), address, value);
+                Module1.WriteCrfsPresto64(GetNativeCrfsDevice(devInfo), address, value);
             }
             catch (Exception e)
             {

@@ -80,9 +80,9 @@ namespace HADS
                {
                   if (tmpVar0 != null)
                   {
-                     // peb runs before delete, so native teardown sees a live object. Clearing the
-                     // field afterwards makes a second release a no-op.
-                     Module1.peb(tmpVar0);
+                     // CloseHardwareManager runs before delete, so native teardown sees a live
+                     // object. Clearing the field afterwards makes a second release a no-op.
+                     Module1.CloseHardwareManager(tmpVar0);
                      Module1.delete(tmpVar0);
                   }
                }
@@ -98,7 +98,7 @@ namespace HADS
             bool status = true; 
             if(m_HardwareManager!=null)
             {
-                status = Module1.pes(m_HardwareManager); 
+                status = Module1.AbortHardwareManagerIo(m_HardwareManager); 
             }
             return status; 
         }

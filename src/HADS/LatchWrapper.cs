@@ -50,13 +50,13 @@ namespace HADS
 
         public static unsafe int GetLatchNumberOfElements(IntPtr latch)
         {
-            return Module1.pjs(GetNativeLatch(latch));
+            return Module1.GetLatchNumberOfElements(GetNativeLatch(latch));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool GetLatchContinuousDataStream(IntPtr latch)
         {
-            return Module1.pjt(GetNativeLatch(latch));
+            return Module1.GetLatchContinuousDataStream(GetNativeLatch(latch));
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace HwMgr
 
 internal partial class Module1
 {
-    internal static unsafe void pdj(HwMgr.CRFSSerialDeviceInfo* self, void* lockHandle)
+    internal static unsafe void SetCrfsLockHandle(HwMgr.CRFSSerialDeviceInfo* self, void* lockHandle)
     {
         self->lockHandle = lockHandle;
     }
@@ -24,7 +24,7 @@ internal partial class Module1
     /// <summary>
     /// Writes the low width bits of value to the register at address.
     /// </summary>
-    internal static unsafe void pdr(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint value, int width)
+    internal static unsafe void WriteCrfsSerialRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint value, int width)
     {
         ulong data = value;
         CrfsRegisterRequest(self, 2252808u, CrfsSerialKind(width), address, &data);
@@ -33,7 +33,7 @@ internal partial class Module1
     /// <summary>
     /// Reads width bits of the register at address over current, which a failed read returns.
     /// </summary>
-    internal static unsafe uint pdq(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint current, int width)
+    internal static unsafe uint ReadCrfsSerialRegister(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint current, int width)
     {
         ulong data = current;
         CrfsRegisterRequest(self, 2269188u, CrfsSerialKind(width), address, &data);
@@ -45,27 +45,27 @@ internal partial class Module1
         return width == 8 ? GlobalControlCodes.CRFSSerial8 : width == 16 ? GlobalControlCodes.CRFSSerial16 : GlobalControlCodes.CRFSSerial32;
     }
 
-    internal static unsafe uint pdm(HwMgr.CRFSSerialDeviceInfo* self, uint address)
+    internal static unsafe uint ReadCrfsPresto(HwMgr.CRFSSerialDeviceInfo* self, uint address)
     {
         ulong data = 0;
         CrfsRegisterRequest(self, 2269188u, GlobalControlCodes.CRFSPresto, address, &data);
         return (uint)data;
     }
 
-    internal static unsafe void pdn(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint value)
+    internal static unsafe void WriteCrfsPresto(HwMgr.CRFSSerialDeviceInfo* self, uint address, uint value)
     {
         ulong data = value;
         CrfsRegisterRequest(self, 2252808u, GlobalControlCodes.CRFSPresto, address, &data);
     }
 
-    internal static unsafe ulong pdo(HwMgr.CRFSSerialDeviceInfo* self, uint address)
+    internal static unsafe ulong ReadCrfsPresto64(HwMgr.CRFSSerialDeviceInfo* self, uint address)
     {
         ulong data = 0;
         CrfsRegisterRequest(self, 2269188u, GlobalControlCodes.CRFSPresto64, address, &data);
         return data;
     }
 
-    internal static unsafe void pdp(HwMgr.CRFSSerialDeviceInfo* self, uint address, ulong value)
+    internal static unsafe void WriteCrfsPresto64(HwMgr.CRFSSerialDeviceInfo* self, uint address, ulong value)
     {
         CrfsRegisterRequest(self, 2252808u, GlobalControlCodes.CRFSPresto64, address, &value);
     }

@@ -64,7 +64,7 @@ internal partial class Module1
     /// <summary>
     /// Closes every device handle and frees the devices and latches.
     /// </summary>
-    internal static unsafe void peb(HwMgr.HardwareManager* self)
+    internal static unsafe void CloseHardwareManager(HwMgr.HardwareManager* self)
     {
         while (self->devices != null)
         {
@@ -88,7 +88,7 @@ internal partial class Module1
     /// Sends the abort control to every open device; true when all of them accepted it.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pes(HwMgr.HardwareManager* self)
+    internal static unsafe bool AbortHardwareManagerIo(HwMgr.HardwareManager* self)
     {
         bool status = true;
         for (HwMgr.DeviceInfo* device = self->devices; device != null; device = device->next)

@@ -19,13 +19,13 @@ namespace HwMgr
 
 internal partial class Module1
 {
-    internal static unsafe int pjs(HwMgr.Latch* self)
+    internal static unsafe int GetLatchNumberOfElements(HwMgr.Latch* self)
     {
         return self->elements;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool pjt(HwMgr.Latch* self)
+    internal static unsafe bool GetLatchContinuousDataStream(HwMgr.Latch* self)
     {
         return self->continuous;
     }
@@ -57,9 +57,9 @@ internal partial class Module1
             else if (width == 4)
                 ReadDwordRegister(device, address, (uint*)buffer + i);
             else if (set)
-                pdp(device, address, ((ulong*)buffer)[i]);
+                WriteCrfsPresto64(device, address, ((ulong*)buffer)[i]);
             else
-                ((ulong*)buffer)[i] = pdo(device, address);
+                ((ulong*)buffer)[i] = ReadCrfsPresto64(device, address);
         }
         return true;
     }
