@@ -19,25 +19,25 @@ internal partial class Module1 {
     [DebuggerStepThrough()]
     [SecurityCritical()]
     internal static void EnterExitListLock() {
-        Monitor.Enter(Module1.wde());
+        Monitor.Enter(Module1.GetExitListLock());
     }
 
     [DebuggerStepThrough()]
     [SecurityCritical()]
     internal static void ExitExitListLock() {
         // Monitor.Exit throws SynchronizationLockException when the current thread does not hold
-        // the lock on the wde() object.
-        Monitor.Exit(Module1.wde());
+        // the lock on the GetExitListLock() object.
+        Monitor.Exit(Module1.GetExitListLock());
     }
 
     [SecurityCritical()]
     [DebuggerStepThrough()]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool TryEnterExitListLock() {
-        // The lock is taken only when wdg() reports true. Pair this with TryExitExitListLock so
-        // that entering and exiting use the same check.
+        // The lock is taken only when IsExitListLockInitialized() reports true. Pair this with
+        // TryExitExitListLock so that entering and exiting use the same check.
         bool entered = false;
-        if (Module1.wdg()) {
+        if (Module1.IsExitListLockInitialized()) {
             Module1.EnterExitListLock();
             entered = true;
         }
@@ -48,10 +48,10 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     [DebuggerStepThrough()]
     internal static bool TryExitExitListLock() {
-        // This mirrors TryEnterExitListLock. It releases the lock only under the same wdg()
-        // condition that acquired it.
+        // This mirrors TryEnterExitListLock. It releases the lock only under the same
+        // IsExitListLockInitialized() condition that acquired it.
         bool exited = false;
-        if (Module1.wdg()) {
+        if (Module1.IsExitListLockInitialized()) {
             Module1.ExitExitListLock();
             exited = true;
         }
@@ -62,32 +62,32 @@ internal partial class Module1 {
     [return: MarshalAs(UnmanagedType.U1)]
     [DebuggerStepThrough()]
     internal static bool IsExitListReady() {
-        // wdh() runs before the readiness check, so it runs on every call, even when the answer is
-        // false.
-        Module1.wdh();
-        return Module1.wdg();
+        // InitializeExitListLock() runs before the readiness check, so it runs on every call, even
+        // when the answer is false.
+        Module1.InitializeExitListLock();
+        return Module1.IsExitListLockInitialized();
     }
 
     [SecurityCritical()]
     [DebuggerStepThrough()]
     internal static void ResetExitListState() {
-        Module1.wdi();
+        Module1.UninitializeExitListLock();
     }
 
     [SecurityCritical()]
     [DebuggerStepThrough()]
     internal static unsafe int _initatexit_m() {
-        // Returns 1 only when the list was set up; otherwise it returns 0 and leaves opz, oqa and
-        // opy unchanged.
+        // Returns 1 only when the list was set up; otherwise it returns 0 and leaves
+        // __onexitbegin_m, __onexitend_m and __exit_list_size unchanged.
         bool expected = true;
         int result = 0;
         if (Module1.IsExitListReady() == expected) {
-            // 256 bytes hold the 32 entries recorded in opy at 8 bytes each. The begin and end
-            // pointers both start at the encoded block, so the list starts empty.
+            // 256 bytes hold the 32 entries recorded in __exit_list_size at 8 bytes each. The begin
+            // and end pointers both start at the encoded block, so the list starts empty.
             System.IntPtr buffer = Marshal.AllocHGlobal(256);
-            Module1.opz = (delegate*<void>*)Module1.EncodePointer(buffer.ToPointer());
-            Module1.oqa = Module1.opz;
-            Module1.opy = 32ul;
+            Module1.__onexitbegin_m = (delegate*<void>*)Module1.EncodePointer(buffer.ToPointer());
+            Module1.__onexitend_m = Module1.__onexitbegin_m;
+            Module1.__exit_list_size = 32ul;
             result = 1;
         }
         return result;
@@ -112,9 +112,8 @@ internal partial class Module1 {
 
     [DebuggerStepThrough()]
     internal static System.ModuleHandle GetThisModuleHandle() {
-        // The handle comes from HostAssembly.ThisModule, so tokens resolve against that type's
-        // module only.
-        return typeof(HostAssembly.ThisModule).Module.ModuleHandle;
+        // The handle comes from Module1, so tokens resolve against this library's module only.
+        return typeof(Module1).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough()]

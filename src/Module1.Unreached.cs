@@ -9,12 +9,13 @@ using HwMgr;
 internal partial class Module1
 {
     /// <summary>
-    /// Backing lock object returned by wde.
+    /// Backing lock object returned by GetExitListLock.
     /// </summary>
     private static readonly object exitListLockObject = new object();
 
     /// <summary>
-    /// Set by wdh and cleared by wdi; reported by wdg.
+    /// Set by InitializeExitListLock and cleared by UninitializeExitListLock; reported by
+    /// IsExitListLockInitialized.
     /// </summary>
     private static volatile bool exitListLockReady;
 
@@ -28,17 +29,17 @@ internal partial class Module1
     /// <summary>
     /// Number of entries the module exit list can hold.
     /// </summary>
-    internal static ulong opy;
+    internal static ulong __exit_list_size;
 
     /// <summary>
     /// Encoded begin pointer of the module exit list.
     /// </summary>
-    internal static unsafe delegate*<void>* opz;
+    internal static unsafe delegate*<void>* __onexitbegin_m;
 
     /// <summary>
     /// Encoded end pointer of the module exit list.
     /// </summary>
-    internal static unsafe delegate*<void>* oqa;
+    internal static unsafe delegate*<void>* __onexitend_m;
 
     internal static unsafe void __ExceptionPtrCopy(std._Exception_ptr* self, std._Exception_ptr* _Rhs)
     {
@@ -191,16 +192,17 @@ internal partial class Module1
     /// <summary>
     /// The lock object that EnterExitListLock and ExitExitListLock pass to Monitor.
     /// </summary>
-    internal static object wde()
+    internal static object GetExitListLock()
     {
         return exitListLockObject;
     }
 
     /// <summary>
-    /// Reports whether the exit-list lock has been initialized by wdh and not reset by wdi.
+    /// Reports whether the exit-list lock has been initialized by InitializeExitListLock and not
+    /// reset by UninitializeExitListLock.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool wdg()
+    internal static bool IsExitListLockInitialized()
     {
         return exitListLockReady;
     }
@@ -208,15 +210,15 @@ internal partial class Module1
     /// <summary>
     /// Marks the exit-list lock as initialized.
     /// </summary>
-    internal static void wdh()
+    internal static void InitializeExitListLock()
     {
         exitListLockReady = true;
     }
 
     /// <summary>
-    /// Resets the exit-list lock state, so wdg reports false again.
+    /// Resets the exit-list lock state, so IsExitListLockInitialized reports false again.
     /// </summary>
-    internal static void wdi()
+    internal static void UninitializeExitListLock()
     {
         exitListLockReady = false;
     }

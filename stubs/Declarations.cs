@@ -1,5 +1,5 @@
 // Stand-ins for outside types that the ported code only names: the IVI driver adapter, the Expat
-// attribute list, the C++/CLI marshalling buffer and the C++/CLI module type. Declared only.
+// attribute list and the C++/CLI marshalling buffer. Declared only.
 namespace Keysight.Physics.IVIDriverAdapter
 {
     internal class MD2DriverAdapter { }
@@ -13,9 +13,4 @@ namespace CppExpat
 namespace msclr.interop.details
 {
     internal struct xf { }
-}
-
-namespace HostAssembly
-{
-    internal class ThisModule { }
 }
