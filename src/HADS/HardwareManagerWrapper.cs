@@ -26,13 +26,11 @@ namespace HADS
         /// </summary>
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
+            if (disposing)
             {
-                if (disposing)
-                {
-                    // Release happens only on explicit dispose. Without a finalizer path, an
-                    // undisposed wrapper keeps the native manager alive.
-                    this.ReleaseHardwareManager();
-                }
+                // Release happens only on explicit dispose. Without a finalizer path, an
+                // undisposed wrapper keeps the native manager alive.
+                this.ReleaseHardwareManager();
             }
         }
 
@@ -76,18 +74,12 @@ namespace HADS
         {
             if(m_HardwareManager!=null)
             {
-               HwMgr.HardwareManager* tmpVar0 = m_HardwareManager;
-               {
-                  if (tmpVar0 != null)
-                  {
-                     // CloseHardwareManager runs before delete, so native teardown sees a live
-                     // object. Clearing the field afterwards makes a second release a no-op.
-                     Module1.CloseHardwareManager(tmpVar0);
-                     Module1.delete(tmpVar0);
-                  }
-               }
+               // CloseHardwareManager runs before delete, so native teardown sees a live
+               // object. Clearing the field afterwards makes a second release a no-op.
+               Module1.CloseHardwareManager(m_HardwareManager);
+               Module1.delete(m_HardwareManager);
 
-               m_HardwareManager = (HwMgr.HardwareManager*)null;
+               m_HardwareManager = null;
             }
         }
 
