@@ -3,8 +3,8 @@ using std;
 using HwMgr;
 
 /// <summary>
-/// The native members that the ported files call and no job reaches, with the plainest bodies
-/// their callers describe.
+/// The native members that the ported files call and no public wrapper reaches, with the
+/// plainest bodies their callers describe.
 /// </summary>
 internal partial class Module1
 {

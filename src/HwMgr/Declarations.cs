@@ -1,4 +1,4 @@
-// Native HwMgr types that the ported code names only through pointers; the ones the jobs read have files of their own.
+// Native HwMgr types that the ported code names only through pointers; the ones the wrappers read have files of their own.
 namespace HwMgr
 {
     internal struct ADS1258ChannelAddress { }
