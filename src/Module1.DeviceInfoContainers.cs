@@ -662,27 +662,27 @@ using std;
 			return _Arg;
 		}
 
-		internal static unsafe msclr.interop.details.xf* AllocateNativeBuffer(msclr.interop.details.xf* buffer, ulong _size)
+		internal static unsafe msclr.interop.details.char_buffer* AllocateNativeBuffer(msclr.interop.details.char_buffer* buffer, ulong _size)
 		{
 			*(long*)buffer = (long)wdy(_size);
 			return buffer;
 		}
 
-		internal static unsafe void FreeNativeBuffer(msclr.interop.details.xf* buffer)
+		internal static unsafe void FreeNativeBuffer(msclr.interop.details.char_buffer* buffer)
 		{
 			// Frees whatever address the holder stores. After ReleaseNativeBuffer that is zero, so
 			// call order decides who frees the buffer.
 			wds((void*)*(long*)buffer);
 		}
 
-		internal static unsafe sbyte* NativeBufferPointer(msclr.interop.details.xf* buffer)
+		internal static unsafe sbyte* NativeBufferPointer(msclr.interop.details.char_buffer* buffer)
 		{
 			// Returns the stored address but keeps ownership with the holder. The pointer becomes
 			// invalid once FreeNativeBuffer runs.
 			return (sbyte*)*(long*)buffer;
 		}
 
-		internal static unsafe sbyte* ReleaseNativeBuffer(msclr.interop.details.xf* buffer)
+		internal static unsafe sbyte* ReleaseNativeBuffer(msclr.interop.details.char_buffer* buffer)
 		{
 			// Ownership moves to the caller. The slot is zeroed so a later FreeNativeBuffer on
 			// this holder frees nothing instead of freeing the same memory twice.

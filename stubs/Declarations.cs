@@ -12,5 +12,5 @@ namespace CppExpat
 
 namespace msclr.interop.details
 {
-    internal struct xf { }
+    internal struct char_buffer { }
 }
