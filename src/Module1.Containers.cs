@@ -28,7 +28,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, (void*)_Pdest);
+				@delete(ptr, _Pdest);
 			}
 		}
 	}
@@ -54,7 +54,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, q);
+				@delete(ptr, q);
 			}
 		}
 	}
@@ -83,7 +83,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, q);
+				@delete(ptr, q);
 			}
 		}
 	}
@@ -112,7 +112,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, (void*)_Ptr);
+				@delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -152,7 +152,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, q);
+				@delete(ptr, q);
 			}
 		}
 	}
@@ -233,7 +233,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void FreeNode(qu* self, qs._Node* _Ptr, ulong _Count)
 	{
-		@delete((void*)_Ptr);
+		@delete(_Ptr);
 	}
 
 	internal unsafe static qn* SetNodeHead(qn* self, qs._Node* _Pnode, qt* _Plist)
@@ -374,7 +374,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, (void*)_Pdest);
+				@delete(ptr, _Pdest);
 			}
 		}
 	}
@@ -396,7 +396,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, q);
+				@delete(ptr, q);
 			}
 		}
 	}
@@ -428,7 +428,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, q);
+				@delete(ptr, q);
 			}
 		}
 	}
@@ -446,7 +446,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeNodeAlt(rf* self, rb._Node* _Ptr, ulong _Count)
 	{
-		@delete((void*)_Ptr);
+		@delete(_Ptr);
 	}
 
 	internal unsafe static rc* SetNodeHeadAlt(rc* self, rb._Node* _Pnode, rd* _Plist)
@@ -593,7 +593,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, (void*)_Ptr);
+				@delete(ptr, _Ptr);
 			}
 		}
 	}
@@ -620,7 +620,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, q);
+				@delete(ptr, q);
 			}
 		}
 	}
@@ -734,9 +734,9 @@ internal partial class Module1
 		DeleteCriticalSection((_RTL_CRITICAL_SECTION*)self);
 		if ((_Flags & 1u) != 0u)
 		{
-			@delete((void*)self);
+			@delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	/// <summary>
@@ -880,7 +880,7 @@ internal partial class Module1
 
 	internal unsafe static void FreeSetNode(te* self, sw._Node* _Ptr, ulong _Count)
 	{
-		@delete((void*)_Ptr);
+		@delete(_Ptr);
 	}
 
 	internal unsafe static so* SetSoNode(so* self, sw._Node* _Pnode, sx* _Plist)
@@ -989,7 +989,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static sbyte* FindByteInBuffer(sbyte* _First, ulong _Count, sbyte* _Ch)
 	{
-		return (sbyte*)memchr((void*)_First, (int)(*_Ch), _Count);
+		return (sbyte*)memchr(_First, *_Ch, _Count);
 	}
 
 	internal unsafe static int ReturnAddressCode(Address* self, int function, void* data)
@@ -1332,7 +1332,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void FreeSerialBuilder(NativeStructEleven* self, SerialDeviceBuilder** _Ptr, ulong _Count)
 	{
-		@delete((void*)_Ptr);
+		@delete(_Ptr);
 	}
 
 	internal unsafe static ulong MaxSerialBuilderListSize(NativeStructEleven* self)
@@ -1366,7 +1366,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, (void*)_Pdest);
+				@delete(ptr, _Pdest);
 			}
 		}
 	}
@@ -1392,7 +1392,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, (void*)_Pdest);
+				@delete(ptr, _Pdest);
 			}
 		}
 	}
@@ -1414,7 +1414,7 @@ internal partial class Module1
 		{
 			if (!done)
 			{
-				@delete((void*)ptr, q);
+				@delete(ptr, q);
 			}
 		}
 	}

@@ -417,7 +417,7 @@ internal partial class Module1
 	}
 	internal unsafe static void WriteSb2NonStd(Sb2NonStdAddress* address, byte value)
 	{
-		vbr(address, (ushort)value);
+		vbr(address, value);
 	}
 	internal static int BytesToBits(int byteCount)
 	{

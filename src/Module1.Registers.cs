@@ -169,9 +169,9 @@ internal partial class Module1
 		// pointer addresses freed storage and must not be dereferenced.
 		if ((flags & 1u) != 0)
 		{
-			delete((void*)self);
+			delete(self);
 		}
-		return (void*)self;
+		return self;
 	}
 
 	internal static unsafe void ReleaseAfqNode(std.afq* self)
@@ -339,12 +339,12 @@ internal partial class Module1
 
 	internal static unsafe void WriteLongRegister(HwMgr.agw* self, ushort value)
 	{
-		tln(self, (uint)value);
+		tln(self, value);
 	}
 
 	internal static unsafe void WriteLongRegister(HwMgr.agw* self, byte value)
 	{
-		tln(self, (uint)value);
+		tln(self, value);
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -589,7 +589,7 @@ internal partial class Module1
 
 	internal static unsafe ListCursor* ZeroLongValue(ListCursor* self)
 	{
-		*(long*)self = (long)0;
+		*(long*)self = 0;
 		return self;
 	}
 
@@ -722,7 +722,7 @@ internal partial class Module1
 
 	internal static unsafe void FreeControlLatchBlock(NativeStructNineteen* self, HwMgr.ControlLatch** _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe void InitUlongRange(TokenBlock32* self, ulong* _First, ulong* _Last)
@@ -731,7 +731,7 @@ internal partial class Module1
 
 	internal static unsafe void FreeUlongBlock(NativeStructTwenty* self, ulong* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe std.aiz* ConstructAizFromLatch(std.aiz* self, HwMgr.ControlLatch** _Parg, std._Container_base0* _Pvector)
@@ -928,7 +928,7 @@ internal partial class Module1
 
 	internal static unsafe void FreeAmzNode(std.anb* self, std.amz._Node* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe std.amo* ConstructAmoFromNode(std.amo* self, std.amz._Node* _Pnode, std.amy* _Plist)
@@ -1113,7 +1113,7 @@ internal partial class Module1
 			// destination, leaves the storage with the caller.
 			if (!constructed)
 			{
-				delete((void*)place, (void*)_Pdest);
+				delete(place, _Pdest);
 			}
 		}
 	}
@@ -1138,7 +1138,7 @@ internal partial class Module1
 			// destination, leaves the storage with the caller.
 			if (!constructed)
 			{
-				delete((void*)place, (void*)_Ptr);
+				delete(place, _Ptr);
 			}
 		}
 	}
@@ -1412,7 +1412,7 @@ internal partial class Module1
 
 	internal static unsafe void FreeDataPacketBlock(NativeStructTwentyTwo* self, HwMgr.Address._dataPacket* _Ptr, ulong count)
 	{
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 
 	internal static unsafe ulong GetDataPacketAllocMax(NativeStructTwentyTwo* self)

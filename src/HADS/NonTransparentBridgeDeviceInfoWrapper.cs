@@ -341,7 +341,7 @@ public static unsafe bool ReadData(System.IntPtr ntbDevice, int channel, int[] d
                         // passes to whoever receives the returned handle, and this class never
                         // frees it.
                         if (!constructed) {
-                            Module1.delete((void*)newChannel);
+                            Module1.delete(newChannel);
                         }
                     }
                     // The handle wraps the pointer that Copy returned, not the allocated block, so
