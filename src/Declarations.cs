@@ -74,7 +74,7 @@ internal struct WordIterator { }
 internal struct WordPack { }
 internal struct WordReverseIterator { }
 internal struct XilinxConfigEepromVirtualAddress { }
-internal struct ace { }
+internal struct gcroot { }
 internal struct hm { }
 internal struct qe { }
 internal struct qf { }

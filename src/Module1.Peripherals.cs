@@ -263,7 +263,7 @@ internal partial class Module1 {
     }
     
     [System.Security.SecuritySafeCritical(), System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe ace* AllocGcHandle(ace* self) {
+    internal static unsafe gcroot* AllocGcHandle(gcroot* self) {
         System.IntPtr handle;
         // Allocates a normal (strong) handle with no target yet. The handle value is stored in the
         // first 8 bytes of self, and the target stays alive until FreeGcHandle runs.
@@ -273,7 +273,7 @@ internal partial class Module1 {
     }
     
     [System.Security.SecurityCritical(), System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void FreeGcHandle(ace* self) {
+    internal static unsafe void FreeGcHandle(gcroot* self) {
         System.IntPtr handle;
         System.Runtime.InteropServices.GCHandle gcHandle;
         handle = new global::System.IntPtr(*(long*)self);
@@ -286,7 +286,7 @@ internal partial class Module1 {
     }
     
     [System.Diagnostics.DebuggerStepThrough(), System.Security.SecurityCritical()]
-    internal static unsafe ace* SetGcHandleTarget(ace* self, Keysight.Physics.IVIDriverAdapter.MD2DriverAdapter t) {
+    internal static unsafe gcroot* SetGcHandleTarget(gcroot* self, Keysight.Physics.IVIDriverAdapter.MD2DriverAdapter t) {
         System.IntPtr handle;
         System.Runtime.InteropServices.GCHandle gcHandle;
         handle = new global::System.IntPtr(*(long*)self);
@@ -300,7 +300,7 @@ internal partial class Module1 {
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe Keysight.Physics.IVIDriverAdapter.MD2DriverAdapter GetGcHandleTarget(ace* self) {
+    internal static unsafe Keysight.Physics.IVIDriverAdapter.MD2DriverAdapter GetGcHandleTarget(gcroot* self) {
         System.IntPtr handle;
         System.Runtime.InteropServices.GCHandle gcHandle;
         handle = new global::System.IntPtr(*(long*)self);
@@ -311,7 +311,7 @@ internal partial class Module1 {
     }
     
     [System.Security.SecuritySafeCritical()]
-    internal static unsafe Keysight.Physics.IVIDriverAdapter.MD2DriverAdapter GetGcHandleTargetCopy(ace* self) {
+    internal static unsafe Keysight.Physics.IVIDriverAdapter.MD2DriverAdapter GetGcHandleTargetCopy(gcroot* self) {
         System.IntPtr handle;
         System.Runtime.InteropServices.GCHandle gcHandle;
         handle = new global::System.IntPtr(*(long*)self);
