@@ -10,7 +10,7 @@ internal partial class Module1
 	/// copy throws, the finally block releases the destination slot. After a normal return the slot
 	/// belongs to the caller.
 	/// </summary>
-	internal unsafe static void CopyPointerChecked(NativeStructSeven* _Alval, HdwInfo** _Pdest, HdwInfo** _Src)
+	internal unsafe static void CopyPointerChecked(HdwInfoPointerAllocator* _Alval, HdwInfo** _Pdest, HdwInfo** _Src)
 	{
 		HdwInfo** ptr = _Pdest;
 		bool done = false;
@@ -37,7 +37,7 @@ internal partial class Module1
 	/// Works like CopyPointerChecked. Here the delete call gets the destination captured once, as
 	/// both a typed and an untyped pointer.
 	/// </summary>
-	internal unsafe static void CopyPointerGuarded(NativeStructSeven* _Alval, HdwInfo** _Pdest, HdwInfo** _Src)
+	internal unsafe static void CopyPointerGuarded(HdwInfoPointerAllocator* _Alval, HdwInfo** _Pdest, HdwInfo** _Src)
 	{
 		HdwInfo** ptr;
 		void* q = (ptr = _Pdest);
@@ -59,14 +59,14 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void ReleaseRange(HdwInfo** _First, HdwInfo** _Last, NativeStructSeven* _Al)
+	internal unsafe static void ReleaseRange(HdwInfo** _First, HdwInfo** _Last, HdwInfoPointerAllocator* _Al)
 	{
 	}
 
 	/// <summary>
 	/// Assigns *_Val into the slot at _Ptr with the same null skip and the same cleanup on failure.
 	/// </summary>
-	internal unsafe static void AssignPointerGuarded(NativeStructSeven* self, HdwInfo** _Ptr, HdwInfo** _Val)
+	internal unsafe static void AssignPointerGuarded(HdwInfoPointerAllocator* self, HdwInfo** _Ptr, HdwInfo** _Val)
 	{
 		HdwInfo** ptr;
 		void* q = (ptr = _Ptr);
@@ -96,7 +96,7 @@ internal partial class Module1
 	/// <summary>
 	/// Works like CopyPointerChecked, but uses the self/_Ptr/_Val parameter order.
 	/// </summary>
-	internal unsafe static void CopyPointerInPlace(NativeStructSeven* self, HdwInfo** _Ptr, HdwInfo** _Val)
+	internal unsafe static void CopyPointerInPlace(HdwInfoPointerAllocator* self, HdwInfo** _Ptr, HdwInfo** _Val)
 	{
 		HdwInfo** ptr = _Ptr;
 		bool done = false;
@@ -128,7 +128,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal unsafe static void ReleaseRangeTagged(HdwInfo** _First, HdwInfo** _Last, NativeStructSeven* _Al, _Scalar_ptr_iterator_tag _Tag)
+	internal unsafe static void ReleaseRangeTagged(HdwInfo** _First, HdwInfo** _Last, HdwInfoPointerAllocator* _Al, _Scalar_ptr_iterator_tag _Tag)
 	{
 	}
 
@@ -316,7 +316,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static ulong MaxElementCount(NativeStructOne* self)
+	internal unsafe static ulong MaxElementCount(EepromLatchPointerAllocator* self)
 	{
 		return 2305843009213693951uL;
 	}
@@ -358,7 +358,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void CopyLatchPointerChecked(NativeStructOne* _Alval, EepromLatch** _Pdest, EepromLatch** _Src)
+	internal unsafe static void CopyLatchPointerChecked(EepromLatchPointerAllocator* _Alval, EepromLatch** _Pdest, EepromLatch** _Src)
 	{
 		EepromLatch** ptr = _Pdest;
 		bool done = false;
@@ -379,7 +379,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void CopyLatchPointerGuarded(NativeStructOne* _Alval, EepromLatch** _Pdest, EepromLatch** _Src)
+	internal unsafe static void CopyLatchPointerGuarded(EepromLatchPointerAllocator* _Alval, EepromLatch** _Pdest, EepromLatch** _Src)
 	{
 		EepromLatch** ptr;
 		void* q = (ptr = _Pdest);
@@ -411,7 +411,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void AssignLatchPointer(NativeStructOne* self, EepromLatch** _Ptr, EepromLatch** _Val)
+	internal unsafe static void AssignLatchPointer(EepromLatchPointerAllocator* self, EepromLatch** _Ptr, EepromLatch** _Val)
 	{
 		EepromLatch** ptr;
 		void* q = (ptr = _Ptr);
@@ -577,7 +577,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void CopyLatchPointerInPlace(NativeStructOne* self, EepromLatch** _Ptr, EepromLatch** _Val)
+	internal unsafe static void CopyLatchPointerInPlace(EepromLatchPointerAllocator* self, EepromLatch** _Ptr, EepromLatch** _Val)
 	{
 		EepromLatch** ptr = _Ptr;
 		bool done = false;
@@ -1112,13 +1112,13 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeStructTwo* ReturnKmRef(NativeStructTwo* self)
+	internal unsafe static AddressPointerAllocator* ReturnAddressPointerAllocatorRef(AddressPointerAllocator* self)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal unsafe static NativeStructTwo* ConcatKm(NativeStructTwo* self, NativeStructTwo* other)
+	internal unsafe static AddressPointerAllocator* CopyAssignAddressPointerAllocator(AddressPointerAllocator* self, AddressPointerAllocator* other)
 	{
 		return self;
 	}
@@ -1178,11 +1178,11 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void ReleaseAddressRange(NativeStructTwo* _Alval, Address** _Pdest)
+	internal unsafe static void ReleaseAddressRange(AddressPointerAllocator* _Alval, Address** _Pdest)
 	{
 	}
 
-	internal unsafe static void DestroyAddressAt(NativeStructTwo* self, Address** _Ptr)
+	internal unsafe static void DestroyAddressAt(AddressPointerAllocator* self, Address** _Ptr)
 	{
 	}
 
@@ -1304,13 +1304,13 @@ internal partial class Module1
 	{
 	}
 
-	internal unsafe static NativeStructEleven* ReturnViRef(NativeStructEleven* self)
+	internal unsafe static SerialDeviceBuilderPointerAllocator* ReturnSerialDeviceBuilderPointerAllocatorRef(SerialDeviceBuilderPointerAllocator* self)
 	{
 		return self;
 	}
 
 	[SpecialName]
-	internal unsafe static NativeStructEleven* ConcatVi(NativeStructEleven* self, NativeStructEleven* other)
+	internal unsafe static SerialDeviceBuilderPointerAllocator* CopyAssignSerialDeviceBuilderPointerAllocator(SerialDeviceBuilderPointerAllocator* self, SerialDeviceBuilderPointerAllocator* other)
 	{
 		return self;
 	}
@@ -1330,12 +1330,12 @@ internal partial class Module1
 	/// <summary>
 	/// The whole block goes in one delete whatever _Count is.
 	/// </summary>
-	internal unsafe static void FreeSerialBuilder(NativeStructEleven* self, SerialDeviceBuilder** _Ptr, ulong _Count)
+	internal unsafe static void FreeSerialBuilder(SerialDeviceBuilderPointerAllocator* self, SerialDeviceBuilder** _Ptr, ulong _Count)
 	{
 		@delete(_Ptr);
 	}
 
-	internal unsafe static ulong MaxSerialBuilderListSize(NativeStructEleven* self)
+	internal unsafe static ulong MaxSerialBuilderListSize(SerialDeviceBuilderPointerAllocator* self)
 	{
 		return 2305843009213693951uL;
 	}
@@ -1350,7 +1350,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static void CopySerialBuilderChecked(NativeStructEleven* _Alval, SerialDeviceBuilder** _Pdest, SerialDeviceBuilder** _Src)
+	internal unsafe static void CopySerialBuilderChecked(SerialDeviceBuilderPointerAllocator* _Alval, SerialDeviceBuilder** _Pdest, SerialDeviceBuilder** _Src)
 	{
 		SerialDeviceBuilder** ptr = _Pdest;
 		bool done = false;
@@ -1376,7 +1376,7 @@ internal partial class Module1
 		return _Val;
 	}
 
-	internal unsafe static void CopySerialBuilderGuarded(NativeStructEleven* _Alval, SerialDeviceBuilder** _Pdest, SerialDeviceBuilder** _Src)
+	internal unsafe static void CopySerialBuilderGuarded(SerialDeviceBuilderPointerAllocator* _Alval, SerialDeviceBuilder** _Pdest, SerialDeviceBuilder** _Src)
 	{
 		SerialDeviceBuilder** ptr = _Pdest;
 		bool done = false;
@@ -1397,7 +1397,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void AssignSerialBuilderInPlace(NativeStructEleven* _Alval, SerialDeviceBuilder** _Pdest, SerialDeviceBuilder** _Src)
+	internal unsafe static void AssignSerialBuilderInPlace(SerialDeviceBuilderPointerAllocator* _Alval, SerialDeviceBuilder** _Pdest, SerialDeviceBuilder** _Src)
 	{
 		SerialDeviceBuilder** ptr;
 		void* q = (ptr = _Pdest);

@@ -8,11 +8,11 @@ using std;
 		/// Does nothing: the elements are raw pointers, so destroying a range has no per-element
 		/// work.
 		/// </summary>
-		internal static unsafe void InitSerialBuilderRange(HwMgr.SerialDeviceBuilder** _First, HwMgr.SerialDeviceBuilder** _Last, std.NativeStructEleven* _Al)
+		internal static unsafe void InitSerialBuilderRange(HwMgr.SerialDeviceBuilder** _First, HwMgr.SerialDeviceBuilder** _Last, std.SerialDeviceBuilderPointerAllocator* _Al)
 		{
 		}
 
-		internal static unsafe void CopySerialBuilderPointer(std.NativeStructEleven* allocator, HwMgr.SerialDeviceBuilder** _Ptr, HwMgr.SerialDeviceBuilder** _Val)
+		internal static unsafe void CopySerialBuilderPointer(std.SerialDeviceBuilderPointerAllocator* allocator, HwMgr.SerialDeviceBuilder** _Ptr, HwMgr.SerialDeviceBuilder** _Val)
 		{
 			// The flag is set on both branches before the try block ends, so the finally-block
 			// delete runs only if the copy itself throws. A null destination is accepted and
@@ -39,7 +39,7 @@ using std;
 			}
 		}
 
-		internal static unsafe void AssignSerialBuilderPointer(std.NativeStructEleven* allocator, HwMgr.SerialDeviceBuilder** _Ptr, HwMgr.SerialDeviceBuilder** _Val)
+		internal static unsafe void AssignSerialBuilderPointer(std.SerialDeviceBuilderPointerAllocator* allocator, HwMgr.SerialDeviceBuilder** _Ptr, HwMgr.SerialDeviceBuilder** _Val)
 		{
 			bool constructed = false;
 			try
@@ -68,7 +68,7 @@ using std;
 			return _Arg;
 		}
 
-		internal static unsafe void AssignSerialBuilderSlot(std.NativeStructEleven* allocator, HwMgr.SerialDeviceBuilder** _Ptr, HwMgr.SerialDeviceBuilder** _Val)
+		internal static unsafe void AssignSerialBuilderSlot(std.SerialDeviceBuilderPointerAllocator* allocator, HwMgr.SerialDeviceBuilder** _Ptr, HwMgr.SerialDeviceBuilder** _Val)
 		{
 			bool constructed = false;
 			try
@@ -103,7 +103,7 @@ using std;
 			return default(std._Scalar_ptr_iterator_tag);
 		}
 
-		internal static unsafe void InitSerialBuilderRangeTagged(HwMgr.SerialDeviceBuilder** _First, HwMgr.SerialDeviceBuilder** _Last, std.NativeStructEleven* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+		internal static unsafe void InitSerialBuilderRangeTagged(HwMgr.SerialDeviceBuilder** _First, HwMgr.SerialDeviceBuilder** _Last, std.SerialDeviceBuilderPointerAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 		{
 		}
 
@@ -233,13 +233,13 @@ using std;
 		{
 		}
 
-		internal static unsafe std.NativeStructTwelve* CloneAllocator(std.NativeStructTwelve* allocator)
+		internal static unsafe std.SerialDeviceInfoPointerAllocator* CloneAllocator(std.SerialDeviceInfoPointerAllocator* allocator)
 		{
 			return allocator;
 		}
 
 		[SpecialName]
-		internal static unsafe std.NativeStructTwelve* AssignAllocator(std.NativeStructTwelve* allocator, std.NativeStructTwelve* other)
+		internal static unsafe std.SerialDeviceInfoPointerAllocator* AssignAllocator(std.SerialDeviceInfoPointerAllocator* allocator, std.SerialDeviceInfoPointerAllocator* other)
 		{
 			// Assignment copies nothing. These allocators carry no state, so any two of them are
 			// interchangeable.
@@ -307,7 +307,7 @@ using std;
 		{
 		}
 
-		internal static unsafe void DeallocateSerialDeviceInfo(std.NativeStructTwelve* allocator, HwMgr.SerialDeviceInfo** _Ptr, ulong __unnamed001)
+		internal static unsafe void DeallocateSerialDeviceInfo(std.SerialDeviceInfoPointerAllocator* allocator, HwMgr.SerialDeviceInfo** _Ptr, ulong __unnamed001)
 		{
 			// Frees only the slot storage. The pointed-to SerialDeviceInfo objects are not deleted
 			// here, and the size argument is not used.
@@ -349,7 +349,7 @@ using std;
 			return *(long*)cursor != *(long*)_Right;
 		}
 
-		internal static unsafe ulong MaxAllocationCount(std.NativeStructTwelve* allocator)
+		internal static unsafe ulong MaxAllocationCount(std.SerialDeviceInfoPointerAllocator* allocator)
 		{
 			// Same limit as the list's maximum count: ulong.MaxValue / 8, since every element is
 			// an 8-byte pointer.
@@ -418,7 +418,7 @@ using std;
 			return _Val;
 		}
 
-		internal static unsafe void CopyConstructSerialDeviceInfo(std.NativeStructTwelve* _Alval, HwMgr.SerialDeviceInfo** _Pdest, HwMgr.SerialDeviceInfo** _Src)
+		internal static unsafe void CopyConstructSerialDeviceInfo(std.SerialDeviceInfoPointerAllocator* _Alval, HwMgr.SerialDeviceInfo** _Pdest, HwMgr.SerialDeviceInfo** _Src)
 		{
 			bool constructed = false;
 			try
@@ -442,7 +442,7 @@ using std;
 			}
 		}
 
-		internal static unsafe void AssignSerialDeviceInfoSlot(std.NativeStructTwelve* _Alval, HwMgr.SerialDeviceInfo** _Pdest, HwMgr.SerialDeviceInfo** _Src)
+		internal static unsafe void AssignSerialDeviceInfoSlot(std.SerialDeviceInfoPointerAllocator* _Alval, HwMgr.SerialDeviceInfo** _Pdest, HwMgr.SerialDeviceInfo** _Src)
 		{
 			bool constructed = false;
 			try
@@ -476,7 +476,7 @@ using std;
 			return (int*)_Val;
 		}
 
-		internal static unsafe void DestroySerialDeviceInfoRange(HwMgr.SerialDeviceInfo** _First, HwMgr.SerialDeviceInfo** _Last, std.NativeStructTwelve* _Al)
+		internal static unsafe void DestroySerialDeviceInfoRange(HwMgr.SerialDeviceInfo** _First, HwMgr.SerialDeviceInfo** _Last, std.SerialDeviceInfoPointerAllocator* _Al)
 		{
 		}
 
@@ -485,7 +485,7 @@ using std;
 			return allocator;
 		}
 
-		internal static unsafe void ConstructSerialDeviceInfoSlot(std.NativeStructTwelve* allocator, HwMgr.SerialDeviceInfo** _Ptr, HwMgr.SerialDeviceInfo** _Val)
+		internal static unsafe void ConstructSerialDeviceInfoSlot(std.SerialDeviceInfoPointerAllocator* allocator, HwMgr.SerialDeviceInfo** _Ptr, HwMgr.SerialDeviceInfo** _Val)
 		{
 			bool constructed = false;
 			try
@@ -563,7 +563,7 @@ using std;
 			return _Arg;
 		}
 
-		internal static unsafe void AssignSerialDeviceInfoPointer(std.NativeStructTwelve* allocator, HwMgr.SerialDeviceInfo** _Ptr, HwMgr.SerialDeviceInfo** _Val)
+		internal static unsafe void AssignSerialDeviceInfoPointer(std.SerialDeviceInfoPointerAllocator* allocator, HwMgr.SerialDeviceInfo** _Ptr, HwMgr.SerialDeviceInfo** _Val)
 		{
 			bool constructed = false;
 			try
@@ -597,7 +597,7 @@ using std;
 			return default(std._Scalar_ptr_iterator_tag);
 		}
 
-		internal static unsafe void DestroySerialDeviceInfoRangeTagged(HwMgr.SerialDeviceInfo** _First, HwMgr.SerialDeviceInfo** _Last, std.NativeStructTwelve* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+		internal static unsafe void DestroySerialDeviceInfoRangeTagged(HwMgr.SerialDeviceInfo** _First, HwMgr.SerialDeviceInfo** _Last, std.SerialDeviceInfoPointerAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 		{
 		}
 
@@ -704,7 +704,7 @@ using std;
 			return 2305843009213693951uL;
 		}
 
-		internal static unsafe ulong MaxIviAllocationCount(std.NativeStructFive* allocator)
+		internal static unsafe ulong MaxIviAllocationCount(std.IviDeviceInfoPointerAllocator* allocator)
 		{
 			return 2305843009213693951uL;
 		}
@@ -719,7 +719,7 @@ using std;
 			return _Val;
 		}
 
-		internal static unsafe void CopyConstructIviDeviceInfo(std.NativeStructFive* _Alval, HwMgr.IviDeviceInfo** _Pdest, HwMgr.IviDeviceInfo** _Src)
+		internal static unsafe void CopyConstructIviDeviceInfo(std.IviDeviceInfoPointerAllocator* _Alval, HwMgr.IviDeviceInfo** _Pdest, HwMgr.IviDeviceInfo** _Src)
 		{
 			bool constructed = false;
 			try
@@ -743,7 +743,7 @@ using std;
 			}
 		}
 
-		internal static unsafe void AssignIviDeviceInfoSlot(std.NativeStructFive* _Alval, HwMgr.IviDeviceInfo** _Pdest, HwMgr.IviDeviceInfo** _Src)
+		internal static unsafe void AssignIviDeviceInfoSlot(std.IviDeviceInfoPointerAllocator* _Alval, HwMgr.IviDeviceInfo** _Pdest, HwMgr.IviDeviceInfo** _Src)
 		{
 			bool constructed = false;
 			try
@@ -767,7 +767,7 @@ using std;
 			}
 		}
 
-		internal static unsafe void ConstructIviDeviceInfoSlot(std.NativeStructFive* allocator, HwMgr.IviDeviceInfo** _Ptr, HwMgr.IviDeviceInfo** _Val)
+		internal static unsafe void ConstructIviDeviceInfoSlot(std.IviDeviceInfoPointerAllocator* allocator, HwMgr.IviDeviceInfo** _Ptr, HwMgr.IviDeviceInfo** _Val)
 		{
 			bool constructed = false;
 			try
@@ -796,7 +796,7 @@ using std;
 			return _Arg;
 		}
 
-		internal static unsafe void AssignIviDeviceInfoPointer(std.NativeStructFive* allocator, HwMgr.IviDeviceInfo** _Ptr, HwMgr.IviDeviceInfo** _Val)
+		internal static unsafe void AssignIviDeviceInfoPointer(std.IviDeviceInfoPointerAllocator* allocator, HwMgr.IviDeviceInfo** _Ptr, HwMgr.IviDeviceInfo** _Val)
 		{
 			bool constructed = false;
 			try
@@ -825,7 +825,7 @@ using std;
 			return _Arg;
 		}
 
-		internal static unsafe std.ByteBuffer* CopyBytesRange(std.ByteBuffer* _First, std.ByteBuffer* _Last, std.ByteBuffer* _Dest, std.NativeValueThree* _Al)
+		internal static unsafe std.ByteBuffer* CopyBytesRange(std.ByteBuffer* _First, std.ByteBuffer* _Last, std.ByteBuffer* _Dest, std.StringAllocator* _Al)
 		{
 			std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
 			// The non-scalar tag selects element-wise copying with rgl instead of a raw memory
@@ -877,7 +877,7 @@ using std;
 			return 2305843009213693951uL;
 		}
 
-		internal static unsafe ulong MaxPciAllocationCount(std.NativeStructFour* allocator)
+		internal static unsafe ulong MaxPciAllocationCount(std.PciDeviceInfoPointerAllocator* allocator)
 		{
 			return 2305843009213693951uL;
 		}
@@ -887,7 +887,7 @@ using std;
 			return _Val;
 		}
 
-		internal static unsafe void CopyConstructPciDeviceInfo(std.NativeStructFour* _Alval, HwMgr.PciDeviceInfo** _Pdest, HwMgr.PciDeviceInfo** _Src)
+		internal static unsafe void CopyConstructPciDeviceInfo(std.PciDeviceInfoPointerAllocator* _Alval, HwMgr.PciDeviceInfo** _Pdest, HwMgr.PciDeviceInfo** _Src)
 		{
 			bool constructed = false;
 			try
@@ -911,7 +911,7 @@ using std;
 			}
 		}
 
-		internal static unsafe void AssignPciDeviceInfoSlot(std.NativeStructFour* _Alval, HwMgr.PciDeviceInfo** _Pdest, HwMgr.PciDeviceInfo** _Src)
+		internal static unsafe void AssignPciDeviceInfoSlot(std.PciDeviceInfoPointerAllocator* _Alval, HwMgr.PciDeviceInfo** _Pdest, HwMgr.PciDeviceInfo** _Src)
 		{
 			bool constructed = false;
 			try
@@ -935,7 +935,7 @@ using std;
 			}
 		}
 
-		internal static unsafe void ConstructPciDeviceInfoSlot(std.NativeStructFour* allocator, HwMgr.PciDeviceInfo** _Ptr, HwMgr.PciDeviceInfo** _Val)
+		internal static unsafe void ConstructPciDeviceInfoSlot(std.PciDeviceInfoPointerAllocator* allocator, HwMgr.PciDeviceInfo** _Ptr, HwMgr.PciDeviceInfo** _Val)
 		{
 			bool constructed = false;
 			try
@@ -964,7 +964,7 @@ using std;
 			return _Arg;
 		}
 
-		internal static unsafe void AssignPciDeviceInfoPointer(std.NativeStructFour* allocator, HwMgr.PciDeviceInfo** _Ptr, HwMgr.PciDeviceInfo** _Val)
+		internal static unsafe void AssignPciDeviceInfoPointer(std.PciDeviceInfoPointerAllocator* allocator, HwMgr.PciDeviceInfo** _Ptr, HwMgr.PciDeviceInfo** _Val)
 		{
 			bool constructed = false;
 			try
@@ -1053,24 +1053,24 @@ using std;
 		{
 		}
 
-		internal static unsafe std.NativeStructFourteen* CloneEepromAllocator(std.NativeStructFourteen* allocator)
+		internal static unsafe std.EepromAddressPointerAllocator* CloneEepromAllocator(std.EepromAddressPointerAllocator* allocator)
 		{
 			return allocator;
 		}
 
 		[SpecialName]
-		internal static unsafe std.NativeStructFourteen* AssignEepromAllocator(std.NativeStructFourteen* allocator, std.NativeStructFourteen* other)
+		internal static unsafe std.EepromAddressPointerAllocator* AssignEepromAllocator(std.EepromAddressPointerAllocator* allocator, std.EepromAddressPointerAllocator* other)
 		{
 			return allocator;
 		}
 
-		internal static unsafe void DeallocateEepromAddress(std.NativeStructFourteen* allocator, HwMgr.EepromAddress** _Ptr, ulong __unnamed001)
+		internal static unsafe void DeallocateEepromAddress(std.EepromAddressPointerAllocator* allocator, HwMgr.EepromAddress** _Ptr, ulong __unnamed001)
 		{
 			// Frees the slot array only, not the EepromAddress objects it points to.
 			delete(_Ptr);
 		}
 
-		internal static unsafe ulong MaxEepromAllocationCount(std.NativeStructFourteen* allocator)
+		internal static unsafe ulong MaxEepromAllocationCount(std.EepromAddressPointerAllocator* allocator)
 		{
 			return 2305843009213693951uL;
 		}
@@ -1108,7 +1108,7 @@ using std;
 			return _Val;
 		}
 
-		internal static unsafe void CopyConstructEepromAddress(std.NativeStructFourteen* _Alval, HwMgr.EepromAddress** _Pdest, HwMgr.EepromAddress** _Src)
+		internal static unsafe void CopyConstructEepromAddress(std.EepromAddressPointerAllocator* _Alval, HwMgr.EepromAddress** _Pdest, HwMgr.EepromAddress** _Src)
 		{
 			bool constructed = false;
 			try
@@ -1132,7 +1132,7 @@ using std;
 			}
 		}
 
-		internal static unsafe void AssignEepromAddressSlot(std.NativeStructFourteen* _Alval, HwMgr.EepromAddress** _Pdest, HwMgr.EepromAddress** _Src)
+		internal static unsafe void AssignEepromAddressSlot(std.EepromAddressPointerAllocator* _Alval, HwMgr.EepromAddress** _Pdest, HwMgr.EepromAddress** _Src)
 		{
 			bool constructed = false;
 			try
@@ -1156,11 +1156,11 @@ using std;
 			}
 		}
 
-		internal static unsafe void DestroyEepromAddressRange(HwMgr.EepromAddress** _First, HwMgr.EepromAddress** _Last, std.NativeStructFourteen* _Al)
+		internal static unsafe void DestroyEepromAddressRange(HwMgr.EepromAddress** _First, HwMgr.EepromAddress** _Last, std.EepromAddressPointerAllocator* _Al)
 		{
 		}
 
-		internal static unsafe void ConstructEepromAddressSlot(std.NativeStructFourteen* allocator, HwMgr.EepromAddress** _Ptr, HwMgr.EepromAddress** _Val)
+		internal static unsafe void ConstructEepromAddressSlot(std.EepromAddressPointerAllocator* allocator, HwMgr.EepromAddress** _Ptr, HwMgr.EepromAddress** _Val)
 		{
 			bool constructed = false;
 			try
@@ -1189,7 +1189,7 @@ using std;
 			return _Arg;
 		}
 
-		internal static unsafe void AssignEepromAddressPointer(std.NativeStructFourteen* allocator, HwMgr.EepromAddress** _Ptr, HwMgr.EepromAddress** _Val)
+		internal static unsafe void AssignEepromAddressPointer(std.EepromAddressPointerAllocator* allocator, HwMgr.EepromAddress** _Ptr, HwMgr.EepromAddress** _Val)
 		{
 			bool constructed = false;
 			try
@@ -1223,7 +1223,7 @@ using std;
 			return default(std._Scalar_ptr_iterator_tag);
 		}
 
-		internal static unsafe void DestroyEepromAddressRangeTagged(HwMgr.EepromAddress** _First, HwMgr.EepromAddress** _Last, std.NativeStructFourteen* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+		internal static unsafe void DestroyEepromAddressRangeTagged(HwMgr.EepromAddress** _First, HwMgr.EepromAddress** _Last, std.EepromAddressPointerAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
 		{
 		}
 

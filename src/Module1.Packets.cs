@@ -8,7 +8,7 @@ internal partial class Module1
 	{
 		return _Arg;
 	}
-	internal unsafe static Address._dataPacket* CopyPacketRange(Address._dataPacket* _First, Address._dataPacket* _Last, Address._dataPacket* _Dest, NativeStructTwentyTwo* _Al)
+	internal unsafe static Address._dataPacket* CopyPacketRange(Address._dataPacket* _First, Address._dataPacket* _Last, Address._dataPacket* _Dest, DataPacketAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
 		// Passes a zero count and a default tag to select the non-scalar copy path. The return
@@ -20,7 +20,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void FreePacketRange(Address._dataPacket* _First, Address._dataPacket* _Last, NativeStructTwentyTwo* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void FreePacketRange(Address._dataPacket* _First, Address._dataPacket* _Last, DataPacketAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 	internal unsafe static Address._dataPacket* NullPacket(Address._dataPacket* packet)
@@ -28,10 +28,10 @@ internal partial class Module1
 		// Always returns null and ignores the argument.
 		return null;
 	}
-	internal unsafe static void ConstructPacketSlot(NativeStructTwentyTwo* _Alval, Address._dataPacket* _Pdest)
+	internal unsafe static void ConstructPacketSlot(DataPacketAllocator* _Alval, Address._dataPacket* _Pdest)
 	{
 	}
-	internal unsafe static void ReleasePacketSlot(NativeStructTwentyTwo* self, Address._dataPacket* _Ptr)
+	internal unsafe static void ReleasePacketSlot(DataPacketAllocator* self, Address._dataPacket* _Ptr)
 	{
 	}
 	internal unsafe static void DisposePacket(Address._dataPacket* _Ptr)
@@ -566,24 +566,24 @@ internal partial class Module1
 	{
 		return 2305843009213693951UL;
 	}
-	internal unsafe static ulong MaxControlLatchCount(NativeStructNineteen* self)
+	internal unsafe static ulong MaxControlLatchCount(ControlLatchPointerAllocator* self)
 	{
 		return 2305843009213693951UL;
 	}
-	internal unsafe static ulong MaxUlongAllocatorCount(NativeStructTwenty* self)
+	internal unsafe static ulong MaxUlongAllocatorCount(UlongAllocator* self)
 	{
 		return 2305843009213693951UL;
 	}
-	internal unsafe static void ConstructControlLatchSlot(NativeStructNineteen* _Alval, ControlLatch** _Pdest)
+	internal unsafe static void ConstructControlLatchSlot(ControlLatchPointerAllocator* _Alval, ControlLatch** _Pdest)
 	{
 	}
-	internal unsafe static void ConstructUlongSlot(NativeStructTwenty* _Alval, ulong* _Pdest)
+	internal unsafe static void ConstructUlongSlot(UlongAllocator* _Alval, ulong* _Pdest)
 	{
 	}
-	internal unsafe static void ReleaseControlLatchSlot(NativeStructNineteen* self, ControlLatch** _Ptr)
+	internal unsafe static void ReleaseControlLatchSlot(ControlLatchPointerAllocator* self, ControlLatch** _Ptr)
 	{
 	}
-	internal unsafe static void ReleaseUlongSlot(NativeStructTwenty* self, ulong* _Ptr)
+	internal unsafe static void ReleaseUlongSlot(UlongAllocator* self, ulong* _Ptr)
 	{
 	}
 	internal unsafe static WordPack* OffsetWordPack(ArrayBlock32* self, ulong _Pos)
@@ -619,16 +619,16 @@ internal partial class Module1
 	internal unsafe static void DisposeWordAllocator(WordAllocatorOwner* self)
 	{
 	}
-	internal unsafe static NativeStructTwentyThree* vhi(NativeStructTwentyThree* self)
+	internal unsafe static WordPackAllocator* vhi(WordPackAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static NativeStructTwentyThree* vhi(NativeStructTwentyThree* self, NativeStructTwentyThree* other)
+	internal unsafe static WordPackAllocator* vhi(WordPackAllocator* self, WordPackAllocator* other)
 	{
 		return self;
 	}
-	internal unsafe static void FreeWordPacks(NativeStructTwentyThree* self, WordPack* _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeWordPacks(WordPackAllocator* self, WordPack* _Ptr, ulong __unnamed001)
 	{
 		// Frees the whole block in one call and ignores the element count, so the pointer must be
 		// the block start that was allocated.
@@ -637,12 +637,12 @@ internal partial class Module1
 	internal unsafe static void DestroyWordAllocator(WordAllocatorBase* self)
 	{
 	}
-	internal unsafe static NativeStructTwentyTwo* vho(NativeStructTwentyTwo* self)
+	internal unsafe static DataPacketAllocator* vho(DataPacketAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static NativeStructTwentyTwo* vho(NativeStructTwentyTwo* self, NativeStructTwentyTwo* other)
+	internal unsafe static DataPacketAllocator* vho(DataPacketAllocator* self, DataPacketAllocator* other)
 	{
 		return self;
 	}
@@ -660,16 +660,16 @@ internal partial class Module1
 	internal unsafe static void DisposeLongAllocator(LongAllocatorBase* self)
 	{
 	}
-	internal unsafe static NativeStructTwentyFour* vib(NativeStructTwentyFour* self)
+	internal unsafe static LongPackAllocator* vib(LongPackAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static NativeStructTwentyFour* vib(NativeStructTwentyFour* self, NativeStructTwentyFour* other)
+	internal unsafe static LongPackAllocator* vib(LongPackAllocator* self, LongPackAllocator* other)
 	{
 		return self;
 	}
-	internal unsafe static void FreeLongPacks(NativeStructTwentyFour* self, LongPack* _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeLongPacks(LongPackAllocator* self, LongPack* _Ptr, ulong __unnamed001)
 	{
 		Module1.delete(_Ptr);
 	}
@@ -687,16 +687,16 @@ internal partial class Module1
 	internal unsafe static void DisposeLongLongAllocator(LongLongAllocatorBase* self)
 	{
 	}
-	internal unsafe static NativeStructTwentyFive* viq(NativeStructTwentyFive* self)
+	internal unsafe static LongLongPackAllocator* viq(LongLongPackAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static NativeStructTwentyFive* viq(NativeStructTwentyFive* self, NativeStructTwentyFive* other)
+	internal unsafe static LongLongPackAllocator* viq(LongLongPackAllocator* self, LongLongPackAllocator* other)
 	{
 		return self;
 	}
-	internal unsafe static void FreeLongLongPacks(NativeStructTwentyFive* self, LongLongPack* _Ptr, ulong __unnamed001)
+	internal unsafe static void FreeLongLongPacks(LongLongPackAllocator* self, LongLongPack* _Ptr, ulong __unnamed001)
 	{
 		Module1.delete(_Ptr);
 	}
@@ -712,19 +712,19 @@ internal partial class Module1
 	{
 		return *(LongLongPack**)self;
 	}
-	internal unsafe static ulong MaxWordIteratorCount(NativeStructTwentyThree* self)
+	internal unsafe static ulong MaxWordIteratorCount(WordPackAllocator* self)
 	{
 		// Must stay equal to MaxWordContainerCount, because both describe the same four-byte
 		// element.
 		return 4611686018427387903UL;
 	}
-	internal unsafe static ulong MaxLongIteratorCount(NativeStructTwentyFour* self)
+	internal unsafe static ulong MaxLongIteratorCount(LongPackAllocator* self)
 	{
 		// Must stay equal to MaxLongContainerCount, because both describe the same eight-byte
 		// element.
 		return 2305843009213693951UL;
 	}
-	internal unsafe static ulong MaxLongLongIteratorCount(NativeStructTwentyFive* self)
+	internal unsafe static ulong MaxLongLongIteratorCount(LongLongPackAllocator* self)
 	{
 		// Must stay equal to MaxLongLongContainerCount, because both describe the same
 		// sixteen-byte element.
@@ -817,12 +817,12 @@ internal partial class Module1
 		*(long*)self = *(long*)self + _Off * 16L;
 		return self;
 	}
-	internal unsafe static ControlLatch** CopyControlLatches(ControlLatchIterator _First, ControlLatchIterator _Last, ControlLatch** _Dest, NativeStructNineteen* _Al)
+	internal unsafe static ControlLatch** CopyControlLatches(ControlLatchIterator _First, ControlLatchIterator _Last, ControlLatch** _Dest, ControlLatchPointerAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
 		return vlv(_First, _Last, _Dest, _Al, _Unchecked_flag);
 	}
-	internal unsafe static ulong* CopyUlongs(UlongIterator _First, UlongIterator _Last, ulong* _Dest, NativeStructTwenty* _Al)
+	internal unsafe static ulong* CopyUlongs(UlongIterator _First, UlongIterator _Last, ulong* _Dest, UlongAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
 		return vlx(_First, _Last, _Dest, _Al, _Unchecked_flag);
@@ -837,33 +837,33 @@ internal partial class Module1
 	{
 		return _Val;
 	}
-	internal unsafe static void ConstructWordPackSlot(NativeStructTwentyThree* _Alval, WordPack* _Pdest)
+	internal unsafe static void ConstructWordPackSlot(WordPackAllocator* _Alval, WordPack* _Pdest)
 	{
 	}
 	internal unsafe static LongPack* LongPackIdentity(LongPack* _Val)
 	{
 		return _Val;
 	}
-	internal unsafe static void ConstructLongPackSlot(NativeStructTwentyFour* _Alval, LongPack* _Pdest)
+	internal unsafe static void ConstructLongPackSlot(LongPackAllocator* _Alval, LongPack* _Pdest)
 	{
 	}
 	internal unsafe static LongLongPack* LongLongPackIdentity(LongLongPack* _Val)
 	{
 		return _Val;
 	}
-	internal unsafe static void ConstructLongLongSlot(NativeStructTwentyFive* _Alval, LongLongPack* _Pdest)
+	internal unsafe static void ConstructLongLongSlot(LongLongPackAllocator* _Alval, LongLongPack* _Pdest)
 	{
 	}
-	internal unsafe static void vkt(WordPack* _First, WordPack* _Last, NativeStructTwentyThree* _Al)
+	internal unsafe static void vkt(WordPack* _First, WordPack* _Last, WordPackAllocator* _Al)
 	{
 	}
-	internal unsafe static void vkv(LongPack* _First, LongPack* _Last, NativeStructTwentyFour* _Al)
+	internal unsafe static void vkv(LongPack* _First, LongPack* _Last, LongPackAllocator* _Al)
 	{
 	}
-	internal unsafe static void vkx(LongLongPack* _First, LongLongPack* _Last, NativeStructTwentyFive* _Al)
+	internal unsafe static void vkx(LongLongPack* _First, LongLongPack* _Last, LongLongPackAllocator* _Al)
 	{
 	}
-	internal unsafe static void DestroyWordPackSlot(NativeStructTwentyThree* self, WordPack* _Ptr)
+	internal unsafe static void DestroyWordPackSlot(WordPackAllocator* self, WordPack* _Ptr)
 	{
 	}
 	internal unsafe static AddressIterator* CopyAddressIterator(ValueBlock32* source, AddressIterator* target)
@@ -871,10 +871,10 @@ internal partial class Module1
 		*(long*)target = *(long*)source;
 		return target;
 	}
-	internal unsafe static void DestroyLongPackSlot(NativeStructTwentyFour* self, LongPack* _Ptr)
+	internal unsafe static void DestroyLongPackSlot(LongPackAllocator* self, LongPack* _Ptr)
 	{
 	}
-	internal unsafe static void DestroyLongLongSlot(NativeStructTwentyFive* self, LongLongPack* _Ptr)
+	internal unsafe static void DestroyLongLongSlot(LongLongPackAllocator* self, LongLongPack* _Ptr)
 	{
 	}
 	internal unsafe static Address._dataPacket* AddressIteratorCurrent(AddressIterator* self)
@@ -936,7 +936,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static WordPack* CopyWordPacks(WordPack* _First, WordPack* _Last, WordPack* _Dest, NativeStructTwentyThree* _Al)
+	internal unsafe static WordPack* CopyWordPacks(WordPack* _First, WordPack* _Last, WordPack* _Dest, WordPackAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
 		return vnb(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
@@ -949,7 +949,7 @@ internal partial class Module1
 	{
 		return _Arg;
 	}
-	internal unsafe static LongPack* CopyLongPacks(LongPack* _First, LongPack* _Last, LongPack* _Dest, NativeStructTwentyFour* _Al)
+	internal unsafe static LongPack* CopyLongPacks(LongPack* _First, LongPack* _Last, LongPack* _Dest, LongPackAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
 		return vnd(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
@@ -962,7 +962,7 @@ internal partial class Module1
 	{
 		return _Arg;
 	}
-	internal unsafe static LongLongPack* CopyLongLongPacks(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, NativeStructTwentyFive* _Al)
+	internal unsafe static LongLongPack* CopyLongLongPacks(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, LongLongPackAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
 		return vnf(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
@@ -980,7 +980,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void vkt(WordPack* _First, WordPack* _Last, NativeStructTwentyThree* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void vkt(WordPack* _First, WordPack* _Last, WordPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 	internal unsafe static _Nonscalar_ptr_iterator_tag DefaultLongTag(LongPack* first, LongPack* last)
@@ -988,7 +988,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void vkv(LongPack* _First, LongPack* _Last, NativeStructTwentyFour* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void vkv(LongPack* _First, LongPack* _Last, LongPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 	internal unsafe static _Nonscalar_ptr_iterator_tag DefaultLongLongTag(LongLongPack* first, LongLongPack* last)
@@ -996,7 +996,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void vkx(LongLongPack* _First, LongLongPack* _Last, NativeStructTwentyFive* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void vkx(LongLongPack* _First, LongLongPack* _Last, LongLongPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 	internal unsafe static void FreeWordPack(WordPack* _Ptr)

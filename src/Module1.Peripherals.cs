@@ -360,7 +360,7 @@ internal partial class Module1 {
     internal static unsafe void ResetUshortValue(ushort* self) {
     }
     
-    internal static unsafe NativeStructSixteen* InitNativeStructSixteen(NativeStructSixteen* self) {
+    internal static unsafe UshortAllocator* InitUshortAllocator(UshortAllocator* self) {
         return self;
     }
     
@@ -369,7 +369,7 @@ internal partial class Module1 {
     }
     
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe NativeStructSixteen* InitNativeStructSixteen(NativeStructSixteen* self, NativeStructSixteen* other) {
+    internal static unsafe UshortAllocator* InitUshortAllocator(UshortAllocator* self, UshortAllocator* other) {
         return self;
     }
     
@@ -377,7 +377,7 @@ internal partial class Module1 {
         delete(_Ptr);
     }
     
-    internal static unsafe std.adj* InitAdjTree(std.adj* self, std.adc* _Parg, NativeStructSixteen* _Al) {
+    internal static unsafe std.adj* InitAdjTree(std.adj* self, std.adc* _Parg, UshortAllocator* _Al) {
         std.adc comparer = *_Parg;
         return self;
     }
@@ -425,14 +425,14 @@ internal partial class Module1 {
         return _Val;
     }
     
-    internal static unsafe void ConstructUshort(NativeStructSixteen* _Alval, ushort* _Pdest) {
+    internal static unsafe void ConstructUshort(UshortAllocator* _Alval, ushort* _Pdest) {
     }
     
-    internal static unsafe std.adl* InitAdl(std.adl* self, NativeStructSixteen* other) {
+    internal static unsafe std.adl* InitAdl(std.adl* self, UshortAllocator* other) {
         return self;
     }
     
-    internal static unsafe void DestroyUshort(NativeStructSixteen* self, ushort* _Ptr) {
+    internal static unsafe void DestroyUshort(UshortAllocator* self, ushort* _Ptr) {
     }
     
     internal static unsafe ushort* ForwardUshortValue(ushort* _Val) {
@@ -456,7 +456,7 @@ internal partial class Module1 {
         return long.MaxValue;
     }
     
-    internal static unsafe ulong GetNativeStructSixteenMaxSize(NativeStructSixteen* self) {
+    internal static unsafe ulong GetUshortAllocatorMaxSize(UshortAllocator* self) {
         // Same limit as GetAdfMaxSize.
         return long.MaxValue;
     }
@@ -469,7 +469,7 @@ internal partial class Module1 {
         return _Arg;
     }
     
-    internal static unsafe void ConstructUshortCopy(NativeStructSixteen* _Alval, ushort* _Pdest, ushort* _Src) {
+    internal static unsafe void ConstructUshortCopy(UshortAllocator* _Alval, ushort* _Pdest, ushort* _Src) {
         ushort* target = _Pdest;
         bool done;
         done = false;
@@ -494,7 +494,7 @@ internal partial class Module1 {
         return _Arg;
     }
     
-    internal static unsafe void ConstructUshortValue(NativeStructSixteen* self, ushort* _Ptr, ushort* _Val) {
+    internal static unsafe void ConstructUshortValue(UshortAllocator* self, ushort* _Ptr, ushort* _Val) {
         ushort* target = _Ptr;
         bool done;
         done = false;
@@ -570,7 +570,7 @@ internal partial class Module1 {
         return result;
     }
     
-    internal static unsafe std.aes* InitAes(std.aes* self, NativeValueThree* _Al) {
+    internal static unsafe std.aes* InitAes(std.aes* self, StringAllocator* _Al) {
         return self;
     }
     
@@ -630,7 +630,7 @@ internal partial class Module1 {
         return self;
     }
     
-    internal static unsafe std.aeu* InitAeu(std.aeu* self, NativeValueThree* other) {
+    internal static unsafe std.aeu* InitAeu(std.aeu* self, StringAllocator* other) {
         return self;
     }
     
@@ -916,7 +916,7 @@ internal partial class Module1 {
         return result;
     }
     
-    internal static unsafe NativeStructSeventeen* InitNativeStructSeventeen(NativeStructSeventeen* self) {
+    internal static unsafe Ft4232hChannelMapEntryAllocator* InitFt4232hChannelMapEntryAllocator(Ft4232hChannelMapEntryAllocator* self) {
         return self;
     }
     
@@ -996,7 +996,7 @@ internal partial class Module1 {
     }
     
     [System.Runtime.CompilerServices.SpecialName()]
-    internal static unsafe NativeStructSeventeen* InitNativeStructSeventeen(NativeStructSeventeen* self, NativeStructSeventeen* other) {
+    internal static unsafe Ft4232hChannelMapEntryAllocator* InitFt4232hChannelMapEntryAllocator(Ft4232hChannelMapEntryAllocator* self, Ft4232hChannelMapEntryAllocator* other) {
         return self;
     }
     
@@ -1041,7 +1041,7 @@ internal partial class Module1 {
         return (std.afw._Node**)_Pnode;
     }
     
-    internal static unsafe std.afw* InitAfwTree(std.afw* self, NativeStringResult* _Parg, NativeStructSeventeen* _Al) {
+    internal static unsafe std.afw* InitAfwTree(std.afw* self, NativeStringResult* _Parg, Ft4232hChannelMapEntryAllocator* _Al) {
         NativeStringResult comparer = *_Parg;
         return self;
     }

@@ -7,7 +7,7 @@ internal unsafe partial class Module1
     /// Runs phk on the slot only when _Ptr is non-null. If phk throws, the finally block deletes
     /// the slot; on a normal return the guard is dismissed and the slot is kept.
     /// </summary>
-    internal static unsafe void InvokeWithCleanupGuard(std.NativeValueFive* a, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
+    internal static unsafe void InvokeWithCleanupGuard(std.EeHeaderAccessInfoAllocator* a, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
     {
         var scopeExit_Val = _Ptr;
         var scopeExit_Dismissed = false;
@@ -126,7 +126,7 @@ internal unsafe partial class Module1
         return a;
     }
 
-    internal static unsafe std.NativeValueOne* ReturnIteratorPointer(std.NativeValueOne* _Arg)
+    internal static unsafe std.CharAllocator* ReturnIteratorPointer(std.CharAllocator* _Arg)
     {
         return _Arg;
     }
@@ -137,7 +137,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReturnFalseEqualityChar(std.NativeValueOne* _Left, std.NativeValueOne* _Right)
+    internal static unsafe bool ReturnFalseEqualityChar(std.CharAllocator* _Left, std.CharAllocator* _Right)
     {
         return false;
     }
@@ -149,7 +149,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool ReturnTrueEquality(std.NativeValueOne* a, std.NativeValueOne* b)
+    internal static unsafe bool ReturnTrueEquality(std.CharAllocator* a, std.CharAllocator* b)
     {
         return true;
     }
@@ -307,13 +307,13 @@ internal unsafe partial class Module1
     /// An iterator here is one 8-byte pointer. It starts at the first 8 bytes of the block, which
     /// hold the element array's start.
     /// </summary>
-    internal static unsafe std.NativeIteratorA* GetVectorBegin(std.EntryBlock32* a, std.NativeIteratorA* b)
+    internal static unsafe std.StringVectorIterator* GetVectorBegin(std.EntryBlock32* a, std.StringVectorIterator* b)
     {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe std.NativeIteratorB* GetVectorBegin(std.EntryBlock32* a, std.NativeIteratorB* b)
+    internal static unsafe std.StringVectorConstIterator* GetVectorBegin(std.EntryBlock32* a, std.StringVectorConstIterator* b)
     {
         *(long*)b = *(long*)a;
         return b;
@@ -335,38 +335,38 @@ internal unsafe partial class Module1
     /// <summary>
     /// The element count is ignored; the whole block is freed in one delete.
     /// </summary>
-    internal static unsafe void ReleaseBufferPointer(std.NativeValueThree* a, std.ByteBuffer* _Ptr, ulong _)
+    internal static unsafe void ReleaseBufferPointer(std.StringAllocator* a, std.ByteBuffer* _Ptr, ulong _)
     {
         delete(_Ptr);
     }
 
-    internal static unsafe std.NativeIteratorB* AssignContainerIteratorA(std.NativeIteratorB* a, std.ByteBuffer* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.StringVectorConstIterator* AssignStringVectorConstIterator(std.StringVectorConstIterator* a, std.ByteBuffer* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreIteratorsNotEqual(std.NativeIteratorB* a, std.NativeIteratorB* _Right)
+    internal static unsafe bool AreIteratorsNotEqual(std.StringVectorConstIterator* a, std.StringVectorConstIterator* _Right)
     {
         // Iterators are compared by address alone, so they are equal only when they point at the
         // same element.
         return *(long*)a != *(long*)_Right;
     }
 
-    internal static unsafe std.NativeIteratorA* AssignContainerIteratorB(std.NativeIteratorA* a, std.ByteBuffer* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.StringVectorIterator* AssignStringVectorIterator(std.StringVectorIterator* a, std.ByteBuffer* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreIteratorsEqual(std.NativeIteratorB* a, std.NativeIteratorB* _Right)
+    internal static unsafe bool AreIteratorsEqual(std.StringVectorConstIterator* a, std.StringVectorConstIterator* _Right)
     {
         return *(long*)a == *(long*)_Right;
     }
 
-    internal static unsafe void NoOpIteratorPair(std.NativeIteratorB* a, std.NativeIteratorB* b)
+    internal static unsafe void NoOpIteratorPair(std.StringVectorConstIterator* a, std.StringVectorConstIterator* b)
     {
     }
 
@@ -374,7 +374,7 @@ internal unsafe partial class Module1
     /// The nonscalar tag selects the element-by-element copy in ppj rather than a raw memory copy,
     /// since 40-byte elements are not plain pointers.
     /// </summary>
-    internal static unsafe std.ByteBuffer* CopyRangeToDestination(std.NativeIteratorB _First, std.NativeIteratorB _Last, std.ByteBuffer* _Dest, std.NativeValueThree* _Al)
+    internal static unsafe std.ByteBuffer* CopyRangeToDestination(std.StringVectorConstIterator _First, std.StringVectorConstIterator _Last, std.ByteBuffer* _Dest, std.StringAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _t = default;
         return ppj(_First, _Last, _Dest, _Al, _t);
@@ -391,7 +391,7 @@ internal unsafe partial class Module1
         return _In;
     }
 
-    internal static unsafe std._Nonscalar_ptr_iterator_tag ReturnNonscalarTagFromIterator(std.NativeIteratorB* a, std.ByteBuffer** b)
+    internal static unsafe std._Nonscalar_ptr_iterator_tag ReturnNonscalarTagFromIterator(std.StringVectorConstIterator* a, std.ByteBuffer** b)
     {
         std._Nonscalar_ptr_iterator_tag _In = default;
         return _In;
@@ -402,7 +402,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.ByteBuffer* DereferenceBytePointer(std.NativeIteratorB* a)
+    internal static unsafe std.ByteBuffer* DereferenceBytePointer(std.StringVectorConstIterator* a)
     {
         // Returns the element address the iterator holds; no bounds check is done, so an end
         // iterator must not be dereferenced.
@@ -412,7 +412,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// Steps one whole element, 40 bytes, so the iterator stays aligned with the element array.
     /// </summary>
-    internal static unsafe std.NativeIteratorB* AdvanceIteratorBy40(std.NativeIteratorB* a)
+    internal static unsafe std.StringVectorConstIterator* AdvanceIteratorBy40(std.StringVectorConstIterator* a)
     {
         *(long*)a = *(long*)a + 40L;
         return a;
@@ -510,7 +510,7 @@ internal unsafe partial class Module1
         return (HwMgr.IviDeviceInfo**)((long)(_Pos * 8ul) + *(long*)a);
     }
 
-    internal static unsafe std.NativePbIterator* CopyLongToPbIterator(std.PathBlock32* a, std.NativePbIterator* b)
+    internal static unsafe std.BuilderIteratorVectorIterator* CopyLongToBuilderIteratorVectorIterator(std.PathBlock32* a, std.BuilderIteratorVectorIterator* b)
     {
         *(long*)b = *(long*)a;
         return b;
@@ -522,18 +522,18 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreOtIteratorsNotEqual(std.NativeOtIterator* a, std.NativeOtIterator* _Right)
+    internal static unsafe bool AreDeviceBuilderVectorConstIteratorsNotEqual(std.DeviceBuilderVectorConstIterator* a, std.DeviceBuilderVectorConstIterator* _Right)
     {
         return *(long*)a != *(long*)_Right;
     }
 
-    internal static unsafe std.NativeBuilderIterator* DereferencePbIterator(std.NativePbIterator* a)
+    internal static unsafe std.NativeBuilderIterator* DereferenceBuilderIteratorVectorIterator(std.BuilderIteratorVectorIterator* a)
     {
         return (std.NativeBuilderIterator*)*(long*)a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreIteratorsNotEqualPc(std.NativePcIterator* a, std.NativePcIterator* _Right)
+    internal static unsafe bool AreBuilderIteratorVectorConstIteratorsNotEqual(std.BuilderIteratorVectorConstIterator* a, std.BuilderIteratorVectorConstIterator* _Right)
     {
         return *(long*)a != *(long*)_Right;
     }
@@ -554,12 +554,12 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe std.NativeStructThree* ReturnStructThree(std.NativeStructThree* a)
+    internal static unsafe std.DeviceBuilderPointerAllocator* ReturnDeviceBuilderPointerAllocator(std.DeviceBuilderPointerAllocator* a)
     {
         return a;
     }
 
-    internal static unsafe std.NativeStructThree* ReturnStructThree(std.NativeStructThree* a, std.NativeStructThree* b)
+    internal static unsafe std.DeviceBuilderPointerAllocator* ReturnDeviceBuilderPointerAllocator(std.DeviceBuilderPointerAllocator* a, std.DeviceBuilderPointerAllocator* b)
     {
         return a;
     }
@@ -568,12 +568,12 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe std.NativeStructFour* ReturnStructFour(std.NativeStructFour* a)
+    internal static unsafe std.PciDeviceInfoPointerAllocator* ReturnPciDeviceInfoPointerAllocator(std.PciDeviceInfoPointerAllocator* a)
     {
         return a;
     }
 
-    internal static unsafe std.NativeStructFour* ReturnStructFour(std.NativeStructFour* a, std.NativeStructFour* b)
+    internal static unsafe std.PciDeviceInfoPointerAllocator* ReturnPciDeviceInfoPointerAllocator(std.PciDeviceInfoPointerAllocator* a, std.PciDeviceInfoPointerAllocator* b)
     {
         return a;
     }
@@ -582,12 +582,12 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe std.NativeStructFive* ReturnStructFive(std.NativeStructFive* a)
+    internal static unsafe std.IviDeviceInfoPointerAllocator* ReturnIviDeviceInfoPointerAllocator(std.IviDeviceInfoPointerAllocator* a)
     {
         return a;
     }
 
-    internal static unsafe std.NativeStructFive* ReturnStructFive(std.NativeStructFive* a, std.NativeStructFive* b)
+    internal static unsafe std.IviDeviceInfoPointerAllocator* ReturnIviDeviceInfoPointerAllocator(std.IviDeviceInfoPointerAllocator* a, std.IviDeviceInfoPointerAllocator* b)
     {
         return a;
     }
@@ -601,12 +601,12 @@ internal unsafe partial class Module1
         // intentionally empty
     }
 
-    internal static unsafe std.NativeStructSix* ReturnStructSix(std.NativeStructSix* a)
+    internal static unsafe std.BuilderIteratorAllocator* ReturnBuilderIteratorAllocator(std.BuilderIteratorAllocator* a)
     {
         return a;
     }
 
-    internal static unsafe std.NativeStructSix* ReturnStructSix(std.NativeStructSix* a, std.NativeStructSix* b)
+    internal static unsafe std.BuilderIteratorAllocator* ReturnBuilderIteratorAllocator(std.BuilderIteratorAllocator* a, std.BuilderIteratorAllocator* b)
     {
         return a;
     }
@@ -623,36 +623,36 @@ internal unsafe partial class Module1
         return a;
     }
 
-    internal static unsafe HwMgr.DeviceBuilder** DereferenceOtIterator(std.NativeOtIterator* a)
+    internal static unsafe HwMgr.DeviceBuilder** DereferenceDeviceBuilderVectorConstIterator(std.DeviceBuilderVectorConstIterator* a)
     {
         return (HwMgr.DeviceBuilder**)*(long*)a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreOtIteratorsEqual(std.NativeOtIterator* a, std.NativeOtIterator* _Right)
+    internal static unsafe bool AreDeviceBuilderVectorConstIteratorsEqual(std.DeviceBuilderVectorConstIterator* a, std.DeviceBuilderVectorConstIterator* _Right)
     {
         return *(long*)a == *(long*)_Right;
     }
 
-    internal static unsafe std.NativePbIterator* AssignPbFromOx(std.NativePbIterator* a, std.NativeBuilderIterator* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.BuilderIteratorVectorIterator* AssignBuilderIteratorVectorIteratorFromOx(std.BuilderIteratorVectorIterator* a, std.NativeBuilderIterator* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
-    internal static unsafe std.NativePbIterator* AdvancePbByEight(std.NativePbIterator* a)
+    internal static unsafe std.BuilderIteratorVectorIterator* AdvanceBuilderIteratorVectorIteratorByEight(std.BuilderIteratorVectorIterator* a)
     {
         *(long*)a = *(long*)a + 8L;
         return a;
     }
 
-    internal static unsafe std.NativeBuilderIterator* DereferencePcIterator(std.NativePcIterator* a)
+    internal static unsafe std.NativeBuilderIterator* DereferenceBuilderIteratorVectorConstIterator(std.BuilderIteratorVectorConstIterator* a)
     {
         return (std.NativeBuilderIterator*)*(long*)a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreIteratorsEqualPc(std.NativePcIterator* a, std.NativePcIterator* _Right)
+    internal static unsafe bool AreBuilderIteratorVectorConstIteratorsEqual(std.BuilderIteratorVectorConstIterator* a, std.BuilderIteratorVectorConstIterator* _Right)
     {
         return *(long*)a == *(long*)_Right;
     }
@@ -669,7 +669,7 @@ internal unsafe partial class Module1
         return 2305843009213693951UL;
     }
 
-    internal static unsafe void ReleasePdBuffer(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr, ulong _)
+    internal static unsafe void ReleaseDeviceBuilderPointerAllocatorBuffer(std.DeviceBuilderPointerAllocator* a, HwMgr.DeviceBuilder** _Ptr, ulong _)
     {
         delete(_Ptr);
     }
@@ -678,7 +678,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe void ReleasePfBuffer(std.NativeStructFour* a, HwMgr.PciDeviceInfo** _Ptr, ulong _)
+    internal static unsafe void ReleasePciDeviceInfoPointerAllocatorBuffer(std.PciDeviceInfoPointerAllocator* a, HwMgr.PciDeviceInfo** _Ptr, ulong _)
     {
         delete(_Ptr);
     }
@@ -692,7 +692,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe void ReleasePhBuffer(std.NativeStructFive* a, HwMgr.IviDeviceInfo** _Ptr, ulong _)
+    internal static unsafe void ReleaseIviDeviceInfoPointerAllocatorBuffer(std.IviDeviceInfoPointerAllocator* a, HwMgr.IviDeviceInfo** _Ptr, ulong _)
     {
         delete(_Ptr);
     }
@@ -706,7 +706,7 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe void ReleasePjBuffer(std.NativeStructSix* a, std.NativeBuilderIterator* _Ptr, ulong _)
+    internal static unsafe void ReleaseBuilderIteratorAllocatorBuffer(std.BuilderIteratorAllocator* a, std.NativeBuilderIterator* _Ptr, ulong _)
     {
         delete(_Ptr);
     }
@@ -720,35 +720,35 @@ internal unsafe partial class Module1
         return a;
     }
 
-    internal static unsafe std.NativeOtIterator* AssignOtFromBuilder(std.NativeOtIterator* a, HwMgr.DeviceBuilder** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.DeviceBuilderVectorConstIterator* AssignDeviceBuilderVectorConstIteratorFromBuilder(std.DeviceBuilderVectorConstIterator* a, HwMgr.DeviceBuilder** _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
-    internal static unsafe std.NativeOtIterator* AdvanceOtByEight(std.NativeOtIterator* a)
+    internal static unsafe std.DeviceBuilderVectorConstIterator* AdvanceDeviceBuilderVectorConstIteratorByEight(std.DeviceBuilderVectorConstIterator* a)
     {
         *(long*)a = *(long*)a + 8L;
         return a;
     }
 
-    internal static unsafe void NoOpOtPair(std.NativeOtIterator* a, std.NativeOtIterator* b)
+    internal static unsafe void NoOpDeviceBuilderVectorConstIteratorPair(std.DeviceBuilderVectorConstIterator* a, std.DeviceBuilderVectorConstIterator* b)
     {
     }
 
-    internal static unsafe std.NativePcIterator* AssignPcFromOx(std.NativePcIterator* a, std.NativeBuilderIterator* _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.BuilderIteratorVectorConstIterator* AssignBuilderIteratorVectorConstIteratorFromOx(std.BuilderIteratorVectorConstIterator* a, std.NativeBuilderIterator* _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
-    internal static unsafe std.NativePcIterator* AdvancePcByEight(std.NativePcIterator* a)
+    internal static unsafe std.BuilderIteratorVectorConstIterator* AdvanceBuilderIteratorVectorConstIteratorByEight(std.BuilderIteratorVectorConstIterator* a)
     {
         *(long*)a = *(long*)a + 8L;
         return a;
     }
 
-    internal static unsafe void NoOpPcPair(std.NativePcIterator* a, std.NativePcIterator* b)
+    internal static unsafe void NoOpBuilderIteratorVectorConstIteratorPair(std.BuilderIteratorVectorConstIterator* a, std.BuilderIteratorVectorConstIterator* b)
     {
     }
 
@@ -756,22 +756,22 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe void ReleaseKmAddressBuffer(std.NativeStructTwo* a, HwMgr.Address** _Ptr, ulong _)
+    internal static unsafe void ReleaseAddressPointerAllocatorBuffer(std.AddressPointerAllocator* a, HwMgr.Address** _Ptr, ulong _)
     {
         delete(_Ptr);
     }
 
-    internal static unsafe ulong ReturnMaxKmCount(std.NativeStructTwo* a)
+    internal static unsafe ulong ReturnMaxAddressPointerAllocatorCount(std.AddressPointerAllocator* a)
     {
         return 2305843009213693951UL;
     }
 
-    internal static unsafe ulong ReturnMaxPdCount(std.NativeStructThree* a)
+    internal static unsafe ulong ReturnMaxDeviceBuilderPointerAllocatorCount(std.DeviceBuilderPointerAllocator* a)
     {
         return 2305843009213693951UL;
     }
 
-    internal static unsafe ulong ReturnMaxPjCount(std.NativeStructSix* a)
+    internal static unsafe ulong ReturnMaxBuilderIteratorAllocatorCount(std.BuilderIteratorAllocator* a)
     {
         return 2305843009213693951UL;
     }
@@ -786,7 +786,7 @@ internal unsafe partial class Module1
         return a;
     }
 
-    internal static unsafe std.NativeOtIterator* OffsetOtByEight(std.NativeOtIterator* a, long _Off)
+    internal static unsafe std.DeviceBuilderVectorConstIterator* OffsetDeviceBuilderVectorConstIteratorByEight(std.DeviceBuilderVectorConstIterator* a, long _Off)
     {
         *(long*)a = *(long*)a + _Off * 8L;
         return a;
@@ -821,7 +821,7 @@ internal unsafe partial class Module1
     /// Copies the pointer from _Src into the slot. The guard deletes the slot only if the copy
     /// faults before dismissal.
     /// </summary>
-    internal static unsafe void ConstructAddressAtPointer(std.NativeStructTwo* _Alval, HwMgr.Address** _Pdest, HwMgr.Address** _Src)
+    internal static unsafe void ConstructAddressAtPointer(std.AddressPointerAllocator* _Alval, HwMgr.Address** _Pdest, HwMgr.Address** _Src)
     {
         var scopeExit_Pdest = _Pdest;
         var scopeExit_Dismissed = false;
@@ -850,7 +850,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe void ConstructAddressAtPointerAlt(std.NativeStructTwo* _Alval, HwMgr.Address** _Pdest, HwMgr.Address** _Src)
+    internal static unsafe void ConstructAddressAtPointerAlt(std.AddressPointerAllocator* _Alval, HwMgr.Address** _Pdest, HwMgr.Address** _Src)
     {
         var _Pdest2 = _Pdest;
         var scopeExit_Dismissed = false;
@@ -879,7 +879,7 @@ internal unsafe partial class Module1
         return _Val;
     }
 
-    internal static unsafe void ConstructBuilderAtPointer(std.NativeStructThree* _Alval, HwMgr.DeviceBuilder** _Pdest, HwMgr.DeviceBuilder** _Src)
+    internal static unsafe void ConstructBuilderAtPointer(std.DeviceBuilderPointerAllocator* _Alval, HwMgr.DeviceBuilder** _Pdest, HwMgr.DeviceBuilder** _Src)
     {
         var scopeExit_Pdest = _Pdest;
         var scopeExit_Dismissed = false;
@@ -903,7 +903,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe void ConstructBuilderAtPointerAlt(std.NativeStructThree* _Alval, HwMgr.DeviceBuilder** _Pdest, HwMgr.DeviceBuilder** _Src)
+    internal static unsafe void ConstructBuilderAtPointerAlt(std.DeviceBuilderPointerAllocator* _Alval, HwMgr.DeviceBuilder** _Pdest, HwMgr.DeviceBuilder** _Src)
     {
         var _Pdest2 = _Pdest;
         var scopeExit_Dismissed = false;
@@ -927,7 +927,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe void NoOpBuilderDestroy(std.NativeStructThree* _Alval, HwMgr.DeviceBuilder** _Pdest)
+    internal static unsafe void NoOpBuilderDestroy(std.DeviceBuilderPointerAllocator* _Alval, HwMgr.DeviceBuilder** _Pdest)
     {
     }
 
@@ -936,23 +936,23 @@ internal unsafe partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyBuilderRange(HwMgr.DeviceBuilder** _First, HwMgr.DeviceBuilder** _Last, std.NativeStructThree* _Al)
+    internal static unsafe void DestroyBuilderRange(HwMgr.DeviceBuilder** _First, HwMgr.DeviceBuilder** _Last, std.DeviceBuilderPointerAllocator* _Al)
     {
     }
 
-    internal static unsafe void DestroyPciRange(HwMgr.PciDeviceInfo** _First, HwMgr.PciDeviceInfo** _Last, std.NativeStructFour* _Al)
+    internal static unsafe void DestroyPciRange(HwMgr.PciDeviceInfo** _First, HwMgr.PciDeviceInfo** _Last, std.PciDeviceInfoPointerAllocator* _Al)
     {
     }
 
-    internal static unsafe void DestroyIviRange(HwMgr.IviDeviceInfo** _First, HwMgr.IviDeviceInfo** _Last, std.NativeStructFive* _Al)
+    internal static unsafe void DestroyIviRange(HwMgr.IviDeviceInfo** _First, HwMgr.IviDeviceInfo** _Last, std.IviDeviceInfoPointerAllocator* _Al)
     {
     }
 
-    internal static unsafe void DestroyOxRange(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeStructSix* _Al)
+    internal static unsafe void DestroyOxRange(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.BuilderIteratorAllocator* _Al)
     {
     }
 
-    internal static unsafe void DestroyAddressRange(HwMgr.Address** _First, HwMgr.Address** _Last, std.NativeStructTwo* _Al)
+    internal static unsafe void DestroyAddressRange(HwMgr.Address** _First, HwMgr.Address** _Last, std.AddressPointerAllocator* _Al)
     {
     }
 
@@ -960,7 +960,7 @@ internal unsafe partial class Module1
     /// Same guarded copy as the construct helpers: a null _Ptr is skipped, and the slot is deleted
     /// only if the assignment does not complete.
     /// </summary>
-    internal static unsafe void AssignAddressAtPointer(std.NativeStructTwo* a, HwMgr.Address** _Ptr, HwMgr.Address** _Val)
+    internal static unsafe void AssignAddressAtPointer(std.AddressPointerAllocator* a, HwMgr.Address** _Ptr, HwMgr.Address** _Val)
     {
         var scopeExit__Ptr = _Ptr;
         var scopeExit_Dismissed = false;
@@ -984,7 +984,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe void AssignBuilderAtPointer(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr, HwMgr.DeviceBuilder** _Val)
+    internal static unsafe void AssignBuilderAtPointer(std.DeviceBuilderPointerAllocator* a, HwMgr.DeviceBuilder** _Ptr, HwMgr.DeviceBuilder** _Val)
     {
         var scopeExit__Ptr = _Ptr;
         var scopeExit_Dismissed = false;
@@ -1008,7 +1008,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static unsafe void NoOpBuilderDestroyAlt(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr)
+    internal static unsafe void NoOpBuilderDestroyAlt(std.DeviceBuilderPointerAllocator* a, HwMgr.DeviceBuilder** _Ptr)
     {
     }
 
@@ -1017,7 +1017,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void AssignAddressAtPointerAlt(std.NativeStructTwo* a, HwMgr.Address** _Ptr, HwMgr.Address** _Val)
+    internal static unsafe void AssignAddressAtPointerAlt(std.AddressPointerAllocator* a, HwMgr.Address** _Ptr, HwMgr.Address** _Val)
     {
         var scopeExit__Ptr = _Ptr;
         var scopeExit_Dismissed = false;
@@ -1051,7 +1051,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void AssignBuilderAtPointerAlt(std.NativeStructThree* a, HwMgr.DeviceBuilder** _Ptr, HwMgr.DeviceBuilder** _Val)
+    internal static unsafe void AssignBuilderAtPointerAlt(std.DeviceBuilderPointerAllocator* a, HwMgr.DeviceBuilder** _Ptr, HwMgr.DeviceBuilder** _Val)
     {
         var scopeExit__Ptr = _Ptr;
         var scopeExit_Dismissed = false;
@@ -1096,7 +1096,7 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void DestroyBuilderRange(HwMgr.DeviceBuilder** _First, HwMgr.DeviceBuilder** _Last, std.NativeStructThree* _Al, std._Scalar_ptr_iterator_tag _)
+    internal static unsafe void DestroyBuilderRange(HwMgr.DeviceBuilder** _First, HwMgr.DeviceBuilder** _Last, std.DeviceBuilderPointerAllocator* _Al, std._Scalar_ptr_iterator_tag _)
     {
     }
 
@@ -1106,7 +1106,7 @@ internal unsafe partial class Module1
         return _In;
     }
 
-    internal static unsafe void DestroyPciRange(HwMgr.PciDeviceInfo** _First, HwMgr.PciDeviceInfo** _Last, std.NativeStructFour* _Al, std._Scalar_ptr_iterator_tag _)
+    internal static unsafe void DestroyPciRange(HwMgr.PciDeviceInfo** _First, HwMgr.PciDeviceInfo** _Last, std.PciDeviceInfoPointerAllocator* _Al, std._Scalar_ptr_iterator_tag _)
     {
     }
 
@@ -1116,14 +1116,14 @@ internal unsafe partial class Module1
         return _In;
     }
 
-    internal static unsafe void DestroyIviRange(HwMgr.IviDeviceInfo** _First, HwMgr.IviDeviceInfo** _Last, std.NativeStructFive* _Al, std._Scalar_ptr_iterator_tag _)
+    internal static unsafe void DestroyIviRange(HwMgr.IviDeviceInfo** _First, HwMgr.IviDeviceInfo** _Last, std.IviDeviceInfoPointerAllocator* _Al, std._Scalar_ptr_iterator_tag _)
     {
     }
 
     /// <summary>
     /// The trailing 0 and the nonscalar tag select the per-element copy path in pym.
     /// </summary>
-    internal static unsafe std.NativeBuilderIterator* CopyOxRangeToDestination(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeBuilderIterator* _Dest, std.NativeStructSix* _Al)
+    internal static unsafe std.NativeBuilderIterator* CopyOxRangeToDestination(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeBuilderIterator* _Dest, std.BuilderIteratorAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Ut = default;
         return pym(_First, _Last, _Dest, _Al, 0L, _Ut);
@@ -1135,7 +1135,7 @@ internal unsafe partial class Module1
         return _In;
     }
 
-    internal static unsafe void DestroyOxRange(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeStructSix* _Al, std._Nonscalar_ptr_iterator_tag _)
+    internal static unsafe void DestroyOxRange(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.BuilderIteratorAllocator* _Al, std._Nonscalar_ptr_iterator_tag _)
     {
     }
 
@@ -1145,7 +1145,7 @@ internal unsafe partial class Module1
         return _In;
     }
 
-    internal static unsafe void DestroyAddressRange(HwMgr.Address** _First, HwMgr.Address** _Last, std.NativeStructTwo* _Al, std._Scalar_ptr_iterator_tag _)
+    internal static unsafe void DestroyAddressRange(HwMgr.Address** _First, HwMgr.Address** _Last, std.AddressPointerAllocator* _Al, std._Scalar_ptr_iterator_tag _)
     {
     }
 
@@ -1217,11 +1217,11 @@ internal unsafe partial class Module1
         return null;
     }
 
-    internal static unsafe void NoOpPjAllocOx(std.NativeStructSix* _Alval, std.NativeBuilderIterator* _Pdest)
+    internal static unsafe void NoOpBuilderIteratorAllocatorOx(std.BuilderIteratorAllocator* _Alval, std.NativeBuilderIterator* _Pdest)
     {
     }
 
-    internal static unsafe void NoOpPjOxPointer(std.NativeStructSix* a, std.NativeBuilderIterator* _Ptr)
+    internal static unsafe void NoOpBuilderIteratorAllocatorOxPointer(std.BuilderIteratorAllocator* a, std.NativeBuilderIterator* _Ptr)
     {
     }
 
@@ -1234,13 +1234,13 @@ internal unsafe partial class Module1
         return _Arg;
     }
 
-    internal static unsafe std.NativeHdwIteratorA* GetHdwVectorBegin(std.PayloadBlock32* a, std.NativeHdwIteratorA* b)
+    internal static unsafe std.HdwInfoPointerVectorIterator* GetHdwVectorBegin(std.PayloadBlock32* a, std.HdwInfoPointerVectorIterator* b)
     {
         *(long*)b = *(long*)a;
         return b;
     }
 
-    internal static unsafe std.NativeHdwIteratorB* GetHdwVectorBegin(std.PayloadBlock32* a, std.NativeHdwIteratorB* b)
+    internal static unsafe std.HdwInfoPointerVectorConstIterator* GetHdwVectorBegin(std.PayloadBlock32* a, std.HdwInfoPointerVectorConstIterator* b)
     {
         *(long*)b = *(long*)a;
         return b;
@@ -1249,13 +1249,13 @@ internal unsafe partial class Module1
     /// <summary>
     /// A default iterator holds a null address and must not be dereferenced or advanced.
     /// </summary>
-    internal static unsafe std.NativeHdwIteratorA* InitHdwIteratorA(std.NativeHdwIteratorA* a)
+    internal static unsafe std.HdwInfoPointerVectorIterator* InitHdwInfoPointerVectorIterator(std.HdwInfoPointerVectorIterator* a)
     {
         *(long*)a = 0L;
         return a;
     }
 
-    internal static unsafe HwMgr.HdwInfo** DereferencePzIterator(std.NativeHdwIteratorA* a)
+    internal static unsafe HwMgr.HdwInfo** DereferenceHdwInfoPointerVectorIterator(std.HdwInfoPointerVectorIterator* a)
     {
         return (HwMgr.HdwInfo**)*(long*)a;
     }
@@ -1263,31 +1263,31 @@ internal unsafe partial class Module1
     /// <summary>
     /// Each step moves past one pointer slot of 8 bytes.
     /// </summary>
-    internal static unsafe std.NativeHdwIteratorA* AdvancePzByEight(std.NativeHdwIteratorA* a)
+    internal static unsafe std.HdwInfoPointerVectorIterator* AdvanceHdwInfoPointerVectorIteratorByEight(std.HdwInfoPointerVectorIterator* a)
     {
         *(long*)a = *(long*)a + 8L;
         return a;
     }
 
-    internal static unsafe std.NativeHdwIteratorB* InitHdwIteratorB(std.NativeHdwIteratorB* a)
+    internal static unsafe std.HdwInfoPointerVectorConstIterator* InitHdwInfoPointerVectorConstIterator(std.HdwInfoPointerVectorConstIterator* a)
     {
         *(long*)a = 0L;
         return a;
     }
 
-    internal static unsafe HwMgr.HdwInfo** DereferencePxIterator(std.NativeHdwIteratorB* a)
+    internal static unsafe HwMgr.HdwInfo** DereferenceHdwInfoPointerVectorConstIterator(std.HdwInfoPointerVectorConstIterator* a)
     {
         return (HwMgr.HdwInfo**)*(long*)a;
     }
 
-    internal static unsafe std.NativeHdwIteratorB* AdvancePxByEight(std.NativeHdwIteratorB* a)
+    internal static unsafe std.HdwInfoPointerVectorConstIterator* AdvanceHdwInfoPointerVectorConstIteratorByEight(std.HdwInfoPointerVectorConstIterator* a)
     {
         *(long*)a = *(long*)a + 8L;
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreIteratorsNotEqualPx(std.NativeHdwIteratorB* a, std.NativeHdwIteratorB* _Right)
+    internal static unsafe bool AreHdwInfoPointerVectorConstIteratorsNotEqual(std.HdwInfoPointerVectorConstIterator* a, std.HdwInfoPointerVectorConstIterator* _Right)
     {
         return *(long*)a != *(long*)_Right;
     }
@@ -1304,12 +1304,12 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe std.NativeStructSeven* ReturnStructSeven(std.NativeStructSeven* a)
+    internal static unsafe std.HdwInfoPointerAllocator* ReturnHdwInfoPointerAllocator(std.HdwInfoPointerAllocator* a)
     {
         return a;
     }
 
-    internal static unsafe std.NativeStructSeven* ReturnStructSeven(std.NativeStructSeven* a, std.NativeStructSeven* b)
+    internal static unsafe std.HdwInfoPointerAllocator* ReturnHdwInfoPointerAllocator(std.HdwInfoPointerAllocator* a, std.HdwInfoPointerAllocator* b)
     {
         return a;
     }
@@ -1317,20 +1317,20 @@ internal unsafe partial class Module1
     /// <summary>
     /// Stores _Parg as the position; the container argument is not used for checking.
     /// </summary>
-    internal static unsafe std.NativeHdwIteratorA* InitHdwIteratorA(std.NativeHdwIteratorA* a, HwMgr.HdwInfo** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.HdwInfoPointerVectorIterator* InitHdwInfoPointerVectorIterator(std.HdwInfoPointerVectorIterator* a, HwMgr.HdwInfo** _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
-    internal static unsafe std.NativeHdwIteratorB* InitHdwIteratorB(std.NativeHdwIteratorB* a, HwMgr.HdwInfo** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.HdwInfoPointerVectorConstIterator* InitHdwInfoPointerVectorConstIterator(std.HdwInfoPointerVectorConstIterator* a, HwMgr.HdwInfo** _Parg, std._Container_base0* _Pvector)
     {
         *(long*)a = (long)_Parg;
         return a;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreIteratorsEqualPx(std.NativeHdwIteratorB* a, std.NativeHdwIteratorB* _Right)
+    internal static unsafe bool AreHdwInfoPointerVectorConstIteratorsEqual(std.HdwInfoPointerVectorConstIterator* a, std.HdwInfoPointerVectorConstIterator* _Right)
     {
         return *(long*)a == *(long*)_Right;
     }
@@ -1343,16 +1343,16 @@ internal unsafe partial class Module1
     /// <summary>
     /// The count argument is ignored; the buffer is freed as one block.
     /// </summary>
-    internal static unsafe void ReleaseQaBuffer(std.NativeStructSeven* a, HwMgr.HdwInfo** _Ptr, ulong _)
+    internal static unsafe void ReleaseHdwInfoPointerAllocatorBuffer(std.HdwInfoPointerAllocator* a, HwMgr.HdwInfo** _Ptr, ulong _)
     {
         delete(_Ptr);
     }
 
-    internal static unsafe void NoOpPxPair(std.NativeHdwIteratorB* a, std.NativeHdwIteratorB* b)
+    internal static unsafe void NoOpHdwInfoPointerVectorConstIteratorPair(std.HdwInfoPointerVectorConstIterator* a, std.HdwInfoPointerVectorConstIterator* b)
     {
     }
 
-    internal static unsafe ulong ReturnMaxQaCount(std.NativeStructSeven* a)
+    internal static unsafe ulong ReturnMaxHdwInfoPointerAllocatorCount(std.HdwInfoPointerAllocator* a)
     {
         return 2305843009213693951UL;
     }

@@ -27,12 +27,12 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void DestroyAfqAt(NativeStructSeventeen* _Alval, std.afq* _Pdest)
+	internal static unsafe void DestroyAfqAt(Ft4232hChannelMapEntryAllocator* _Alval, std.afq* _Pdest)
 	{
 		tdp((std.agp*)_Pdest);
 	}
 
-	internal static unsafe std.agg* ReturnAggPointer(std.agg* self, NativeStructSeventeen* allocator)
+	internal static unsafe std.agg* ReturnAggPointer(std.agg* self, Ft4232hChannelMapEntryAllocator* allocator)
 	{
 		std.agg* result = self;
 		return result;
@@ -44,7 +44,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void DestroyAfqPointer(NativeStructSeventeen* self, std.afq* _Ptr)
+	internal static unsafe void DestroyAfqPointer(Ft4232hChannelMapEntryAllocator* self, std.afq* _Ptr)
 	{
 		tdp((std.agp*)_Ptr);
 	}
@@ -84,7 +84,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe ulong GetAfsMaxSize(NativeStructSeventeen* self)
+	internal static unsafe ulong GetFt4232hChannelMapEntryAllocatorMaxSize(Ft4232hChannelMapEntryAllocator* self)
 	{
 		return 192153584101141162uL;
 	}
@@ -680,16 +680,16 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe NativeStructNineteen* ReturnAivPointer(NativeStructNineteen* self)
+	internal static unsafe ControlLatchPointerAllocator* ReturnControlLatchPointerAllocatorPointer(ControlLatchPointerAllocator* self)
 	{
-		NativeStructNineteen* result = self;
+		ControlLatchPointerAllocator* result = self;
 		return result;
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe NativeStructNineteen* CopyAssignAiv(NativeStructNineteen* self, NativeStructNineteen* other)
+	internal static unsafe ControlLatchPointerAllocator* CopyAssignControlLatchPointerAllocator(ControlLatchPointerAllocator* self, ControlLatchPointerAllocator* other)
 	{
-		NativeStructNineteen* result = self;
+		ControlLatchPointerAllocator* result = self;
 		return result;
 	}
 
@@ -703,16 +703,16 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe NativeStructTwenty* ReturnAixPointer(NativeStructTwenty* self)
+	internal static unsafe UlongAllocator* ReturnUlongAllocatorPointer(UlongAllocator* self)
 	{
-		NativeStructTwenty* result = self;
+		UlongAllocator* result = self;
 		return result;
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe NativeStructTwenty* CopyAssignAix(NativeStructTwenty* self, NativeStructTwenty* other)
+	internal static unsafe UlongAllocator* CopyAssignUlongAllocator(UlongAllocator* self, UlongAllocator* other)
 	{
-		NativeStructTwenty* result = self;
+		UlongAllocator* result = self;
 		return result;
 	}
 
@@ -720,7 +720,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void FreeControlLatchBlock(NativeStructNineteen* self, HwMgr.ControlLatch** _Ptr, ulong count)
+	internal static unsafe void FreeControlLatchBlock(ControlLatchPointerAllocator* self, HwMgr.ControlLatch** _Ptr, ulong count)
 	{
 		delete(_Ptr);
 	}
@@ -729,7 +729,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void FreeUlongBlock(NativeStructTwenty* self, ulong* _Ptr, ulong count)
+	internal static unsafe void FreeUlongBlock(UlongAllocator* self, ulong* _Ptr, ulong count)
 	{
 		delete(_Ptr);
 	}
@@ -792,11 +792,11 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void FillControlLatchRange(HwMgr.ControlLatch** _First, HwMgr.ControlLatch** _Last, NativeStructNineteen* _Al)
+	internal static unsafe void FillControlLatchRange(HwMgr.ControlLatch** _First, HwMgr.ControlLatch** _Last, ControlLatchPointerAllocator* _Al)
 	{
 	}
 
-	internal static unsafe void FillUlongRange(ulong* _First, ulong* _Last, NativeStructTwenty* _Al)
+	internal static unsafe void FillUlongRange(ulong* _First, ulong* _Last, UlongAllocator* _Al)
 	{
 	}
 
@@ -812,11 +812,11 @@ internal partial class Module1
 		return tag;
 	}
 
-	internal static unsafe void FillControlLatchRangeTagged(HwMgr.ControlLatch** _First, HwMgr.ControlLatch** _Last, NativeStructNineteen* _Al, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void FillControlLatchRangeTagged(HwMgr.ControlLatch** _First, HwMgr.ControlLatch** _Last, ControlLatchPointerAllocator* _Al, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
 
-	internal static unsafe void FillUlongRangeTagged(ulong* _First, ulong* _Last, NativeStructTwenty* _Al, std._Scalar_ptr_iterator_tag tag)
+	internal static unsafe void FillUlongRangeTagged(ulong* _First, ulong* _Last, UlongAllocator* _Al, std._Scalar_ptr_iterator_tag tag)
 	{
 	}
 
@@ -1093,7 +1093,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void ConstructUshortElement(NativeStructSixteen* _Alval, ushort* _Pdest, ushort* _Src)
+	internal static unsafe void ConstructUshortElement(UshortAllocator* _Alval, ushort* _Pdest, ushort* _Src)
 	{
 		ushort* place = _Pdest;
 		bool constructed = false;
@@ -1118,7 +1118,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void ConstructUshortElementAlt(NativeStructSixteen* self, ushort* _Ptr, ushort* _Val)
+	internal static unsafe void ConstructUshortElementAlt(UshortAllocator* self, ushort* _Ptr, ushort* _Val)
 	{
 		ushort* place = _Ptr;
 		bool constructed = false;
@@ -1410,12 +1410,12 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void FreeDataPacketBlock(NativeStructTwentyTwo* self, HwMgr.Address._dataPacket* _Ptr, ulong count)
+	internal static unsafe void FreeDataPacketBlock(DataPacketAllocator* self, HwMgr.Address._dataPacket* _Ptr, ulong count)
 	{
 		delete(_Ptr);
 	}
 
-	internal static unsafe ulong GetDataPacketAllocMax(NativeStructTwentyTwo* self)
+	internal static unsafe ulong GetDataPacketAllocMax(DataPacketAllocator* self)
 	{
 		return 1152921504606846975uL;
 	}
@@ -1426,7 +1426,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe void FillDataPacketRangeAlt(HwMgr.Address._dataPacket* _First, HwMgr.Address._dataPacket* _Last, NativeStructTwentyTwo* _Al)
+	internal static unsafe void FillDataPacketRangeAlt(HwMgr.Address._dataPacket* _First, HwMgr.Address._dataPacket* _Last, DataPacketAllocator* _Al)
 	{
 	}
 

@@ -94,7 +94,7 @@ internal partial class Module1
     /// Element-by-element copy of 160-byte HdwInfo elements through pgy. Returns the end of the
     /// written destination range.
     /// </summary>
-    internal static unsafe HwMgr.HdwInfo* pcg(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, NativeValueFour* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe HwMgr.HdwInfo* pcg(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, HdwInfoAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         while (_First != _Last)
         {
@@ -109,7 +109,7 @@ internal partial class Module1
     /// Element-by-element copy of 280-byte EeHeaderAccessInfo elements through phk. Returns the end
     /// of the written destination range.
     /// </summary>
-    internal static unsafe HwMgr.EeHeaderAccessInfo* pgv(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, NativeValueFive* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe HwMgr.EeHeaderAccessInfo* pgv(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, EeHeaderAccessInfoAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         while (_First != _Last)
         {
@@ -141,7 +141,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe ByteBuffer* ppj(NativeIteratorB _First, NativeIteratorB _Last, ByteBuffer* _Dest, NativeValueThree* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
+    internal static unsafe ByteBuffer* ppj(StringVectorConstIterator _First, StringVectorConstIterator _Last, ByteBuffer* _Dest, StringAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
     {
         return _Dest;
     }
@@ -158,7 +158,7 @@ internal partial class Module1
     /// Each element is one 8-byte iterator, copied slot by slot. Returns the end of the written
     /// destination range.
     /// </summary>
-    internal static unsafe NativeBuilderIterator* pym(NativeBuilderIterator* _First, NativeBuilderIterator* _Last, NativeBuilderIterator* _Dest, NativeStructSix* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe NativeBuilderIterator* pym(NativeBuilderIterator* _First, NativeBuilderIterator* _Last, NativeBuilderIterator* _Dest, BuilderIteratorAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         while (_First != _Last)
         {
@@ -440,7 +440,7 @@ internal partial class Module1
     /// Copies [_First, _Last) to _Dest element by element. The elements carry no data, so nothing
     /// is copied; the end of the destination range is returned.
     /// </summary>
-    internal static unsafe ByteBuffer* rgl(ByteBuffer* _First, ByteBuffer* _Last, ByteBuffer* _Dest, NativeValueThree* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ByteBuffer* rgl(ByteBuffer* _First, ByteBuffer* _Last, ByteBuffer* _Dest, StringAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         return _Dest + (_Last - _First);
     }
@@ -725,7 +725,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the range element by element and returns the end of the written destination range.
     /// </summary>
-    internal static unsafe HwMgr.Address._dataPacket* urd(HwMgr.Address._dataPacket* _First, HwMgr.Address._dataPacket* _Last, HwMgr.Address._dataPacket* _Dest, NativeStructTwentyTwo* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe HwMgr.Address._dataPacket* urd(HwMgr.Address._dataPacket* _First, HwMgr.Address._dataPacket* _Last, HwMgr.Address._dataPacket* _Dest, DataPacketAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -796,26 +796,17 @@ internal partial class Module1
         return 0;
     }
 
-    internal static unsafe HwMgr.ControlLatch** vlv(ControlLatchIterator _First, ControlLatchIterator _Last, HwMgr.ControlLatch** _Dest, NativeStructNineteen* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe HwMgr.ControlLatch** vlv(ControlLatchIterator _First, ControlLatchIterator _Last, HwMgr.ControlLatch** _Dest, ControlLatchPointerAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         return _Dest;
     }
 
-    internal static unsafe ulong* vlx(UlongIterator _First, UlongIterator _Last, ulong* _Dest, NativeStructTwenty* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ulong* vlx(UlongIterator _First, UlongIterator _Last, ulong* _Dest, UlongAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         return _Dest;
     }
 
-    internal static unsafe WordPack* vnb(WordPack* _First, WordPack* _Last, WordPack* _Dest, NativeStructTwentyThree* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
-    {
-        for (; _First != _Last; _First++, _Dest++)
-        {
-            *_Dest = *_First;
-        }
-        return _Dest;
-    }
-
-    internal static unsafe LongPack* vnd(LongPack* _First, LongPack* _Last, LongPack* _Dest, NativeStructTwentyFour* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe WordPack* vnb(WordPack* _First, WordPack* _Last, WordPack* _Dest, WordPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -824,7 +815,16 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe LongLongPack* vnf(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, NativeStructTwentyFive* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe LongPack* vnd(LongPack* _First, LongPack* _Last, LongPack* _Dest, LongPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    {
+        for (; _First != _Last; _First++, _Dest++)
+        {
+            *_Dest = *_First;
+        }
+        return _Dest;
+    }
+
+    internal static unsafe LongLongPack* vnf(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, LongLongPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First++, _Dest++)
         {

@@ -87,7 +87,7 @@ internal partial class Module1
         wdw((std.exception*)self);
     }
 
-    internal static unsafe std.eo* ConstructEo(std.eo* self, NativeValueOne* _Al)
+    internal static unsafe std.eo* ConstructEo(std.eo* self, CharAllocator* _Al)
     {
         return self;
     }
@@ -97,12 +97,12 @@ internal partial class Module1
     }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeValueOne* CopyEj(NativeValueOne* self, NativeValueOne* other)
+    internal static unsafe CharAllocator* CopyCharAllocator(CharAllocator* self, CharAllocator* other)
     {
         return self;
     }
 
-    internal static unsafe std.er* ConstructEr(std.er* self, NativeValueTwo* _Al)
+    internal static unsafe std.er* ConstructEr(std.er* self, WideCharAllocator* _Al)
     {
         return self;
     }
@@ -112,17 +112,17 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeValueTwo* CopyEl(NativeValueTwo* self, NativeValueTwo* other)
+    internal static unsafe WideCharAllocator* CopyWideCharAllocator(WideCharAllocator* self, WideCharAllocator* other)
     {
         return self;
     }
 
-    internal static unsafe void DeallocateEj(NativeValueOne* self, sbyte* _Ptr, ulong __unnamed001)
+    internal static unsafe void DeallocateCharAllocator(CharAllocator* self, sbyte* _Ptr, ulong __unnamed001)
     {
         delete(_Ptr);
     }
 
-    internal static unsafe void DeallocateEl(NativeValueTwo* self, char* _Ptr, ulong __unnamed001)
+    internal static unsafe void DeallocateWideCharAllocator(WideCharAllocator* self, char* _Ptr, ulong __unnamed001)
     {
         delete(_Ptr);
     }
@@ -141,12 +141,12 @@ internal partial class Module1
         return 18446744073709551614uL;
     }
 
-    internal static unsafe ulong MaxSizeEl(NativeValueTwo* self)
+    internal static unsafe ulong MaxSizeWideCharAllocator(WideCharAllocator* self)
     {
         return 9223372036854775807uL;
     }
 
-    internal static unsafe ulong MaxSizeEj(NativeValueOne* self)
+    internal static unsafe ulong MaxSizeCharAllocator(CharAllocator* self)
     {
         return 18446744073709551615uL;
     }
@@ -283,17 +283,17 @@ internal partial class Module1
         return osw(self, _Right, 0uL, 18446744073709551615uL);
     }
 
-    internal static unsafe NativeValueOne* ConvertBuToEj(ByteBuffer* self, NativeValueOne* result)
+    internal static unsafe CharAllocator* ConvertBuToCharAllocator(ByteBuffer* self, CharAllocator* result)
     {
         return result;
     }
 
-    internal static unsafe NativeValueOne* IdentityEj(NativeValueOne* self)
+    internal static unsafe CharAllocator* IdentityCharAllocator(CharAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe NativeValueThree* IdentityEs(NativeValueThree* self)
+    internal static unsafe StringAllocator* IdentityStringAllocator(StringAllocator* self)
     {
         return self;
     }
@@ -306,13 +306,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeValueFour* IdentityHp(NativeValueFour* self)
+    internal static unsafe HdwInfoAllocator* IdentityHdwInfoAllocator(HdwInfoAllocator* self)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeValueFour* CopyHp(NativeValueFour* self, NativeValueFour* other)
+    internal static unsafe HdwInfoAllocator* CopyHdwInfoAllocator(HdwInfoAllocator* self, HdwInfoAllocator* other)
     {
         return self;
     }
@@ -354,13 +354,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeValueFive* IdentityHr(NativeValueFive* self)
+    internal static unsafe EeHeaderAccessInfoAllocator* IdentityEeHeaderAccessInfoAllocator(EeHeaderAccessInfoAllocator* self)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeValueFive* CopyHr(NativeValueFive* self, NativeValueFive* other)
+    internal static unsafe EeHeaderAccessInfoAllocator* CopyEeHeaderAccessInfoAllocator(EeHeaderAccessInfoAllocator* self, EeHeaderAccessInfoAllocator* other)
     {
         return self;
     }
@@ -435,7 +435,7 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeValueThree* CopyEs(NativeValueThree* self, NativeValueThree* other)
+    internal static unsafe StringAllocator* CopyStringAllocator(StringAllocator* self, StringAllocator* other)
     {
         return self;
     }
@@ -454,7 +454,7 @@ internal partial class Module1
         return 115292150460684697uL;
     }
 
-    internal static unsafe void DeallocateHdwInfo(NativeValueFour* self, HwMgr.HdwInfo* _Ptr, ulong __unnamed001)
+    internal static unsafe void DeallocateHdwInfo(HdwInfoAllocator* self, HwMgr.HdwInfo* _Ptr, ulong __unnamed001)
     {
         delete(_Ptr);
     }
@@ -483,7 +483,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DeallocateEeHeader(NativeValueFive* self, HwMgr.EeHeaderAccessInfo* _Ptr, ulong __unnamed001)
+    internal static unsafe void DeallocateEeHeader(EeHeaderAccessInfoAllocator* self, HwMgr.EeHeaderAccessInfo* _Ptr, ulong __unnamed001)
     {
         delete(_Ptr);
     }
@@ -558,7 +558,7 @@ internal partial class Module1
     /// The limit equals 2^63 / 20 rounded down, which caps the total byte size at 2^63 for 20-byte
     /// elements.
     /// </summary>
-    internal static unsafe ulong MaxSizeEs(NativeValueThree* self)
+    internal static unsafe ulong MaxSizeStringAllocator(StringAllocator* self)
     {
         return 461168601842738790uL;
     }
@@ -568,7 +568,7 @@ internal partial class Module1
         return (std.ie._Node**)_Pnode;
     }
 
-    internal static unsafe std.ie* ConstructIe(std.ie* self, NativeStringResult* _Parg, NativeValueThree* _Al)
+    internal static unsafe std.ie* ConstructIe(std.ie* self, NativeStringResult* _Parg, StringAllocator* _Al)
     {
         NativeStringResult value = *_Parg;
         return self;
@@ -595,7 +595,7 @@ internal partial class Module1
     /// <summary>
     /// Same 160-byte element limit as MaxSizeHg.
     /// </summary>
-    internal static unsafe ulong MaxSizeHp(NativeValueFour* self)
+    internal static unsafe ulong MaxSizeHdwInfoAllocator(HdwInfoAllocator* self)
     {
         return 115292150460684697uL;
     }
@@ -660,7 +660,7 @@ internal partial class Module1
     /// stays false and the finally block runs the placement delete, which is a no-op, before the
     /// exception propagates.
     /// </summary>
-    internal static unsafe void ConstructHpElementSafely(NativeValueFour* _Alval, HwMgr.HdwInfo* _Pdest, HwMgr.HdwInfo* _Src)
+    internal static unsafe void ConstructHdwInfoAllocatorElementSafely(HdwInfoAllocator* _Alval, HwMgr.HdwInfo* _Pdest, HwMgr.HdwInfo* _Src)
     {
         HwMgr.HdwInfo* target = _Pdest;
         bool constructed = false;
@@ -687,7 +687,7 @@ internal partial class Module1
     /// A null destination returns before the try, so pgy is only ever called with a non-null
     /// target.
     /// </summary>
-    internal static unsafe void ConstructHpElementPtr(NativeValueFour* _Alval, HwMgr.HdwInfo* _Pdest, HwMgr.HdwInfo* _Src)
+    internal static unsafe void ConstructHdwInfoAllocatorElementPtr(HdwInfoAllocator* _Alval, HwMgr.HdwInfo* _Pdest, HwMgr.HdwInfo* _Src)
     {
         HwMgr.HdwInfo* target = _Pdest;
         HwMgr.HdwInfo* storage = _Pdest;
@@ -729,7 +729,7 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe std.ic* ConstructIc(std.ic* self, NativeValueThree* other)
+    internal static unsafe std.ic* ConstructIc(std.ic* self, StringAllocator* other)
     {
         return self;
     }
@@ -744,7 +744,7 @@ internal partial class Module1
         return self;
     }
 
-    internal static unsafe void ConstructHpValue(NativeValueFour* self, HwMgr.HdwInfo* _Ptr, HwMgr.HdwInfo* _Val)
+    internal static unsafe void ConstructHdwInfoAllocatorValue(HdwInfoAllocator* self, HwMgr.HdwInfo* _Ptr, HwMgr.HdwInfo* _Val)
     {
         HwMgr.HdwInfo* target = _Ptr;
         HwMgr.HdwInfo* storage = _Ptr;
@@ -780,7 +780,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Uses the same 20-byte element cap as MaxSizeEs.
+    /// Uses the same 20-byte element cap as MaxSizeStringAllocator.
     /// </summary>
     internal static unsafe ulong MaxSizeHf(NativeStringBase* self)
     {
@@ -800,7 +800,7 @@ internal partial class Module1
     /// <summary>
     /// A null slot returns before the try, so pgy is only ever called with a non-null slot.
     /// </summary>
-    internal static unsafe void ConstructHpSlot(NativeValueFour* self, HwMgr.HdwInfo* _Ptr, HwMgr.HdwInfo* _Val)
+    internal static unsafe void ConstructHdwInfoAllocatorSlot(HdwInfoAllocator* self, HwMgr.HdwInfo* _Ptr, HwMgr.HdwInfo* _Val)
     {
         HwMgr.HdwInfo* target = _Ptr;
         bool constructed = false;
@@ -828,7 +828,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe HwMgr.HdwInfo* UninitializedCopyHdwInfo(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, NativeValueFour* _Al)
+    internal static unsafe HwMgr.HdwInfo* UninitializedCopyHdwInfo(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, HdwInfoAllocator* _Al)
     {
         // The trailing 0 and the non-scalar tag make pcg take its element-by-element copy path
         // rather than a raw memory move.
@@ -899,7 +899,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void FillHpSlotSafely(NativeValueFour* _Alval, HwMgr.HdwInfo* _Pdest, HwMgr.HdwInfo* _Src)
+    internal static unsafe void FillHdwInfoAllocatorSlotSafely(HdwInfoAllocator* _Alval, HwMgr.HdwInfo* _Pdest, HwMgr.HdwInfo* _Src)
     {
         HwMgr.HdwInfo* target = _Pdest;
         bool constructed = false;
@@ -922,7 +922,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void FillHpSlotAlt(NativeValueFour* self, HwMgr.HdwInfo* _Ptr, HwMgr.HdwInfo* _Val)
+    internal static unsafe void FillHdwInfoAllocatorSlotAlt(HdwInfoAllocator* self, HwMgr.HdwInfo* _Ptr, HwMgr.HdwInfo* _Val)
     {
         HwMgr.HdwInfo* target = _Ptr;
         bool constructed = false;
@@ -1114,13 +1114,13 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe NativeStructOne* IdentityKj(NativeStructOne* self)
+    internal static unsafe EepromLatchPointerAllocator* IdentityEepromLatchPointerAllocator(EepromLatchPointerAllocator* self)
     {
         return self;
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe NativeStructOne* CopyKj(NativeStructOne* self, NativeStructOne* other)
+    internal static unsafe EepromLatchPointerAllocator* CopyEepromLatchPointerAllocator(EepromLatchPointerAllocator* self, EepromLatchPointerAllocator* other)
     {
         return self;
     }
@@ -1166,7 +1166,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void DeallocateKj(NativeStructOne* self, HwMgr.EepromLatch** _Ptr, ulong __unnamed001)
+    internal static unsafe void DeallocateEepromLatchPointerAllocator(EepromLatchPointerAllocator* self, HwMgr.EepromLatch** _Ptr, ulong __unnamed001)
     {
         delete(_Ptr);
     }
@@ -1192,7 +1192,7 @@ internal partial class Module1
     /// <summary>
     /// Same 280-byte element limit as MaxSizeHj.
     /// </summary>
-    internal static unsafe ulong MaxSizeHr(NativeValueFive* self)
+    internal static unsafe ulong MaxSizeEeHeaderAccessInfoAllocator(EeHeaderAccessInfoAllocator* self)
     {
         return 65881228834676970uL;
     }
@@ -1203,9 +1203,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Mirrors ConstructHpElementSafely for EeHeaderAccessInfo, using phk as the copy step.
+    /// Mirrors ConstructHdwInfoAllocatorElementSafely for EeHeaderAccessInfo, using phk as the copy step.
     /// </summary>
-    internal static unsafe void ConstructEeHeaderSafely(NativeValueFive* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
+    internal static unsafe void ConstructEeHeaderSafely(EeHeaderAccessInfoAllocator* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
     {
         HwMgr.EeHeaderAccessInfo* target = _Pdest;
         bool constructed = false;
@@ -1229,9 +1229,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null destination returns before phk is reached, as in ConstructHpElementPtr.
+    /// A null destination returns before phk is reached, as in ConstructHdwInfoAllocatorElementPtr.
     /// </summary>
-    internal static unsafe void ConstructEeHeaderPtr(NativeValueFive* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
+    internal static unsafe void ConstructEeHeaderPtr(EeHeaderAccessInfoAllocator* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
     {
         HwMgr.EeHeaderAccessInfo* target = _Pdest;
         HwMgr.EeHeaderAccessInfo* storage = _Pdest;
@@ -1257,11 +1257,11 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void ConstructLatchRange(HwMgr.EepromLatch** _First, HwMgr.EepromLatch** _Last, NativeStructOne* _Al)
+    internal static unsafe void ConstructLatchRange(HwMgr.EepromLatch** _First, HwMgr.EepromLatch** _Last, EepromLatchPointerAllocator* _Al)
     {
     }
 
-    internal static unsafe void FillEeHeaderSafely(NativeValueFive* self, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
+    internal static unsafe void FillEeHeaderSafely(EeHeaderAccessInfoAllocator* self, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
     {
         HwMgr.EeHeaderAccessInfo* target = _Ptr;
         HwMgr.EeHeaderAccessInfo* storage = _Ptr;
@@ -1290,7 +1290,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void FillEeHeaderAlt(NativeValueFive* self, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
+    internal static unsafe void FillEeHeaderAlt(EeHeaderAccessInfoAllocator* self, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
     {
         HwMgr.EeHeaderAccessInfo* target = _Ptr;
         bool constructed = false;
@@ -1323,11 +1323,11 @@ internal partial class Module1
         return default(std._Scalar_ptr_iterator_tag);
     }
 
-    internal static unsafe void ConstructLatchRangeTagged(HwMgr.EepromLatch** _First, HwMgr.EepromLatch** _Last, NativeStructOne* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
+    internal static unsafe void ConstructLatchRangeTagged(HwMgr.EepromLatch** _First, HwMgr.EepromLatch** _Last, EepromLatchPointerAllocator* _Al, std._Scalar_ptr_iterator_tag __unnamed003)
     {
     }
 
-    internal static unsafe HwMgr.EeHeaderAccessInfo* UninitializedCopyEeHeader(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, NativeValueFive* _Al)
+    internal static unsafe HwMgr.EeHeaderAccessInfo* UninitializedCopyEeHeader(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, EeHeaderAccessInfoAllocator* _Al)
     {
         // Same non-scalar element-by-element copy as UninitializedCopyHdwInfo, done here by pgv
         // for EeHeaderAccessInfo.
@@ -1372,7 +1372,7 @@ internal partial class Module1
     /// A null slot returns early. Otherwise phk copies _Src into _Pdest, and the no-op placement
     /// delete runs only if phk throws.
     /// </summary>
-    internal static unsafe void ConstructEeHeaderSlot(NativeValueFive* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
+    internal static unsafe void ConstructEeHeaderSlot(EeHeaderAccessInfoAllocator* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
     {
         HwMgr.EeHeaderAccessInfo* target = _Pdest;
         bool constructed = false;

@@ -24,17 +24,17 @@ namespace std
     internal struct MapIterator { }
     internal struct NativeBuilderIterator { }
     internal struct NativeCharBuffer { }
-    internal struct NativeHdwIteratorA { }
-    internal struct NativeHdwIteratorB { }
+    internal struct HdwInfoPointerVectorIterator { }
+    internal struct HdwInfoPointerVectorConstIterator { }
     internal struct NativeInputStream { }
-    internal struct NativeIteratorA { }
-    internal struct NativeIteratorB { }
+    internal struct StringVectorIterator { }
+    internal struct StringVectorConstIterator { }
     internal struct NativeOpenModeFlags { }
     internal struct NativeOperationPointer { }
-    internal struct NativeOtIterator { }
+    internal struct DeviceBuilderVectorConstIterator { }
     internal struct NativeOutputStream { }
-    internal struct NativePbIterator { }
-    internal struct NativePcIterator { }
+    internal struct BuilderIteratorVectorIterator { }
+    internal struct BuilderIteratorVectorConstIterator { }
     internal struct NativePlIterator { }
     internal struct NativePmIterator { }
     internal struct NativePnIterator { }
@@ -43,16 +43,16 @@ namespace std
     internal struct NativeStringBase { }
     internal struct NativeStringOperand { }
     internal struct NativeStringResult { }
-    internal struct NativeStructEleven { }
-    internal struct NativeStructFive { }
-    internal struct NativeStructFour { }
-    internal struct NativeStructFourteen { }
-    internal struct NativeStructSeven { }
-    internal struct NativeStructSix { }
+    internal struct SerialDeviceBuilderPointerAllocator { }
+    internal struct IviDeviceInfoPointerAllocator { }
+    internal struct PciDeviceInfoPointerAllocator { }
+    internal struct EepromAddressPointerAllocator { }
+    internal struct HdwInfoPointerAllocator { }
+    internal struct BuilderIteratorAllocator { }
     internal struct NativeStructThirteen { }
-    internal struct NativeStructThree { }
-    internal struct NativeStructTwelve { }
-    internal struct NativeStructTwo { }
+    internal struct DeviceBuilderPointerAllocator { }
+    internal struct SerialDeviceInfoPointerAllocator { }
+    internal struct AddressPointerAllocator { }
     internal struct NodeAllocator { }
     internal struct OffsetBlock32 { }
     internal struct OutputBlock32 { }

@@ -3,13 +3,13 @@ using System.Runtime.CompilerServices;
 using std;
 
 namespace std {
-    internal struct NativeValueThree
+    internal struct StringAllocator
     {
         /// <summary>
         /// The body is empty; neither operand is touched.
         /// </summary>
         [SpecialName]
-        public unsafe static void CopyFrom(NativeValueThree* thisObj, NativeValueThree* lhsObj) { 
+        public unsafe static void CopyFrom(StringAllocator* thisObj, StringAllocator* lhsObj) { 
         }
     }
 }

@@ -3,13 +3,13 @@ using System.Runtime.CompilerServices;
 using std;
 
 namespace std {
-    internal struct NativeValueFive
+    internal struct EeHeaderAccessInfoAllocator
     {
         /// <summary>
         /// The body is empty; nothing is copied.
         /// </summary>
         [SpecialName]
-        public unsafe static void CopyFrom(NativeValueFive* obj, NativeValueFive* lhs) {
+        public unsafe static void CopyFrom(EeHeaderAccessInfoAllocator* obj, EeHeaderAccessInfoAllocator* lhs) {
         }
     }
 }

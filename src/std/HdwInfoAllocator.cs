@@ -3,13 +3,13 @@ using System.Runtime.CompilerServices;
 using std;
 
 namespace std {
-    internal struct NativeValueFour
+    internal struct HdwInfoAllocator
     {
         /// <summary>
         /// The body is empty; calls have no effect.
         /// </summary>
         [SpecialName]
-        public unsafe static void CopyFrom(NativeValueFour* obj, NativeValueFour* lhs) {
+        public unsafe static void CopyFrom(HdwInfoAllocator* obj, HdwInfoAllocator* lhs) {
         }
     }
 }

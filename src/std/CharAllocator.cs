@@ -3,13 +3,13 @@ using System.Runtime.CompilerServices;
 using std;
 
 namespace std {
-    internal struct NativeValueOne
+    internal struct CharAllocator
     {
         /// <summary>
         /// The body is empty; calls copy nothing.
         /// </summary>
         [SpecialName]
-        public unsafe static void CopyFrom(NativeValueOne* thisObj, NativeValueOne* lhsObj) {
+        public unsafe static void CopyFrom(CharAllocator* thisObj, CharAllocator* lhsObj) {
         }
     }
 }

@@ -3,13 +3,13 @@ using System.Runtime.CompilerServices;
 using std;
 
 namespace std {
-    internal struct NativeValueTwo
+    internal struct WideCharAllocator
     {
         /// <summary>
         /// The body is empty, so neither operand is changed.
         /// </summary>
         [SpecialName]
-        public unsafe static void CopyFrom(NativeValueTwo* obj, NativeValueTwo* lhs) {
+        public unsafe static void CopyFrom(WideCharAllocator* obj, WideCharAllocator* lhs) {
         }
    }
 }
