@@ -398,10 +398,10 @@ using std;
 
 		internal static unsafe std.InsertResult* InsertByKeyRef(std.MapBase* map, std.InsertResult* result, std.InsertKey* _Val)
 		{
-			// Builds the node from the key with rcp, then links it through rcb. The false flag is
-			// passed unchanged to rcb. The result is written into caller-owned storage and that
+			// Builds the node from the key with rcp, then links it through LinkMapNode. The false flag is
+			// passed unchanged to LinkMapNode. The result is written into caller-owned storage and that
 			// same storage is returned.
-			rcb(map, result, rcp((std.ListAllocator*)map, _Val), false);
+			LinkMapNode(map, result, rcp((std.ListAllocator*)map, _Val), false);
 			return result;
 		}
 
@@ -409,7 +409,7 @@ using std;
 		{
 			// Same two-step insert as InsertByKeyRef, except the node is built from a value
 			// reference through rct.
-			rcb(map, result, rct((std.ListAllocator*)map, _Val), false);
+			LinkMapNode(map, result, rct((std.ListAllocator*)map, _Val), false);
 			return result;
 		}
 

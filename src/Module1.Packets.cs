@@ -13,7 +13,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
 		// Passes a zero count and a default tag to select the non-scalar copy path. The return
 		// value comes from that call.
-		return urd(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
+		return CopyPacketRangeTagged(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
 	}
 	internal unsafe static _Nonscalar_ptr_iterator_tag DefaultIteratorTag(Address._dataPacket* first, Address._dataPacket* last)
 	{
@@ -41,36 +41,36 @@ internal partial class Module1
 	{
 		return _Arg;
 	}
-	internal unsafe static void urm(ParenAddress* address, byte value)
+	internal unsafe static void WriteParen(ParenAddress* address, byte value)
 	{
 		// The byte is widened to ushort before the call, so its value is unchanged.
-		urm(address, (ushort)value);
+		WriteParen(address, (ushort)value);
 	}
-	internal unsafe static void urm(ParenAddress* address, uint value)
+	internal unsafe static void WriteParen(ParenAddress* address, uint value)
 	{
 		// Bits above the low 16 are dropped. For example, 0x12345 is written as 0x2345.
-		urm(address, (ushort)value);
+		WriteParen(address, (ushort)value);
 	}
-	internal unsafe static void urm(ParenAddress* address, ulong value)
+	internal unsafe static void WriteParen(ParenAddress* address, ulong value)
 	{
 		// Truncates to the low 16 bits, the same as the uint overload.
-		urm(address, (ushort)value);
+		WriteParen(address, (ushort)value);
 	}
-	internal unsafe static int uro(ParenAddress* address, byte value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteParenPackets(ParenAddress* address, byte value, int pause, ValueBlock32* stream)
 	{
-		return uro(address, (ushort)value, pause, stream);
+		return WriteParenPackets(address, (ushort)value, pause, stream);
 	}
-	internal unsafe static int uro(ParenAddress* address, uint value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteParenPackets(ParenAddress* address, uint value, int pause, ValueBlock32* stream)
 	{
 		// The value is truncated to 16 bits before the write, so its upper bits never reach the
 		// stream.
-		return uro(address, (ushort)value, pause, stream);
+		return WriteParenPackets(address, (ushort)value, pause, stream);
 	}
-	internal unsafe static int uro(ParenAddress* address, ulong value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteParenPackets(ParenAddress* address, ulong value, int pause, ValueBlock32* stream)
 	{
-		return uro(address, (ushort)value, pause, stream);
+		return WriteParenPackets(address, (ushort)value, pause, stream);
 	}
-	internal unsafe static int urp(ParenAddress* address, byte value, int pause, uint* width)
+	internal unsafe static int GetParenWriteCycles(ParenAddress* address, byte value, int pause, uint* width)
 	{
 		int result;
 		// The pause flag only changes the returned count, five with a pause and three without. The
@@ -87,7 +87,7 @@ internal partial class Module1
 		}
 		return result;
 	}
-	internal unsafe static int urp(ParenAddress* address, ushort value, int pause, uint* width)
+	internal unsafe static int GetParenWriteCycles(ParenAddress* address, ushort value, int pause, uint* width)
 	{
 		int result;
 		if (pause != 0)
@@ -102,7 +102,7 @@ internal partial class Module1
 		}
 		return result;
 	}
-	internal unsafe static int urp(ParenAddress* address, uint value, int pause, uint* width)
+	internal unsafe static int GetParenWriteCycles(ParenAddress* address, uint value, int pause, uint* width)
 	{
 		int result;
 		if (pause != 0)
@@ -117,7 +117,7 @@ internal partial class Module1
 		}
 		return result;
 	}
-	internal unsafe static int urp(ParenAddress* address, ulong value, int pause, uint* width)
+	internal unsafe static int GetParenWriteCycles(ParenAddress* address, ulong value, int pause, uint* width)
 	{
 		int result;
 		if (pause != 0)
@@ -136,76 +136,76 @@ internal partial class Module1
 	{
 		// Reinterprets the counter address as a compound address. This relies on the two sharing a
 		// layout.
-		vee((Sb2CompoundAddress*)address, value);
+		WriteSb2Compound((Sb2CompoundAddress*)address, value);
 	}
 	internal unsafe static void ReadSpieCounter(Spie8254CounterAddress* address, byte* rtrn)
 	{
-		vef((Sb2CompoundAddress*)address, rtrn);
+		ReadSb2Compound((Sb2CompoundAddress*)address, rtrn);
 	}
-	internal unsafe static int usb(Spie8254CounterAddress* address, byte value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSpieCounterPackets(Spie8254CounterAddress* address, byte value, int pause, ValueBlock32* stream)
 	{
 		// Dispatches on the value's static width. Pass an explicitly typed value to pick the
 		// intended overload.
 		return WriteAddressByte((Address*)address, value, pause, stream);
 	}
-	internal unsafe static int usb(Spie8254CounterAddress* address, ushort value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSpieCounterPackets(Spie8254CounterAddress* address, ushort value, int pause, ValueBlock32* stream)
 	{
 		return WriteAddressShort((Address*)address, value, pause, stream);
 	}
-	internal unsafe static int usb(Spie8254CounterAddress* address, uint value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSpieCounterPackets(Spie8254CounterAddress* address, uint value, int pause, ValueBlock32* stream)
 	{
 		return WriteAddressInt((Address*)address, value, pause, stream);
 	}
-	internal unsafe static int usb(Spie8254CounterAddress* address, ulong value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSpieCounterPackets(Spie8254CounterAddress* address, ulong value, int pause, ValueBlock32* stream)
 	{
 		return WriteAddressLong((Address*)address, value, pause, stream);
 	}
-	internal unsafe static int usc(Spie8254CounterAddress* address, byte value, int pause, uint* width)
+	internal unsafe static int GetSpieCounterWriteCycles(Spie8254CounterAddress* address, byte value, int pause, uint* width)
 	{
 		return ReadAddressByte((Address*)address, value, pause, width);
 	}
-	internal unsafe static int usc(Spie8254CounterAddress* address, ushort value, int pause, uint* width)
+	internal unsafe static int GetSpieCounterWriteCycles(Spie8254CounterAddress* address, ushort value, int pause, uint* width)
 	{
 		return ReadAddressShort((Address*)address, value, pause, width);
 	}
-	internal unsafe static int usc(Spie8254CounterAddress* address, uint value, int pause, uint* width)
+	internal unsafe static int GetSpieCounterWriteCycles(Spie8254CounterAddress* address, uint value, int pause, uint* width)
 	{
 		return ReadAddressInt((Address*)address, value, pause, width);
 	}
-	internal unsafe static int usc(Spie8254CounterAddress* address, ulong value, int pause, uint* width)
+	internal unsafe static int GetSpieCounterWriteCycles(Spie8254CounterAddress* address, ulong value, int pause, uint* width)
 	{
 		return ReadAddressLong((Address*)address, value, pause, width);
 	}
-	internal unsafe static void usg(AD9954Address* address, byte value)
+	internal unsafe static void WriteAd9954(AD9954Address* address, byte value)
 	{
-		usg(address, (uint)value);
+		WriteAd9954(address, (uint)value);
 	}
-	internal unsafe static void usg(AD9954Address* address, ushort value)
+	internal unsafe static void WriteAd9954(AD9954Address* address, ushort value)
 	{
-		usg(address, (uint)value);
+		WriteAd9954(address, (uint)value);
 	}
-	internal unsafe static void usu(ADF4360Spartan6RegAIFPacketAddress* address, byte* rtrn)
-	{
-	}
-	internal unsafe static void usu(ADF4360Spartan6RegAIFPacketAddress* address, ushort* rtrn)
+	internal unsafe static void ReadAdf4360Spartan6Packet(ADF4360Spartan6RegAIFPacketAddress* address, byte* rtrn)
 	{
 	}
-	internal unsafe static void usu(ADF4360Spartan6RegAIFPacketAddress* address, uint* rtrn)
+	internal unsafe static void ReadAdf4360Spartan6Packet(ADF4360Spartan6RegAIFPacketAddress* address, ushort* rtrn)
 	{
 	}
-	internal unsafe static void usu(ADF4360Spartan6RegAIFPacketAddress* address, ulong* rtrn)
+	internal unsafe static void ReadAdf4360Spartan6Packet(ADF4360Spartan6RegAIFPacketAddress* address, uint* rtrn)
 	{
 	}
-	internal unsafe static void uta(ADF4350Spartan6RegAIFPacketAddress* address, byte* rtrn)
+	internal unsafe static void ReadAdf4360Spartan6Packet(ADF4360Spartan6RegAIFPacketAddress* address, ulong* rtrn)
 	{
 	}
-	internal unsafe static void uta(ADF4350Spartan6RegAIFPacketAddress* address, ushort* rtrn)
+	internal unsafe static void ReadAdf4350Spartan6Packet(ADF4350Spartan6RegAIFPacketAddress* address, byte* rtrn)
 	{
 	}
-	internal unsafe static void uta(ADF4350Spartan6RegAIFPacketAddress* address, uint* rtrn)
+	internal unsafe static void ReadAdf4350Spartan6Packet(ADF4350Spartan6RegAIFPacketAddress* address, ushort* rtrn)
 	{
 	}
-	internal unsafe static void uta(ADF4350Spartan6RegAIFPacketAddress* address, ulong* rtrn)
+	internal unsafe static void ReadAdf4350Spartan6Packet(ADF4350Spartan6RegAIFPacketAddress* address, uint* rtrn)
+	{
+	}
+	internal unsafe static void ReadAdf4350Spartan6Packet(ADF4350Spartan6RegAIFPacketAddress* address, ulong* rtrn)
 	{
 	}
 	internal unsafe static void uuw(DataStreamRamAddress* address, uint count, byte* data)
@@ -220,106 +220,106 @@ internal partial class Module1
 	internal unsafe static void uuw(DataStreamRamAddress* address, uint count, ulong* data)
 	{
 	}
-	internal unsafe static void uwj(Sb2DownloadArrayAddress* address, uint count, byte* buffer, uint startPos)
+	internal unsafe static void WriteSb2DownloadArray(Sb2DownloadArrayAddress* address, uint count, byte* buffer, uint startPos)
 	{
 	}
-	internal unsafe static void uwj(Sb2DownloadArrayAddress* address, uint count, ushort* buffer, uint startPos)
+	internal unsafe static void WriteSb2DownloadArray(Sb2DownloadArrayAddress* address, uint count, ushort* buffer, uint startPos)
 	{
 	}
-	internal unsafe static void uwj(Sb2DownloadArrayAddress* address, uint count, uint* buffer, uint startPos)
+	internal unsafe static void WriteSb2DownloadArray(Sb2DownloadArrayAddress* address, uint count, uint* buffer, uint startPos)
 	{
 	}
-	internal unsafe static void uwj(Sb2DownloadArrayAddress* address, uint count, ulong* buffer, uint startPos)
+	internal unsafe static void WriteSb2DownloadArray(Sb2DownloadArrayAddress* address, uint count, ulong* buffer, uint startPos)
 	{
 	}
-	internal unsafe static void uxx(SRQnQueueRamAddress* address, byte value)
+	internal unsafe static void WriteSrqnQueueRam(SRQnQueueRamAddress* address, byte value)
 	{
 	}
-	internal unsafe static void uxx(SRQnQueueRamAddress* address, ushort value)
+	internal unsafe static void WriteSrqnQueueRam(SRQnQueueRamAddress* address, ushort value)
 	{
 	}
-	internal unsafe static void uxx(SRQnQueueRamAddress* address, uint value)
+	internal unsafe static void WriteSrqnQueueRam(SRQnQueueRamAddress* address, uint value)
 	{
 	}
-	internal unsafe static void uxx(SRQnQueueRamAddress* address, ulong value)
+	internal unsafe static void WriteSrqnQueueRam(SRQnQueueRamAddress* address, ulong value)
 	{
 	}
-	internal unsafe static void uxy(SRQnQueueRamAddress* address, byte* rtrn)
+	internal unsafe static void ReadSrqnQueueRam(SRQnQueueRamAddress* address, byte* rtrn)
 	{
 	}
-	internal unsafe static void uxy(SRQnQueueRamAddress* address, ushort* rtrn)
+	internal unsafe static void ReadSrqnQueueRam(SRQnQueueRamAddress* address, ushort* rtrn)
 	{
 	}
-	internal unsafe static void uxy(SRQnQueueRamAddress* address, uint* rtrn)
+	internal unsafe static void ReadSrqnQueueRam(SRQnQueueRamAddress* address, uint* rtrn)
 	{
 	}
-	internal unsafe static void uxy(SRQnQueueRamAddress* address, ulong* rtrn)
+	internal unsafe static void ReadSrqnQueueRam(SRQnQueueRamAddress* address, ulong* rtrn)
 	{
 	}
-	internal unsafe static void uyf(SRQnQueueAddress* address, byte value)
+	internal unsafe static void WriteSrqnQueue(SRQnQueueAddress* address, byte value)
 	{
 	}
-	internal unsafe static void uyf(SRQnQueueAddress* address, ushort value)
+	internal unsafe static void WriteSrqnQueue(SRQnQueueAddress* address, ushort value)
 	{
 	}
-	internal unsafe static void uyf(SRQnQueueAddress* address, uint value)
+	internal unsafe static void WriteSrqnQueue(SRQnQueueAddress* address, uint value)
 	{
 	}
-	internal unsafe static void uyf(SRQnQueueAddress* address, ulong value)
+	internal unsafe static void WriteSrqnQueue(SRQnQueueAddress* address, ulong value)
 	{
 	}
-	internal unsafe static void uyg(SRQnQueueAddress* address, byte* rtrn)
+	internal unsafe static void ReadSrqnQueue(SRQnQueueAddress* address, byte* rtrn)
 	{
 	}
-	internal unsafe static void uyg(SRQnQueueAddress* address, ushort* rtrn)
+	internal unsafe static void ReadSrqnQueue(SRQnQueueAddress* address, ushort* rtrn)
 	{
 	}
-	internal unsafe static void uyg(SRQnQueueAddress* address, uint* rtrn)
+	internal unsafe static void ReadSrqnQueue(SRQnQueueAddress* address, uint* rtrn)
 	{
 	}
-	internal unsafe static void uyg(SRQnQueueAddress* address, ulong* rtrn)
+	internal unsafe static void ReadSrqnQueue(SRQnQueueAddress* address, ulong* rtrn)
 	{
 	}
-	internal unsafe static void uyo(BusWaitAddress* address, byte* rtrn)
-	{
-		*rtrn = 0;
-	}
-	internal unsafe static void uyo(BusWaitAddress* address, ushort* rtrn)
+	internal unsafe static void ReadBusWait(BusWaitAddress* address, byte* rtrn)
 	{
 		*rtrn = 0;
 	}
-	internal unsafe static void uyo(BusWaitAddress* address, uint* rtrn)
+	internal unsafe static void ReadBusWait(BusWaitAddress* address, ushort* rtrn)
 	{
 		*rtrn = 0;
 	}
-	internal unsafe static void uyo(BusWaitAddress* address, ulong* rtrn)
+	internal unsafe static void ReadBusWait(BusWaitAddress* address, uint* rtrn)
 	{
 		*rtrn = 0;
 	}
-	internal unsafe static void uyu(BusSyncAddress* address, byte value)
+	internal unsafe static void ReadBusWait(BusWaitAddress* address, ulong* rtrn)
+	{
+		*rtrn = 0;
+	}
+	internal unsafe static void WriteBusSync(BusSyncAddress* address, byte value)
 	{
 		// The value is ignored. Only the act of writing to the sync address triggers the call.
-		uyw(address);
+		SyncBus(address);
 	}
-	internal unsafe static void uyu(BusSyncAddress* address, ushort value)
+	internal unsafe static void WriteBusSync(BusSyncAddress* address, ushort value)
 	{
-		uyw(address);
+		SyncBus(address);
 	}
-	internal unsafe static void uyu(BusSyncAddress* address, uint value)
+	internal unsafe static void WriteBusSync(BusSyncAddress* address, uint value)
 	{
-		uyw(address);
+		SyncBus(address);
 	}
-	internal unsafe static void uyu(BusSyncAddress* address, ulong value)
+	internal unsafe static void WriteBusSync(BusSyncAddress* address, ulong value)
 	{
-		uyw(address);
+		SyncBus(address);
 	}
-	internal unsafe static void uyv(BusSyncAddress* address, byte* rtrn)
+	internal unsafe static void ReadBusSync(BusSyncAddress* address, byte* rtrn)
 	{
 		byte* target = rtrn;
 		sbyte flag;
 		// Writes 1 when the sync call reports true and 0 otherwise. The flag is stored at the
 		// caller's width, so the whole target is overwritten.
-		if (!uyw(address))
+		if (!SyncBus(address))
 		{
 			flag = 0;
 		}
@@ -329,11 +329,11 @@ internal partial class Module1
 		}
 		*(sbyte*)target = flag;
 	}
-	internal unsafe static void uyv(BusSyncAddress* address, ushort* rtrn)
+	internal unsafe static void ReadBusSync(BusSyncAddress* address, ushort* rtrn)
 	{
 		ushort* target = rtrn;
 		short flag;
-		if (!uyw(address))
+		if (!SyncBus(address))
 		{
 			flag = 0;
 		}
@@ -343,11 +343,11 @@ internal partial class Module1
 		}
 		*(short*)target = flag;
 	}
-	internal unsafe static void uyv(BusSyncAddress* address, uint* rtrn)
+	internal unsafe static void ReadBusSync(BusSyncAddress* address, uint* rtrn)
 	{
 		uint* target = rtrn;
 		int flag;
-		if (!uyw(address))
+		if (!SyncBus(address))
 		{
 			flag = 0;
 		}
@@ -357,11 +357,11 @@ internal partial class Module1
 		}
 		*(int*)target = flag;
 	}
-	internal unsafe static void uyv(BusSyncAddress* address, ulong* rtrn)
+	internal unsafe static void ReadBusSync(BusSyncAddress* address, ulong* rtrn)
 	{
 		ulong* target = rtrn;
 		long flag;
-		if (!uyw(address))
+		if (!SyncBus(address))
 		{
 			flag = 0L;
 		}
@@ -375,16 +375,16 @@ internal partial class Module1
 	{
 		return 0;
 	}
-	internal unsafe static void uzk(LTC1861Address* address, byte value)
+	internal unsafe static void WriteLtc1861(LTC1861Address* address, byte value)
 	{
 	}
-	internal unsafe static void uzk(LTC1861Address* address, ushort value)
+	internal unsafe static void WriteLtc1861(LTC1861Address* address, ushort value)
 	{
 	}
-	internal unsafe static void uzk(LTC1861Address* address, uint value)
+	internal unsafe static void WriteLtc1861(LTC1861Address* address, uint value)
 	{
 	}
-	internal unsafe static void uzk(LTC1861Address* address, ulong value)
+	internal unsafe static void WriteLtc1861(LTC1861Address* address, ulong value)
 	{
 	}
 	internal unsafe static int QueryAd5232Eeprom(AD5232VirtualEepromAddress* address)
@@ -403,21 +403,21 @@ internal partial class Module1
 	{
 		return 0;
 	}
-	internal unsafe static void vbh(DS1722Address* address, byte value)
+	internal unsafe static void WriteDs1722(DS1722Address* address, byte value)
 	{
 	}
-	internal unsafe static void vbh(DS1722Address* address, ushort value)
+	internal unsafe static void WriteDs1722(DS1722Address* address, ushort value)
 	{
 	}
-	internal unsafe static void vbh(DS1722Address* address, uint value)
+	internal unsafe static void WriteDs1722(DS1722Address* address, uint value)
 	{
 	}
-	internal unsafe static void vbh(DS1722Address* address, ulong value)
+	internal unsafe static void WriteDs1722(DS1722Address* address, ulong value)
 	{
 	}
 	internal unsafe static void WriteSb2NonStd(Sb2NonStdAddress* address, byte value)
 	{
-		vbr(address, value);
+		WriteSb2NonStdShort(address, value);
 	}
 	internal static int BytesToBits(int byteCount)
 	{
@@ -446,105 +446,105 @@ internal partial class Module1
 	internal unsafe static void WriteXilinxJtagDataBits(XilinxConfigEepromVirtualAddress* address, int byteCount, byte* jtagData, int jtagDataBitCount)
 	{
 	}
-	internal unsafe static void vdh(SafeStateAddress* address, byte value)
+	internal unsafe static void WriteSafeState(SafeStateAddress* address, byte value)
 	{
 		// The value is ignored here as well. Any write performs the same safe-state call.
-		vdj(address);
+		ApplySafeState(address);
 	}
-	internal unsafe static void vdh(SafeStateAddress* address, ushort value)
+	internal unsafe static void WriteSafeState(SafeStateAddress* address, ushort value)
 	{
-		vdj(address);
+		ApplySafeState(address);
 	}
-	internal unsafe static void vdh(SafeStateAddress* address, uint value)
+	internal unsafe static void WriteSafeState(SafeStateAddress* address, uint value)
 	{
-		vdj(address);
+		ApplySafeState(address);
 	}
-	internal unsafe static void vdh(SafeStateAddress* address, ulong value)
+	internal unsafe static void WriteSafeState(SafeStateAddress* address, ulong value)
 	{
-		vdj(address);
+		ApplySafeState(address);
 	}
-	internal unsafe static void vdi(SafeStateAddress* address, byte* rtrn)
-	{
-	}
-	internal unsafe static void vdi(SafeStateAddress* address, ushort* rtrn)
+	internal unsafe static void ReadSafeState(SafeStateAddress* address, byte* rtrn)
 	{
 	}
-	internal unsafe static void vdi(SafeStateAddress* address, uint* rtrn)
+	internal unsafe static void ReadSafeState(SafeStateAddress* address, ushort* rtrn)
 	{
 	}
-	internal unsafe static void vdi(SafeStateAddress* address, ulong* rtrn)
+	internal unsafe static void ReadSafeState(SafeStateAddress* address, uint* rtrn)
 	{
 	}
-	internal unsafe static void vdn(PrestoFreqAddress* address, byte value)
+	internal unsafe static void ReadSafeState(SafeStateAddress* address, ulong* rtrn)
+	{
+	}
+	internal unsafe static void WritePrestoFreq(PrestoFreqAddress* address, byte value)
 	{
 		// Widens through uint to ulong, so the value is zero-extended, never sign-extended.
-		vdn(address, (ulong)((uint)value));
+		WritePrestoFreq(address, (ulong)((uint)value));
 	}
-	internal unsafe static void vdn(PrestoFreqAddress* address, ushort value)
+	internal unsafe static void WritePrestoFreq(PrestoFreqAddress* address, ushort value)
 	{
-		vdn(address, (ulong)((uint)value));
+		WritePrestoFreq(address, (ulong)((uint)value));
 	}
-	internal unsafe static void vdn(PrestoFreqAddress* address, uint value)
+	internal unsafe static void WritePrestoFreq(PrestoFreqAddress* address, uint value)
 	{
-		vdn(address, (ulong)value);
+		WritePrestoFreq(address, (ulong)value);
 	}
-	internal unsafe static void vds(PrestoAddress* address, byte value)
+	internal unsafe static void WritePrestoValue(PrestoAddress* address, byte value)
 	{
-		vds(address, (ushort)value);
+		WritePrestoValue(address, (ushort)value);
 	}
-	internal unsafe static void vds(PrestoAddress* address, uint value)
+	internal unsafe static void WritePrestoValue(PrestoAddress* address, uint value)
 	{
-		vds(address, (ushort)value);
+		WritePrestoValue(address, (ushort)value);
 	}
-	internal unsafe static void vds(PrestoAddress* address, ulong value)
+	internal unsafe static void WritePrestoValue(PrestoAddress* address, ulong value)
 	{
 		// Keeps only the low 16 bits of the 64-bit value.
-		vds(address, (ushort)((uint)value));
+		WritePrestoValue(address, (ushort)((uint)value));
 	}
-	internal unsafe static void vdx(RegSb2Address* address, byte value)
+	internal unsafe static void WriteRegSb2(RegSb2Address* address, byte value)
 	{
-		vdx(address, (uint)value);
+		WriteRegSb2(address, (uint)value);
 	}
-	internal unsafe static void vdx(RegSb2Address* address, ushort value)
+	internal unsafe static void WriteRegSb2(RegSb2Address* address, ushort value)
 	{
-		vdx(address, (uint)value);
+		WriteRegSb2(address, (uint)value);
 	}
-	internal unsafe static void vdx(RegSb2Address* address, ulong value)
+	internal unsafe static void WriteRegSb2(RegSb2Address* address, ulong value)
 	{
 		// Keeps only the low 32 bits. For example, 0x1_0000_0001 is written as 1.
-		vdx(address, (uint)value);
+		WriteRegSb2(address, (uint)value);
 	}
-	internal unsafe static int veg(Sb2CompoundAddress* address, byte value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSb2CompoundPackets(Sb2CompoundAddress* address, byte value, int pause, ValueBlock32* stream)
 	{
-		return vfg(address, value, pause, stream);
+		return WriteSb2CompoundPacketsByte(address, value, pause, stream);
 	}
-	internal unsafe static int veg(Sb2CompoundAddress* address, ushort value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSb2CompoundPackets(Sb2CompoundAddress* address, ushort value, int pause, ValueBlock32* stream)
 	{
-		return vfh(address, value, pause, stream);
+		return WriteSb2CompoundPacketsShort(address, value, pause, stream);
 	}
-	internal unsafe static int veg(Sb2CompoundAddress* address, uint value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSb2CompoundPackets(Sb2CompoundAddress* address, uint value, int pause, ValueBlock32* stream)
 	{
-		return vfi(address, value, pause, stream);
+		return WriteSb2CompoundPacketsInt(address, value, pause, stream);
 	}
-	internal unsafe static int veg(Sb2CompoundAddress* address, ulong value, int pause, ValueBlock32* stream)
+	internal unsafe static int WriteSb2CompoundPackets(Sb2CompoundAddress* address, ulong value, int pause, ValueBlock32* stream)
 	{
-		return vfj(address, value, pause, stream);
+		return WriteSb2CompoundPacketsLong(address, value, pause, stream);
 	}
-	internal unsafe static int veh(Sb2CompoundAddress* address, byte value, int pause, uint* width)
+	internal unsafe static int GetSb2CompoundWriteCycles(Sb2CompoundAddress* address, byte value, int pause, uint* width)
 	{
-		return vfk(address, value, pause, width);
+		return GetSb2CompoundWriteCyclesByte(address, value, pause, width);
 	}
-	internal unsafe static int veh(Sb2CompoundAddress* address, ushort value, int pause, uint* width)
+	internal unsafe static int GetSb2CompoundWriteCycles(Sb2CompoundAddress* address, ushort value, int pause, uint* width)
 	{
-		return vfl(address, value, pause, width);
+		return GetSb2CompoundWriteCyclesShort(address, value, pause, width);
 	}
-	internal unsafe static int veh(Sb2CompoundAddress* address, uint value, int pause, uint* width)
+	internal unsafe static int GetSb2CompoundWriteCycles(Sb2CompoundAddress* address, uint value, int pause, uint* width)
 	{
-		return vfm(address, value, pause, width);
+		return GetSb2CompoundWriteCyclesInt(address, value, pause, width);
 	}
-	internal unsafe static int veh(Sb2CompoundAddress* address, ulong value, int pause, uint* width)
+	internal unsafe static int GetSb2CompoundWriteCycles(Sb2CompoundAddress* address, ulong value, int pause, uint* width)
 	{
-		return vfn(address, value, pause, width);
+		return GetSb2CompoundWriteCyclesLong(address, value, pause, width);
 	}
 	internal unsafe static ControlLatchIterator* AssignWordIterator(TimerBlock32* source, ControlLatchIterator* target)
 	{
@@ -619,12 +619,12 @@ internal partial class Module1
 	internal unsafe static void DisposeWordAllocator(WordAllocatorOwner* self)
 	{
 	}
-	internal unsafe static WordPackAllocator* vhi(WordPackAllocator* self)
+	internal unsafe static WordPackAllocator* InitWordPackAllocator(WordPackAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static WordPackAllocator* vhi(WordPackAllocator* self, WordPackAllocator* other)
+	internal unsafe static WordPackAllocator* InitWordPackAllocator(WordPackAllocator* self, WordPackAllocator* other)
 	{
 		return self;
 	}
@@ -637,12 +637,12 @@ internal partial class Module1
 	internal unsafe static void DestroyWordAllocator(WordAllocatorBase* self)
 	{
 	}
-	internal unsafe static DataPacketAllocator* vho(DataPacketAllocator* self)
+	internal unsafe static DataPacketAllocator* InitDataPacketAllocator(DataPacketAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static DataPacketAllocator* vho(DataPacketAllocator* self, DataPacketAllocator* other)
+	internal unsafe static DataPacketAllocator* InitDataPacketAllocator(DataPacketAllocator* self, DataPacketAllocator* other)
 	{
 		return self;
 	}
@@ -660,12 +660,12 @@ internal partial class Module1
 	internal unsafe static void DisposeLongAllocator(LongAllocatorBase* self)
 	{
 	}
-	internal unsafe static LongPackAllocator* vib(LongPackAllocator* self)
+	internal unsafe static LongPackAllocator* InitLongPackAllocator(LongPackAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static LongPackAllocator* vib(LongPackAllocator* self, LongPackAllocator* other)
+	internal unsafe static LongPackAllocator* InitLongPackAllocator(LongPackAllocator* self, LongPackAllocator* other)
 	{
 		return self;
 	}
@@ -687,12 +687,12 @@ internal partial class Module1
 	internal unsafe static void DisposeLongLongAllocator(LongLongAllocatorBase* self)
 	{
 	}
-	internal unsafe static LongLongPackAllocator* viq(LongLongPackAllocator* self)
+	internal unsafe static LongLongPackAllocator* InitLongLongPackAllocator(LongLongPackAllocator* self)
 	{
 		return self;
 	}
 	[System.Runtime.CompilerServices.SpecialName]
-	internal unsafe static LongLongPackAllocator* viq(LongLongPackAllocator* self, LongLongPackAllocator* other)
+	internal unsafe static LongLongPackAllocator* InitLongLongPackAllocator(LongLongPackAllocator* self, LongLongPackAllocator* other)
 	{
 		return self;
 	}
@@ -820,12 +820,12 @@ internal partial class Module1
 	internal unsafe static ControlLatch** CopyControlLatches(ControlLatchIterator _First, ControlLatchIterator _Last, ControlLatch** _Dest, ControlLatchPointerAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
-		return vlv(_First, _Last, _Dest, _Al, _Unchecked_flag);
+		return CopyControlLatchesTagged(_First, _Last, _Dest, _Al, _Unchecked_flag);
 	}
 	internal unsafe static ulong* CopyUlongs(UlongIterator _First, UlongIterator _Last, ulong* _Dest, UlongAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
-		return vlx(_First, _Last, _Dest, _Al, _Unchecked_flag);
+		return CopyUlongsTagged(_First, _Last, _Dest, _Al, _Unchecked_flag);
 	}
 	internal unsafe static void FreeControlLatches(ControlLatch** _Ptr)
 	{
@@ -854,13 +854,13 @@ internal partial class Module1
 	internal unsafe static void ConstructLongLongSlot(LongLongPackAllocator* _Alval, LongLongPack* _Pdest)
 	{
 	}
-	internal unsafe static void vkt(WordPack* _First, WordPack* _Last, WordPackAllocator* _Al)
+	internal unsafe static void DestroyWordPackRange(WordPack* _First, WordPack* _Last, WordPackAllocator* _Al)
 	{
 	}
-	internal unsafe static void vkv(LongPack* _First, LongPack* _Last, LongPackAllocator* _Al)
+	internal unsafe static void DestroyLongPackRange(LongPack* _First, LongPack* _Last, LongPackAllocator* _Al)
 	{
 	}
-	internal unsafe static void vkx(LongLongPack* _First, LongLongPack* _Last, LongLongPackAllocator* _Al)
+	internal unsafe static void DestroyLongLongPackRange(LongLongPack* _First, LongLongPack* _Last, LongLongPackAllocator* _Al)
 	{
 	}
 	internal unsafe static void DestroyWordPackSlot(WordPackAllocator* self, WordPack* _Ptr)
@@ -939,7 +939,7 @@ internal partial class Module1
 	internal unsafe static WordPack* CopyWordPacks(WordPack* _First, WordPack* _Last, WordPack* _Dest, WordPackAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
-		return vnb(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
+		return CopyWordPacksTagged(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
 	}
 	internal unsafe static WordPack* WordPackSelf(WordPack* _Arg)
 	{
@@ -952,7 +952,7 @@ internal partial class Module1
 	internal unsafe static LongPack* CopyLongPacks(LongPack* _First, LongPack* _Last, LongPack* _Dest, LongPackAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
-		return vnd(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
+		return CopyLongPacksTagged(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
 	}
 	internal unsafe static LongPack* LongPackSelf(LongPack* _Arg)
 	{
@@ -965,7 +965,7 @@ internal partial class Module1
 	internal unsafe static LongLongPack* CopyLongLongPacks(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, LongLongPackAllocator* _Al)
 	{
 		_Nonscalar_ptr_iterator_tag _Unchecked_flag = default(_Nonscalar_ptr_iterator_tag);
-		return vnf(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
+		return CopyLongLongPacksTagged(_First, _Last, _Dest, _Al, 0L, _Unchecked_flag);
 	}
 	internal unsafe static LongLongPack* LongLongPackSelf(LongLongPack* _Arg)
 	{
@@ -980,7 +980,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void vkt(WordPack* _First, WordPack* _Last, WordPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void DestroyWordPackRange(WordPack* _First, WordPack* _Last, WordPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 	internal unsafe static _Nonscalar_ptr_iterator_tag DefaultLongTag(LongPack* first, LongPack* last)
@@ -988,7 +988,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void vkv(LongPack* _First, LongPack* _Last, LongPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void DestroyLongPackRange(LongPack* _First, LongPack* _Last, LongPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 	internal unsafe static _Nonscalar_ptr_iterator_tag DefaultLongLongTag(LongLongPack* first, LongLongPack* last)
@@ -996,7 +996,7 @@ internal partial class Module1
 		_Nonscalar_ptr_iterator_tag result = default(_Nonscalar_ptr_iterator_tag);
 		return result;
 	}
-	internal unsafe static void vkx(LongLongPack* _First, LongLongPack* _Last, LongLongPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
+	internal unsafe static void DestroyLongLongPackRange(LongLongPack* _First, LongLongPack* _Last, LongLongPackAllocator* _Al, _Nonscalar_ptr_iterator_tag __unnamed003)
 	{
 	}
 	internal unsafe static void FreeWordPack(WordPack* _Ptr)

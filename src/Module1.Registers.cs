@@ -29,7 +29,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyAfqAt(Ft4232hChannelMapEntryAllocator* _Alval, std.afq* _Pdest)
 	{
-		tdp((std.agp*)_Pdest);
+		DestroyAgp((std.agp*)_Pdest);
 	}
 
 	internal static unsafe std.agg* ReturnAggPointer(std.agg* self, Ft4232hChannelMapEntryAllocator* allocator)
@@ -46,18 +46,18 @@ internal partial class Module1
 
 	internal static unsafe void DestroyAfqPointer(Ft4232hChannelMapEntryAllocator* self, std.afq* _Ptr)
 	{
-		tdp((std.agp*)_Ptr);
+		DestroyAgp((std.agp*)_Ptr);
 	}
 
 	internal static unsafe std.afn* FinalizeAfnNode(std.afn* self)
 	{
-		tcq((std.age*)self);
+		RetreatAge((std.age*)self);
 		return self;
 	}
 
 	internal static unsafe std.afp* FinalizeAfpNode(std.afp* self)
 	{
-		tcr((std.agf*)self);
+		RetreatAgf((std.agf*)self);
 		return self;
 	}
 
@@ -74,13 +74,13 @@ internal partial class Module1
 
 	internal static unsafe std.aff* FinalizeAffNode(std.aff* self)
 	{
-		tcq((std.age*)self);
+		RetreatAge((std.age*)self);
 		return self;
 	}
 
 	internal static unsafe std.afe* FinalizeAfeNode(std.afe* self)
 	{
-		tcr((std.agf*)self);
+		RetreatAgf((std.agf*)self);
 		return self;
 	}
 
@@ -138,7 +138,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyAfqNode(std.afq* _Ptr)
 	{
-		tdp((std.agp*)_Ptr);
+		DestroyAgp((std.agp*)_Ptr);
 	}
 
 	internal static unsafe std.afn* ReturnAfnPointer(std.afn* _Arg)
@@ -156,14 +156,14 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* SwapDeviceInfo(HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* self, HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* other)
 	{
-		syk((std.afm*)self, (std.afm*)other);
+		CopyAssignAfm((std.afm*)self, (std.afm*)other);
 		return self;
 	}
 
 	internal static unsafe void* FreeAfqBlock(std.afq* self, uint flags)
 	{
-		// Teardown comes before the delete so that tdp still sees a live object.
-		tdp((std.agp*)self);
+		// Teardown comes before the delete so that DestroyAgp still sees a live object.
+		DestroyAgp((std.agp*)self);
 		// Bit 0 of flags decides whether the storage is freed as well: without it the object is
 		// only torn down and the caller keeps ownership of the memory. With it set, the returned
 		// pointer addresses freed storage and must not be dereferenced.
@@ -176,13 +176,13 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseAfqNode(std.afq* self)
 	{
-		tdp((std.agp*)self);
+		DestroyAgp((std.agp*)self);
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe std.afj* CopyAssignAfj(std.afj* self, std.afj* _Right)
 	{
-		syk((std.afm*)self, (std.afm*)_Right);
+		CopyAssignAfm((std.afm*)self, (std.afm*)_Right);
 		return self;
 	}
 
@@ -194,7 +194,7 @@ internal partial class Module1
 
 	internal static unsafe void ConstructAfrElement(NativeStructEighteen* _Alval, std.afr* _Pdest, std.afi* _Src)
 	{
-		tee(_Alval, _Pdest, _Src);
+		ConstructAfrFromAfi(_Alval, _Pdest, _Src);
 	}
 
 	internal static unsafe std.afn* ReturnAfnPointerAlt(std.afn* _Arg)
@@ -243,24 +243,24 @@ internal partial class Module1
 	internal static unsafe void WriteByteRegister(HwMgr.agt* self, ulong value)
 	{
 		// Only the low 8 bits reach the register; for example 0x1234 is written as 0x34.
-		tlh(self, (byte)((uint)value));
+		StoreByteRegister(self, (byte)((uint)value));
 	}
 
 	internal static unsafe void WriteByteRegister(HwMgr.agt* self, uint value)
 	{
 		// Only the low 8 bits reach the register; for example 0x1FF is written as 0xFF.
-		tlh(self, (byte)value);
+		StoreByteRegister(self, (byte)value);
 	}
 
 	internal static unsafe void WriteByteRegister(HwMgr.agt* self, ushort value)
 	{
 		// Only the low 8 bits reach the register; for example 0x0102 is written as 0x02.
-		tlh(self, (byte)value);
+		StoreByteRegister(self, (byte)value);
 	}
 
 	internal static unsafe void WriteByteRegister(HwMgr.agt* self, byte value)
 	{
-		tlh(self, value);
+		StoreByteRegister(self, value);
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -273,23 +273,23 @@ internal partial class Module1
 	internal static unsafe void WriteShortRegister(HwMgr.agu* self, ulong value)
 	{
 		// Only the low 16 bits reach the register; for example 0x12345 is written as 0x2345.
-		tlj(self, (ushort)((uint)value));
+		StoreShortRegister(self, (ushort)((uint)value));
 	}
 
 	internal static unsafe void WriteShortRegister(HwMgr.agu* self, uint value)
 	{
 		// Only the low 16 bits reach the register; for example 0x12345 is written as 0x2345.
-		tlj(self, (ushort)value);
+		StoreShortRegister(self, (ushort)value);
 	}
 
 	internal static unsafe void WriteShortRegister(HwMgr.agu* self, ushort value)
 	{
-		tlj(self, value);
+		StoreShortRegister(self, value);
 	}
 
 	internal static unsafe void WriteShortRegister(HwMgr.agu* self, byte value)
 	{
-		tlj(self, value);
+		StoreShortRegister(self, value);
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -301,22 +301,22 @@ internal partial class Module1
 	internal static unsafe void WriteIntRegister(HwMgr.agv* self, ulong value)
 	{
 		// Only the low 32 bits reach the register; the upper half of the ulong is dropped.
-		tll(self, (uint)value);
+		StoreIntRegister(self, (uint)value);
 	}
 
 	internal static unsafe void WriteIntRegister(HwMgr.agv* self, uint value)
 	{
-		tll(self, value);
+		StoreIntRegister(self, value);
 	}
 
 	internal static unsafe void WriteIntRegister(HwMgr.agv* self, ushort value)
 	{
-		tll(self, value);
+		StoreIntRegister(self, value);
 	}
 
 	internal static unsafe void WriteIntRegister(HwMgr.agv* self, byte value)
 	{
-		tll(self, value);
+		StoreIntRegister(self, value);
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -329,22 +329,22 @@ internal partial class Module1
 	{
 		// This is the only width with no truncation. The uint, ushort and byte overloads below are
 		// zero-extended before the write.
-		tln(self, value);
+		StoreLongRegister(self, value);
 	}
 
 	internal static unsafe void WriteLongRegister(HwMgr.agw* self, uint value)
 	{
-		tln(self, value);
+		StoreLongRegister(self, value);
 	}
 
 	internal static unsafe void WriteLongRegister(HwMgr.agw* self, ushort value)
 	{
-		tln(self, value);
+		StoreLongRegister(self, value);
 	}
 
 	internal static unsafe void WriteLongRegister(HwMgr.agw* self, byte value)
 	{
-		tln(self, value);
+		StoreLongRegister(self, value);
 	}
 
 	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -595,25 +595,25 @@ internal partial class Module1
 
 	internal static unsafe std.aid* InsertIntoAbnTree(std.abn* self, std.aid* result, std.aic* _Val)
 	{
-		// The insertion position is computed from the value before tri is called, and false is
-		// always passed as the last argument.
-		ulong position = tru((std.abu*)self, _Val);
-		tri(self, result, position, false);
+		// The node is built from the value before LinkAbnNode is called, and false is always passed
+		// as the last argument.
+		ulong node = BuildAicNode((std.abu*)self, _Val);
+		LinkAbnNode(self, result, node, false);
 		return result;
 	}
 
 	internal static unsafe InsertResult* InsertIntoVzTree(MapBase* self, InsertResult* result, std.aie* _Val)
 	{
-		// The position is computed before rcb is called, and false is always passed as the last
+		// The node is built before LinkMapNode is called, and false is always passed as the last
 		// argument.
-		ulong position = trz((ListAllocator*)self, _Val);
-		rcb(self, result, position, false);
+		ulong node = BuildAieNode((ListAllocator*)self, _Val);
+		LinkMapNode(self, result, node, false);
 		return result;
 	}
 
 	internal static unsafe std.abo* FinalizeAboNode(std.abo* self)
 	{
-		trq((std.abv*)self);
+		RetreatAbv((std.abv*)self);
 		return self;
 	}
 
@@ -625,7 +625,7 @@ internal partial class Module1
 
 	internal static unsafe std.abl* FinalizeAblNode(std.abl* self)
 	{
-		trq((std.abv*)self);
+		RetreatAbv((std.abv*)self);
 		return self;
 	}
 
@@ -865,7 +865,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyAmpNode(std.amp* self)
 	{
-		ugh((std.ams*)self);
+		DestroyAmsTree((std.ams*)self);
 	}
 
 	internal static unsafe std.amu* GetAmtValuePointer(std.amt* self)
@@ -886,7 +886,7 @@ internal partial class Module1
 	{
 		// The node returned for the key is stored as the iterator's pointer. No check is made here
 		// for a missing key.
-		std.amz._Node* node = ugy(self, _Keyval);
+		std.amz._Node* node = FindAmsNode(self, _Keyval);
 		*(long*)result = (long)node;
 		return result;
 	}
@@ -974,10 +974,10 @@ internal partial class Module1
 
 	internal static unsafe std.ane* InsertIntoAmsTree(std.ams* self, std.ane* result, std.amq* _Val)
 	{
-		// The position is computed before uif is called, and false is always passed as the last
+		// The node is built before LinkAmsNode is called, and false is always passed as the last
 		// argument.
-		std.any* position = uis((std.amy*)self, _Val);
-		uif(self, result, position, false);
+		std.any* node = BuildAmqNode((std.amy*)self, _Val);
+		LinkAmsNode(self, result, node, false);
 		return result;
 	}
 
@@ -1042,7 +1042,7 @@ internal partial class Module1
 
 	internal static unsafe void ConstructAmuFromValue(NativeStructTwentyOne* _Alval, std.amu* _Pdest, std.amq* _Src)
 	{
-		uje(_Alval, _Pdest, _Src);
+		ConstructAmuFromAmq(_Alval, _Pdest, _Src);
 	}
 
 	internal static unsafe std.amt* ReturnAmtPointerAlt(std.amt* _Arg)
@@ -1065,13 +1065,13 @@ internal partial class Module1
 	[global::System.Runtime.CompilerServices.SpecialName]
 	internal static unsafe std.ade* CopyAssignAde(std.ade* self, std.ade* _Right)
 	{
-		slr((std.adf*)self, (std.adf*)_Right);
+		CopyAssignAdf((std.adf*)self, (std.adf*)_Right);
 		return self;
 	}
 
 	internal static unsafe std.anh* ConstructAnhFromKey(std.adf* self, std.anh* result, ushort* _Keyval)
 	{
-		ujr(self, result, _Keyval);
+		LookupAdfKey(self, result, _Keyval);
 		return result;
 	}
 
@@ -1151,7 +1151,7 @@ internal partial class Module1
 	internal static HwMgr.UsbPreampEepromAddress.BlockParams CreatePreampBlockParams(int offset, int len)
 	{
 		// Negative arguments wrap when cast to uint; for example -1 becomes 4294967295.
-		return uke((uint)offset, (uint)len);
+		return BuildPreampBlockParams((uint)offset, (uint)len);
 	}
 
 	internal static unsafe int GetAt45MaxAddress(HwMgr.FtdiUsbToXilinxSpiAT45DB642DEepromAddress* self)
@@ -1191,7 +1191,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroySnNode(std.sn* self)
 	{
-		unu((std.sy*)self);
+		DestroySyTree((std.sy*)self);
 	}
 
 	internal static unsafe NativeStructTen* ReturnTlPointer(NativeStructTen* self)
@@ -1233,7 +1233,7 @@ internal partial class Module1
 
 	internal static unsafe void ReleaseFtdiDeviceInfo(HwMgr.FtdiUsbDeviceInfo* self)
 	{
-		qro((HwMgr.UsbDeviceInfo*)self);
+		ReleaseUsbDeviceInfo((HwMgr.UsbDeviceInfo*)self);
 	}
 
 	internal static unsafe void WriteAdsChannel(HwMgr.ADS1258ChannelAddress* self, byte value)
@@ -1258,7 +1258,7 @@ internal partial class Module1
 		// code returns 0 without touching data.
 		if (4 == function)
 		{
-			return (int)ups(self, 0u);
+			return (int)ReadAdsChannel(self, 0u);
 		}
 		return 0;
 	}
@@ -1283,38 +1283,38 @@ internal partial class Module1
 	/// The narrower overloads widen to uint, and the uint overload then widens to ulong, so every
 	/// write reaches the ulong overload zero-extended.
 	/// </summary>
-	internal static unsafe void upx(HwMgr.ParenFreqAddress* self, byte value)
+	internal static unsafe void WriteParenFreq(HwMgr.ParenFreqAddress* self, byte value)
 	{
-		upx(self, (uint)value);
+		WriteParenFreq(self, (uint)value);
 	}
 
-	internal static unsafe void upx(HwMgr.ParenFreqAddress* self, ushort value)
+	internal static unsafe void WriteParenFreq(HwMgr.ParenFreqAddress* self, ushort value)
 	{
-		upx(self, (uint)value);
+		WriteParenFreq(self, (uint)value);
 	}
 
-	internal static unsafe void upx(HwMgr.ParenFreqAddress* self, uint value)
+	internal static unsafe void WriteParenFreq(HwMgr.ParenFreqAddress* self, uint value)
 	{
-		upx(self, (ulong)value);
+		WriteParenFreq(self, (ulong)value);
 	}
 
 	/// <summary>
-	/// Same widening chain as upx: byte and ushort go to uint, then uint goes to the ulong
+	/// Same widening chain as WriteParenFreq: byte and ushort go to uint, then uint goes to the ulong
 	/// overload. The pause and stream arguments are passed through unchanged.
 	/// </summary>
-	internal static unsafe int upz(HwMgr.ParenFreqAddress* self, byte value, int pause, ValueBlock32* stream)
+	internal static unsafe int WriteParenFreqPackets(HwMgr.ParenFreqAddress* self, byte value, int pause, ValueBlock32* stream)
 	{
-		return upz(self, (uint)value, pause, stream);
+		return WriteParenFreqPackets(self, (uint)value, pause, stream);
 	}
 
-	internal static unsafe int upz(HwMgr.ParenFreqAddress* self, ushort value, int pause, ValueBlock32* stream)
+	internal static unsafe int WriteParenFreqPackets(HwMgr.ParenFreqAddress* self, ushort value, int pause, ValueBlock32* stream)
 	{
-		return upz(self, (uint)value, pause, stream);
+		return WriteParenFreqPackets(self, (uint)value, pause, stream);
 	}
 
-	internal static unsafe int upz(HwMgr.ParenFreqAddress* self, uint value, int pause, ValueBlock32* stream)
+	internal static unsafe int WriteParenFreqPackets(HwMgr.ParenFreqAddress* self, uint value, int pause, ValueBlock32* stream)
 	{
-		return upz(self, (ulong)value, pause, stream);
+		return WriteParenFreqPackets(self, (ulong)value, pause, stream);
 	}
 
 	internal static unsafe int GetParenFreqWriteCycles(HwMgr.ParenFreqAddress* self, byte value, int pause, uint* width)

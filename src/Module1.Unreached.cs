@@ -409,7 +409,7 @@ internal partial class Module1
     /// <summary>
     /// Links the node into the map and writes it into the caller-owned result.
     /// </summary>
-    internal static unsafe void rcb(std.MapBase* self, std.InsertResult* result, ulong _Newnode, bool _Leftish)
+    internal static unsafe void LinkMapNode(std.MapBase* self, std.InsertResult* result, ulong _Newnode, bool _Leftish)
     {
         *(ulong*)result = _Newnode;
     }
@@ -612,73 +612,73 @@ internal partial class Module1
         return 0L;
     }
 
-    internal static unsafe void qro(HwMgr.UsbDeviceInfo* self)
+    internal static unsafe void ReleaseUsbDeviceInfo(HwMgr.UsbDeviceInfo* self)
     {
     }
 
-    internal static unsafe void slr(std.adf* self, std.adf* _Right)
+    internal static unsafe void CopyAssignAdf(std.adf* self, std.adf* _Right)
     {
     }
 
-    internal static unsafe void syk(std.afm* self, std.afm* _Right)
+    internal static unsafe void CopyAssignAfm(std.afm* self, std.afm* _Right)
     {
     }
 
-    internal static unsafe void tcq(std.age* self)
+    internal static unsafe void RetreatAge(std.age* self)
     {
     }
 
-    internal static unsafe void tcr(std.agf* self)
+    internal static unsafe void RetreatAgf(std.agf* self)
     {
     }
 
-    internal static unsafe void tdp(std.agp* self)
+    internal static unsafe void DestroyAgp(std.agp* self)
     {
     }
 
-    internal static unsafe void tee(NativeStructEighteen* _Alval, std.afr* _Pdest, std.afi* _Src)
+    internal static unsafe void ConstructAfrFromAfi(NativeStructEighteen* _Alval, std.afr* _Pdest, std.afi* _Src)
     {
     }
 
-    internal static unsafe void tlh(HwMgr.agt* self, byte value)
+    internal static unsafe void StoreByteRegister(HwMgr.agt* self, byte value)
     {
     }
 
-    internal static unsafe void tlj(HwMgr.agu* self, ushort value)
+    internal static unsafe void StoreShortRegister(HwMgr.agu* self, ushort value)
     {
     }
 
-    internal static unsafe void tll(HwMgr.agv* self, uint value)
+    internal static unsafe void StoreIntRegister(HwMgr.agv* self, uint value)
     {
     }
 
-    internal static unsafe void tln(HwMgr.agw* self, ulong value)
+    internal static unsafe void StoreLongRegister(HwMgr.agw* self, ulong value)
     {
     }
 
-    internal static unsafe void tri(std.abn* self, std.aid* result, ulong position, [MarshalAs(UnmanagedType.U1)] bool flag)
+    internal static unsafe void LinkAbnNode(std.abn* self, std.aid* result, ulong position, [MarshalAs(UnmanagedType.U1)] bool flag)
     {
     }
 
-    internal static unsafe void trq(std.abv* self)
+    internal static unsafe void RetreatAbv(std.abv* self)
     {
     }
 
-    internal static unsafe ulong tru(std.abu* self, std.aic* _Val)
-    {
-        return 0uL;
-    }
-
-    internal static unsafe ulong trz(std.ListAllocator* self, std.aie* _Val)
+    internal static unsafe ulong BuildAicNode(std.abu* self, std.aic* _Val)
     {
         return 0uL;
     }
 
-    internal static unsafe void ugh(std.ams* self)
+    internal static unsafe ulong BuildAieNode(std.ListAllocator* self, std.aie* _Val)
+    {
+        return 0uL;
+    }
+
+    internal static unsafe void DestroyAmsTree(std.ams* self)
     {
     }
 
-    internal static unsafe std.amz._Node* ugy(std.ams* self, std.ByteBuffer* _Keyval)
+    internal static unsafe std.amz._Node* FindAmsNode(std.ams* self, std.ByteBuffer* _Keyval)
     {
         return null;
     }
@@ -687,7 +687,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void uif(std.ams* self, std.ane* result, std.any* position, [MarshalAs(UnmanagedType.U1)] bool flag)
+    internal static unsafe void LinkAmsNode(std.ams* self, std.ane* result, std.any* position, [MarshalAs(UnmanagedType.U1)] bool flag)
     {
     }
 
@@ -695,29 +695,29 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.any* uis(std.amy* self, std.amq* _Val)
+    internal static unsafe std.any* BuildAmqNode(std.amy* self, std.amq* _Val)
     {
         return null;
     }
 
-    internal static unsafe void uje(NativeStructTwentyOne* _Alval, std.amu* _Pdest, std.amq* _Src)
+    internal static unsafe void ConstructAmuFromAmq(NativeStructTwentyOne* _Alval, std.amu* _Pdest, std.amq* _Src)
     {
     }
 
-    internal static unsafe void ujr(std.adf* self, std.anh* result, ushort* _Keyval)
+    internal static unsafe void LookupAdfKey(std.adf* self, std.anh* result, ushort* _Keyval)
     {
     }
 
-    internal static HwMgr.UsbPreampEepromAddress.BlockParams uke(uint offset, uint len)
+    internal static HwMgr.UsbPreampEepromAddress.BlockParams BuildPreampBlockParams(uint offset, uint len)
     {
         return default(HwMgr.UsbPreampEepromAddress.BlockParams);
     }
 
-    internal static unsafe void unu(std.sy* self)
+    internal static unsafe void DestroySyTree(std.sy* self)
     {
     }
 
-    internal static unsafe uint ups(HwMgr.ADS1258ChannelReadAddress* self, uint arg)
+    internal static unsafe uint ReadAdsChannel(HwMgr.ADS1258ChannelReadAddress* self, uint arg)
     {
         return 0u;
     }
@@ -725,7 +725,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the range element by element and returns the end of the written destination range.
     /// </summary>
-    internal static unsafe HwMgr.Address._dataPacket* urd(HwMgr.Address._dataPacket* _First, HwMgr.Address._dataPacket* _Last, HwMgr.Address._dataPacket* _Dest, DataPacketAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe HwMgr.Address._dataPacket* CopyPacketRangeTagged(HwMgr.Address._dataPacket* _First, HwMgr.Address._dataPacket* _Last, HwMgr.Address._dataPacket* _Dest, DataPacketAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -735,78 +735,78 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool uyw(BusSyncAddress* self)
+    internal static unsafe bool SyncBus(BusSyncAddress* self)
     {
         return false;
     }
 
-    internal static unsafe void vbr(Sb2NonStdAddress* self, ushort value)
+    internal static unsafe void WriteSb2NonStdShort(Sb2NonStdAddress* self, ushort value)
     {
     }
 
-    internal static unsafe void vdj(SafeStateAddress* self)
+    internal static unsafe void ApplySafeState(SafeStateAddress* self)
     {
     }
 
-    internal static unsafe void vee(Sb2CompoundAddress* self, byte value)
+    internal static unsafe void WriteSb2Compound(Sb2CompoundAddress* self, byte value)
     {
     }
 
-    internal static unsafe void vef(Sb2CompoundAddress* self, byte* rtrn)
+    internal static unsafe void ReadSb2Compound(Sb2CompoundAddress* self, byte* rtrn)
     {
     }
 
-    internal static unsafe int vfg(Sb2CompoundAddress* self, byte value, int pause, ValueBlock32* stream)
-    {
-        return 0;
-    }
-
-    internal static unsafe int vfh(Sb2CompoundAddress* self, ushort value, int pause, ValueBlock32* stream)
+    internal static unsafe int WriteSb2CompoundPacketsByte(Sb2CompoundAddress* self, byte value, int pause, ValueBlock32* stream)
     {
         return 0;
     }
 
-    internal static unsafe int vfi(Sb2CompoundAddress* self, uint value, int pause, ValueBlock32* stream)
+    internal static unsafe int WriteSb2CompoundPacketsShort(Sb2CompoundAddress* self, ushort value, int pause, ValueBlock32* stream)
     {
         return 0;
     }
 
-    internal static unsafe int vfj(Sb2CompoundAddress* self, ulong value, int pause, ValueBlock32* stream)
+    internal static unsafe int WriteSb2CompoundPacketsInt(Sb2CompoundAddress* self, uint value, int pause, ValueBlock32* stream)
     {
         return 0;
     }
 
-    internal static unsafe int vfk(Sb2CompoundAddress* self, byte value, int pause, uint* width)
+    internal static unsafe int WriteSb2CompoundPacketsLong(Sb2CompoundAddress* self, ulong value, int pause, ValueBlock32* stream)
     {
         return 0;
     }
 
-    internal static unsafe int vfl(Sb2CompoundAddress* self, ushort value, int pause, uint* width)
+    internal static unsafe int GetSb2CompoundWriteCyclesByte(Sb2CompoundAddress* self, byte value, int pause, uint* width)
     {
         return 0;
     }
 
-    internal static unsafe int vfm(Sb2CompoundAddress* self, uint value, int pause, uint* width)
+    internal static unsafe int GetSb2CompoundWriteCyclesShort(Sb2CompoundAddress* self, ushort value, int pause, uint* width)
     {
         return 0;
     }
 
-    internal static unsafe int vfn(Sb2CompoundAddress* self, ulong value, int pause, uint* width)
+    internal static unsafe int GetSb2CompoundWriteCyclesInt(Sb2CompoundAddress* self, uint value, int pause, uint* width)
     {
         return 0;
     }
 
-    internal static unsafe HwMgr.ControlLatch** vlv(ControlLatchIterator _First, ControlLatchIterator _Last, HwMgr.ControlLatch** _Dest, ControlLatchPointerAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe int GetSb2CompoundWriteCyclesLong(Sb2CompoundAddress* self, ulong value, int pause, uint* width)
+    {
+        return 0;
+    }
+
+    internal static unsafe HwMgr.ControlLatch** CopyControlLatchesTagged(ControlLatchIterator _First, ControlLatchIterator _Last, HwMgr.ControlLatch** _Dest, ControlLatchPointerAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         return _Dest;
     }
 
-    internal static unsafe ulong* vlx(UlongIterator _First, UlongIterator _Last, ulong* _Dest, UlongAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe ulong* CopyUlongsTagged(UlongIterator _First, UlongIterator _Last, ulong* _Dest, UlongAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
     {
         return _Dest;
     }
 
-    internal static unsafe WordPack* vnb(WordPack* _First, WordPack* _Last, WordPack* _Dest, WordPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe WordPack* CopyWordPacksTagged(WordPack* _First, WordPack* _Last, WordPack* _Dest, WordPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -815,7 +815,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe LongPack* vnd(LongPack* _First, LongPack* _Last, LongPack* _Dest, LongPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe LongPack* CopyLongPacksTagged(LongPack* _First, LongPack* _Last, LongPack* _Dest, LongPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -824,7 +824,7 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe LongLongPack* vnf(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, LongLongPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
+    internal static unsafe LongLongPack* CopyLongLongPacksTagged(LongLongPack* _First, LongLongPack* _Last, LongLongPack* _Dest, LongLongPackAllocator* _Al, long count, std._Nonscalar_ptr_iterator_tag tag)
     {
         for (; _First != _Last; _First++, _Dest++)
         {
@@ -833,20 +833,20 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe void upx(HwMgr.ParenFreqAddress* self, ulong value)
+    internal static unsafe void WriteParenFreq(HwMgr.ParenFreqAddress* self, ulong value)
     {
     }
 
-    internal static unsafe int upz(HwMgr.ParenFreqAddress* self, ulong value, int pause, ValueBlock32* stream)
+    internal static unsafe int WriteParenFreqPackets(HwMgr.ParenFreqAddress* self, ulong value, int pause, ValueBlock32* stream)
     {
         return 0;
     }
 
-    internal static unsafe void usg(AD9954Address* address, uint value)
+    internal static unsafe void WriteAd9954(AD9954Address* address, uint value)
     {
     }
 
-    internal static unsafe void vdn(PrestoFreqAddress* address, ulong value)
+    internal static unsafe void WritePrestoFreq(PrestoFreqAddress* address, ulong value)
     {
     }
 }
