@@ -169,7 +169,7 @@ internal partial class Module1
 
 	internal unsafe static void ClearContainer(qf* self)
 	{
-		qca((qm*)self);
+		ClearQmTree((qm*)self);
 	}
 
 	/// <summary>
@@ -214,7 +214,7 @@ internal partial class Module1
 
 	internal unsafe static qn* BuildNodeFromKey(qm* self, qn* result, ByteBuffer* _Keyval)
 	{
-		*(qs._Node**)result = qdp(self, _Keyval);
+		*(qs._Node**)result = FindQmNode(self, _Keyval);
 		return result;
 	}
 
@@ -332,19 +332,19 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static qx* InsertValueAtEnd(qm* _Net, qx* result, qg* _Val)
 	{
-		qeu(_Net, result, qgz((qt*)_Net, _Val), false);
+		LinkQmNode(_Net, result, BuildQgNode((qt*)_Net, _Val), false);
 		return result;
 	}
 
 	internal unsafe static qz* InsertIntValue(qy* self, qz* result, qi* _Val)
 	{
-		qex(self, result, qhc((rd*)self, _Val), false);
+		LinkQyNode(self, result, BuildQiNode((rd*)self, _Val), false);
 		return result;
 	}
 
 	internal unsafe static ra* InsertKeyValue(hm* self, ra* result, qk* _Val)
 	{
-		qez(self, result, qhf((ib*)self, _Val), false);
+		LinkHmNode(self, result, BuildQkNode((ib*)self, _Val), false);
 		return result;
 	}
 
@@ -667,17 +667,17 @@ internal partial class Module1
 
 	internal unsafe static void ConstructValueAt(NativeStructEight* _Alval, qo* _Pdest, qg* _Src)
 	{
-		qix(_Alval, _Pdest, _Src);
+		ConstructQoFromQg(_Alval, _Pdest, _Src);
 	}
 
 	internal unsafe static void ConstructIntValueAt(rl* _Alval, re* _Pdest, qi* _Src)
 	{
-		qiy(_Alval, _Pdest, _Src);
+		ConstructReFromQi(_Alval, _Pdest, _Src);
 	}
 
 	internal unsafe static void ConstructKeyValueAt(NativeValueSix* _Alval, ho* _Pdest, qk* _Src)
 	{
-		qiz(_Alval, _Pdest, _Src);
+		ConstructHoFromQk(_Alval, _Pdest, _Src);
 	}
 
 	internal unsafe static EepromLatch** NullEepromLatchPointer(EepromLatch** self)
@@ -793,7 +793,7 @@ internal partial class Module1
 
 	internal unsafe static void ClearSetNodes(si* self)
 	{
-		qko((sl*)self);
+		ClearSlTree((sl*)self);
 	}
 
 	internal unsafe static sh* ResetSetIterator(sh* self)
@@ -818,7 +818,7 @@ internal partial class Module1
 
 	internal unsafe static sh* BuildSetNodeFromKey(sl* _Net, sh* result, ByteBuffer* _Keyval)
 	{
-		*(sw._Node**)result = qlp(_Net, _Keyval);
+		*(sw._Node**)result = FindSlNode(_Net, _Keyval);
 		return result;
 	}
 
@@ -902,7 +902,7 @@ internal partial class Module1
 
 	internal unsafe static tg* InsertSetValue(sl* _Net, tg* result, sj* _Val)
 	{
-		qmu(_Net, result, qnh((sx*)_Net, _Val), false);
+		LinkSlNode(_Net, result, BuildSjNode((sx*)_Net, _Val), false);
 		return result;
 	}
 
@@ -975,7 +975,7 @@ internal partial class Module1
 
 	internal unsafe static void ConstructSetValueAt(NativeStructNine* _Alval, sp* _Pdest, sj* _Src)
 	{
-		qnu(_Alval, _Pdest, _Src);
+		ConstructSpFromSj(_Alval, _Pdest, _Src);
 	}
 
 	internal unsafe static sm* ReturnSmRefBis(sm* _Arg)
@@ -1192,7 +1192,7 @@ internal partial class Module1
 
 	internal unsafe static void ResetParseState(StartParseState* self)
 	{
-		qxm((ParseState*)self);
+		ParseBaseState((ParseState*)self);
 	}
 
 	internal unsafe static TimeTypes.FloatSeconds* SetFloatSeconds(TimeTypes.FloatSeconds* self, double d)
@@ -1217,12 +1217,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Returns the stored speed. It is within 250000..16500000 whenever the last write to eep came
+	/// Returns the stored speed. It is within 250000..16500000 whenever the last write to eepClockSpeed came
 	/// through SetEepClockSpeed.
 	/// </summary>
 	internal static uint GetEepClockSpeed()
 	{
-		return eep;
+		return eepClockSpeed;
 	}
 
 	/// <summary>
@@ -1250,7 +1250,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Applies the same 250000..16500000 clamp as ClampEepClockSpeed, then stores the result in
-	/// eep. Both copies of the bounds must stay in step, or the value a caller previews can differ
+	/// eepClockSpeed. Both copies of the bounds must stay in step, or the value a caller previews can differ
 	/// from the value that is stored.
 	/// </summary>
 	internal static void SetEepClockSpeed(uint spd)
@@ -1264,7 +1264,7 @@ internal partial class Module1
 		{
 			num = 250000u;
 		}
-		eep = num;
+		eepClockSpeed = num;
 	}
 
 	/// <summary>
@@ -1280,7 +1280,7 @@ internal partial class Module1
 	{
 		// The search begins at offset 0 and accepts any length, because ulong.MaxValue serves as
 		// the no-limit count.
-		return pnr(self, _Right, 0uL, ulong.MaxValue);
+		return AppendSubstring(self, _Right, 0uL, ulong.MaxValue);
 	}
 
 	/// <summary>

@@ -142,14 +142,14 @@ using std;
 			// Read request: the caller's buffer is passed only as input and no return buffer is
 			// given (null, length 0). Any reply is expected to come back through ioPtr, within the
 			// given timeout.
-			qxd(manager, 2269188u, bufPtr, bufLen, null, 0u, ioPtr, timeout);
+			SendIoControl(manager, 2269188u, bufPtr, bufLen, null, 0u, ioPtr, timeout);
 		}
 
 		internal static unsafe void SendWriteIoControl(HwMgr.SerialAddressBufferMgr* manager, void* bufPtr, uint bufLen, void* rtrnPtr, uint rtrnLen, HwMgr.SerialAddressBufferMgr._IoCtrlStruct* ioPtr, uint timeout)
 		{
 			// Write request: it differs from the read path only in the control code and in passing
 			// a separate return buffer. rtrnLen must match the real size of rtrnPtr.
-			qxd(manager, 2252808u, bufPtr, bufLen, rtrnPtr, rtrnLen, ioPtr, timeout);
+			SendIoControl(manager, 2252808u, bufPtr, bufLen, rtrnPtr, rtrnLen, ioPtr, timeout);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -184,8 +184,8 @@ using std;
 		internal static unsafe void ClearVectorProxy(std.VectorProxy* proxy)
 		{
 			// The vector proxy is cleared through the map clearing routine. This relies on the two
-			// types sharing a layout up to the point that qyu touches.
-			qyu((std.MapBase*)proxy);
+			// types sharing a layout up to the point that ClearMapTree touches.
+			ClearMapTree((std.MapBase*)proxy);
 		}
 
 		internal static unsafe HwMgr.SerialDeviceInfo** SerialDeviceInfoAt(std.OverlayBlock32* list, ulong _Pos)
@@ -248,7 +248,7 @@ using std;
 
 		internal static unsafe std.MapIterator* FindIteratorByKey(std.MapBase* map, std.MapIterator* result, int* _Keyval)
 		{
-			*(long*)result = (long)rak(map, _Keyval);
+			*(long*)result = (long)FindMapNode(map, _Keyval);
 			return result;
 		}
 
@@ -398,18 +398,18 @@ using std;
 
 		internal static unsafe std.InsertResult* InsertByKeyRef(std.MapBase* map, std.InsertResult* result, std.InsertKey* _Val)
 		{
-			// Builds the node from the key with rcp, then links it through LinkMapNode. The false flag is
+			// Builds the node from the key with BuildInsertKeyNode, then links it through LinkMapNode. The false flag is
 			// passed unchanged to LinkMapNode. The result is written into caller-owned storage and that
 			// same storage is returned.
-			LinkMapNode(map, result, rcp((std.ListAllocator*)map, _Val), false);
+			LinkMapNode(map, result, BuildInsertKeyNode((std.ListAllocator*)map, _Val), false);
 			return result;
 		}
 
 		internal static unsafe std.InsertResult* InsertByValueRef(std.MapBase* map, std.InsertResult* result, std.ValueRef* _Val)
 		{
 			// Same two-step insert as InsertByKeyRef, except the node is built from a value
-			// reference through rct.
-			LinkMapNode(map, result, rct((std.ListAllocator*)map, _Val), false);
+			// reference through BuildValueRefNode.
+			LinkMapNode(map, result, BuildValueRefNode((std.ListAllocator*)map, _Val), false);
 			return result;
 		}
 
@@ -642,9 +642,9 @@ using std;
 
 		internal static unsafe void ConstructValueAt(std.NativeStructThirteen* _Alval, std.ElementEnd* _Pdest, std.ValueRef* _Src)
 		{
-			// Construction is handed to rdr, which writes into the end slot of the destination.
+			// Construction is handed to ConstructElementEndFromValueRef, which writes into the end slot of the destination.
 			// _Pdest must point at writable, unconstructed storage.
-			rdr(_Alval, _Pdest, _Src);
+			ConstructElementEndFromValueRef(_Alval, _Pdest, _Src);
 		}
 
 		internal static unsafe HwMgr.SerialDeviceInfo** NullSerialDeviceInfoPointer(HwMgr.SerialDeviceInfo** pointer)
@@ -664,7 +664,7 @@ using std;
 
 		internal static unsafe msclr.interop.details.char_buffer* AllocateNativeBuffer(msclr.interop.details.char_buffer* buffer, ulong _size)
 		{
-			*(long*)buffer = (long)wdy(_size);
+			*(long*)buffer = (long)NewArray(_size);
 			return buffer;
 		}
 
@@ -672,7 +672,7 @@ using std;
 		{
 			// Frees whatever address the holder stores. After ReleaseNativeBuffer that is zero, so
 			// call order decides who frees the buffer.
-			wds((void*)*(long*)buffer);
+			DeleteArray((void*)*(long*)buffer);
 		}
 
 		internal static unsafe sbyte* NativeBufferPointer(msclr.interop.details.char_buffer* buffer)
@@ -828,10 +828,10 @@ using std;
 		internal static unsafe std.ByteBuffer* CopyBytesRange(std.ByteBuffer* _First, std.ByteBuffer* _Last, std.ByteBuffer* _Dest, std.StringAllocator* _Al)
 		{
 			std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-			// The non-scalar tag selects element-wise copying with rgl instead of a raw memory
+			// The non-scalar tag selects element-wise copying with CopyBytesRangeTagged instead of a raw memory
 			// copy, because ByteBuffer elements are not plain values. Returns the end of the
 			// written destination range.
-			return rgl(_First, _Last, _Dest, _Al, 0L, tag);
+			return CopyBytesRangeTagged(_First, _Last, _Dest, _Al, 0L, tag);
 		}
 
 		internal static unsafe void EmplaceIviDeviceInfo(HwMgr.IviDeviceInfo** _Ptr, HwMgr.IviDeviceInfo** _Val)
@@ -1025,9 +1025,9 @@ using std;
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool ParsePciNonTransparentBridgeEeprom(HwMgr.PciNonTransparentBridgeEepromAddressParseState* state)
 		{
-			// Only the type of the parse state changes here. The shared base parser rxh does the
+			// Only the type of the parse state changes here. The shared base parser ParseBaseEepromAddress does the
 			// work and decides the result.
-			return rxh((HwMgr.AddressParseState*)state);
+			return ParseBaseEepromAddress((HwMgr.AddressParseState*)state);
 		}
 
 		internal static unsafe std.EepromIteratorBase* CopyEepromIterator(std.IndexBlock32* list, std.EepromIteratorBase* result)
@@ -1259,8 +1259,8 @@ using std;
 		[return: MarshalAs(UnmanagedType.U1)]
 		internal static unsafe bool ParsePciDirectEeprom(HwMgr.PciDirectEepromAddressParseState* state)
 		{
-			// Forwards to the same rxh base step as the non-transparent bridge EEPROM parser.
-			return rxh((HwMgr.AddressParseState*)state);
+			// Forwards to the same ParseBaseEepromAddress base step as the non-transparent bridge EEPROM parser.
+			return ParseBaseEepromAddress((HwMgr.AddressParseState*)state);
 		}
 
 		internal static unsafe HwMgr.EepromAddress** EepromIteratorCurrent(std.EepromIteratorBase* iterator)
@@ -1287,23 +1287,23 @@ using std;
 
 		internal static unsafe void ParseCrfsPciPresto64Address(HwMgr.CRFSPCIPresto64AddressParseState* state)
 		{
-			// The four CRFS PCI address parsers all share rxe. Any per-type difference must live
+			// The four CRFS PCI address parsers all share ParseBaseAddress. Any per-type difference must live
 			// in the state, not in this step.
-			rxe((HwMgr.AddressParseState*)state);
+			ParseBaseAddress((HwMgr.AddressParseState*)state);
 		}
 
 		internal static unsafe void ParseCrfsPciPrestoAddress(HwMgr.CRFSPCIPrestoAddressParseState* state)
 		{
-			rxe((HwMgr.AddressParseState*)state);
+			ParseBaseAddress((HwMgr.AddressParseState*)state);
 		}
 
 		internal static unsafe void ParseCrfsPci8Address(HwMgr.CRFSPCI8AddressParseState* state)
 		{
-			rxe((HwMgr.AddressParseState*)state);
+			ParseBaseAddress((HwMgr.AddressParseState*)state);
 		}
 
 		internal static unsafe void ParseCrfsPci16Address(HwMgr.CRFSPCI16AddressParseState* state)
 		{
-			rxe((HwMgr.AddressParseState*)state);
+			ParseBaseAddress((HwMgr.AddressParseState*)state);
 		}
 	}

@@ -19,11 +19,11 @@ internal partial class Module1 {
     internal static unsafe void ParseRegion(HwMgr.RegionParseState* self) {
         // Both parse-state types start with the base ParseState, so the pointer cast reaches the
         // shared parse routine.
-        qxm((HwMgr.ParseState*)self);
+        ParseBaseState((HwMgr.ParseState*)self);
     }
     
     internal static unsafe void ParsePciMarker(HwMgr.PciMarkerParseState* self) {
-        qxm((HwMgr.ParseState*)self);
+        ParseBaseState((HwMgr.ParseState*)self);
     }
     
     internal static unsafe int GetPciBridgeEepromSize(HwMgr.PciNonTransparentBridgeEepromAddress* self) {
@@ -79,7 +79,7 @@ internal partial class Module1 {
     
     internal static unsafe void ResetM24C512(HwMgr.I2CbusM24C512EepromAddress* self) {
         // Reset is shared with the M24C32 type, so that path must stay valid for both layouts.
-        rzz((HwMgr.I2CbusM24C32EepromAddress*)self);
+        ResetM24C32((HwMgr.I2CbusM24C32EepromAddress*)self);
     }
     
     internal static unsafe int GetM24C512MaxOffset(HwMgr.I2CbusM24C512EepromAddress* self) {
@@ -124,14 +124,14 @@ internal partial class Module1 {
     }
     
     internal static unsafe void ReleaseAbmTree(std.abm* self) {
-        sey((std.abn*)self);
+        DestroyAbnTree((std.abn*)self);
     }
     
     internal static unsafe void* ReleaseAddressRegistry(HwMgr.AddressRegistry* self, uint flags) {
         // Runs the destructor first. Bit 0 of flags then decides whether the storage is also
         // released. The pointer is returned either way, and the caller must not dereference it
         // when bit 0 was set.
-        qsa(self);
+        DestroyAddressRegistry(self);
         if (0U != (flags & 1U)) {
             delete(self);
         }
@@ -157,12 +157,12 @@ internal partial class Module1 {
     }
     
     internal static unsafe ListCursor* FindIteratorByKey(MapBase* self, ListCursor* result, int* _Keyval) {
-        *(long*)result = ych(self, _Keyval);
+        *(long*)result = FindMapCursorNode(self, _Keyval);
         return result;
     }
     
     internal static unsafe std.abo* FindAboByKey(std.abn* self, std.abo* result, int* _Keyval) {
-        *(long*)result = sfw(self, _Keyval);
+        *(long*)result = FindAbnNode(self, _Keyval);
         return result;
     }
     
@@ -237,7 +237,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.abl* AdvanceAbl(std.abl* self) {
-        sgs((std.abv*)self);
+        AdvanceAbv((std.abv*)self);
         return self;
     }
     
@@ -402,7 +402,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.adb* AdvanceAdb(std.adb* self) {
-        smx((std.adn*)self);
+        AdvanceAdn((std.adn*)self);
         return self;
     }
     
@@ -417,7 +417,7 @@ internal partial class Module1 {
     
     internal static unsafe std.ado* InsertUshort(std.adf* self, std.ado* result, ushort* _Val) {
         // Builds a node from the value first, then links it into the container.
-        snd(self, result, snq((std.adk*)self, _Val), false);
+        LinkAdfNode(self, result, BuildUshortNode((std.adk*)self, _Val), false);
         return result;
     }
     
@@ -447,7 +447,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.adb* RetreatAdb(std.adb* self) {
-        snn((std.adn*)self);
+        RetreatAdn((std.adn*)self);
         return self;
     }
     
@@ -538,7 +538,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe void ClearAen(std.aen* self) {
-        srx(self);
+        ReleaseAenNodes(self);
     }
     
     internal static unsafe void FreeAerHead(std.aer* self) {
@@ -709,7 +709,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.sz* FindSzByKey(std.sy* self, std.sz* result, ByteBuffer* _Keyval) {
-        *(long*)result = sug(self, _Keyval);
+        *(long*)result = FindSyNode(self, _Keyval);
         return result;
     }
     
@@ -761,7 +761,7 @@ internal partial class Module1 {
     
     internal static unsafe std.sz* InsertSzAt(std.sy* self, std.sz* result, std.sg _Where, std.sr* _Val) {
         // Builds the node from _Val before it is inserted near the _Where hint.
-        suz(self, result, _Where, svv((std.ta*)self, _Val));
+        LinkSyNodeAt(self, result, _Where, BuildSrNode((std.ta*)self, _Val));
         return result;
     }
     
@@ -780,12 +780,12 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.sg* AdvanceSg(std.sg* self) {
-        svn((std.td*)self);
+        AdvanceTd((std.td*)self);
         return self;
     }
     
     internal static unsafe std.sg* RetreatSg(std.sg* self) {
-        svo((std.td*)self);
+        RetreatTd((std.td*)self);
         return self;
     }
     
@@ -799,7 +799,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.sz* RetreatSz(std.sz* self) {
-        svo((std.td*)self);
+        RetreatTd((std.td*)self);
         return self;
     }
     
@@ -826,7 +826,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe void ConstructSr(NativeStructTen* _Alval, std.sr* _Pdest, std.sr* _Src) {
-        swj(_Alval, _Pdest, _Src);
+        CopyConstructSr(_Alval, _Pdest, _Src);
     }
     
     internal static unsafe std.sz* MoveSz(std.sz* _Arg) {
@@ -846,24 +846,24 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.ios_base* SetStreamFlagsOut(std.ios_base* _Iosbase) {
-        web(_Iosbase, 4);
+        SetIosFlags(_Iosbase, 4);
         return _Iosbase;
     }
     
     internal static unsafe void ClearAfgState(std.afg* self) {
-        sxz((std.afo*)self);
+        ClearAfoTree((std.afo*)self);
     }
     
     internal static unsafe void ClearFt4232hDeviceInfo(HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* self) {
-        sxv((std.afm*)self);
+        ClearAfmTree((std.afm*)self);
     }
     
     internal static unsafe void ClearAfhState(std.afh* self) {
-        sxa((std.afk*)self);
+        ClearAfkPair((std.afk*)self);
     }
     
     internal static unsafe void ClearAfjState(std.afj* self) {
-        sxv((std.afm*)self);
+        ClearAfmTree((std.afm*)self);
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -912,7 +912,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.afn* BuildAfnFromKey(std.afm* self, std.afn* result, ByteBuffer* _Keyval) {
-        *(long*)result = szw(self, _Keyval);
+        *(long*)result = FindAfmNode(self, _Keyval);
         return result;
     }
     
@@ -921,14 +921,14 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.afp* BuildAfpFromKey(std.afo* self, std.afp* result, int* _Keyval) {
-        *(long*)result = tac(self, _Keyval);
+        *(long*)result = FindAfoNode(self, _Keyval);
         return result;
     }
     
     internal static unsafe std.aga* BuildAgaFromKey(std.afo* self, std.aga* result, int* _Keyval) {
         // Here the callee fills result itself, unlike BuildAfpFromKey, which stores a returned
         // node pointer.
-        tab(self, result, _Keyval);
+        LookupAfoKey(self, result, _Keyval);
         return result;
     }
     
@@ -982,7 +982,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.afe* AdvanceAfe(std.afe* self) {
-        tai((std.agf*)self);
+        AdvanceAgf((std.agf*)self);
         return self;
     }
     
@@ -1070,25 +1070,25 @@ internal partial class Module1 {
     }
     
     internal static unsafe std.aff* AdvanceAff(std.aff* self) {
-        tbg((std.age*)self);
+        AdvanceAge((std.age*)self);
         return self;
     }
     
     internal static unsafe std.afh* InitFt4232hChannel(std.afh* self, ByteBuffer* _Val1, HwMgr.FT4232hDeviceFinder._FT4232hChannelInfo* _Val2) {
         // Constructs the channel entry from a key buffer and channel info in one call.
-        tct((std.afk*)self, _Val1, _Val2);
+        ConstructAfkPair((std.afk*)self, _Val1, _Val2);
         return self;
     }
     
     internal static unsafe std.agj* CopyAgjFromAfh(std.afm* self, std.agj* result, std.afh* _Val) {
         // Creates the node from _Val before linking it into the container.
-        tby(self, result, tcv((std.afv*)self, _Val), false);
+        LinkAfmNode(self, result, BuildAfhNode((std.afv*)self, _Val), false);
         return result;
     }
     
     internal static unsafe std.agk* CopyAgkFromAfi(std.afo* self, std.agk* result, std.afi* _Val) {
         // Creates the node from _Val before linking it into the container.
-        tca(self, result, tda((std.agc*)self, _Val), false);
+        LinkAfoNode(self, result, BuildAfiNode((std.agc*)self, _Val), false);
         return result;
     }
 }

@@ -4,7 +4,7 @@ using std;
 internal unsafe partial class Module1
 {
     /// <summary>
-    /// Runs phk on the slot only when _Ptr is non-null. If phk throws, the finally block deletes
+    /// Runs CopyConstructEeHeader on the slot only when _Ptr is non-null. If CopyConstructEeHeader throws, the finally block deletes
     /// the slot; on a normal return the guard is dismissed and the slot is kept.
     /// </summary>
     internal static unsafe void InvokeWithCleanupGuard(std.EeHeaderAccessInfoAllocator* a, HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
@@ -21,13 +21,13 @@ internal unsafe partial class Module1
                 return;
             }
 
-            phk(_Ptr, _Val);
-            // Dismissal comes after phk on purpose: the slot is freed only when phk has thrown.
+            CopyConstructEeHeader(_Ptr, _Val);
+            // Dismissal comes after CopyConstructEeHeader on purpose: the slot is freed only when CopyConstructEeHeader has thrown.
             scopeExit_Dismissed = true;
         }
         finally
         {
-            // Reached with the flag still false only when phk threw, so the partly built slot is
+            // Reached with the flag still false only when CopyConstructEeHeader threw, so the partly built slot is
             // released while the exception continues upward.
             if (!scopeExit_Dismissed)
             {
@@ -72,7 +72,7 @@ internal unsafe partial class Module1
     {
         // The mask is cleared before the value is written, so bits from an earlier setting inside
         // 0xE00 cannot remain.
-        web(_Iosbase, 0x200, 0xE00);
+        SetIosFlags(_Iosbase, 0x200, 0xE00);
         return _Iosbase;
     }
 
@@ -82,13 +82,13 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe std.ios_base* SetIosDecFlags(std.ios_base* _Iosbase)
     {
-        web(_Iosbase, 0x80, 0x1C0);
+        SetIosFlags(_Iosbase, 0x80, 0x1C0);
         return _Iosbase;
     }
 
     internal static unsafe std.ByteBuffer* ConcatStringPointers(std.ByteBuffer* a, std.ByteBuffer* _Right)
     {
-        return ybs(a, _Right);
+        return AppendString(a, _Right);
     }
 
     /// <summary>
@@ -156,12 +156,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void ThrowLogicErrorBase(std.logic_error* a)
     {
-        wdw((std.exception*)a);
+        DestroyException((std.exception*)a);
     }
 
     internal static unsafe void ThrowInvalidArgumentBase(std.invalid_argument* a)
     {
-        wdw((std.exception*)a);
+        DestroyException((std.exception*)a);
     }
 
     internal static unsafe void EnterCriticalSectionLock(HwMgr.CritSecLock* a)
@@ -215,12 +215,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Copies the whole of excpMsg into cfm, from offset 0 with the maximum count, which covers the
+    /// Copies the whole of excpMsg into exceptionMessage, from offset 0 with the maximum count, which covers the
     /// string to its end. It then clears cfn.
     /// </summary>
     internal static unsafe void ReleaseExceptionMessage(std.ByteBuffer* excpMsg)
     {
-        osw(cfm, excpMsg, 0ul, ulong.MaxValue);
+        AssignSubstring(exceptionMessage, excpMsg, 0ul, ulong.MaxValue);
         cfn = false;
     }
 
@@ -269,12 +269,12 @@ internal unsafe partial class Module1
 
     internal static unsafe std.NativeInputStream* AppendSByteToStream(std.NativeInputStream* _Istr, sbyte* _Ch)
     {
-        return ybz(_Istr, _Ch);
+        return ReadCharFromStream(_Istr, _Ch);
     }
 
     internal static unsafe std.NativeInputStream* AppendByteToStream(std.NativeInputStream* _Istr, byte* _Ch)
     {
-        return ybz(_Istr, (sbyte*)_Ch);
+        return ReadCharFromStream(_Istr, (sbyte*)_Ch);
     }
 
     /// <summary>
@@ -283,7 +283,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe std.NativeOutputStream* AppendByteToOutStream(std.NativeOutputStream* _Ostr, byte _Ch)
     {
-        return piy(_Ostr, (sbyte)_Ch);
+        return WriteCharToStream(_Ostr, (sbyte)_Ch);
     }
 
     internal static unsafe std.NativeInputStream* ReturnStreamPointer(std.NativeInputStream* _Arg)
@@ -296,7 +296,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe std.ByteBuffer* ConcatStringRange(std.ByteBuffer* a, std.ByteBuffer* _Right)
     {
-        return pnr(a, _Right, 0ul, ulong.MaxValue);
+        return AppendSubstring(a, _Right, 0ul, ulong.MaxValue);
     }
 
     internal static unsafe void NoOpDeviceInfo(HwMgr.DeviceInfo* a)
@@ -371,13 +371,13 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The nonscalar tag selects the element-by-element copy in ppj rather than a raw memory copy,
+    /// The nonscalar tag selects the element-by-element copy in CopyRangeToDestinationTagged rather than a raw memory copy,
     /// since 40-byte elements are not plain pointers.
     /// </summary>
     internal static unsafe std.ByteBuffer* CopyRangeToDestination(std.StringVectorConstIterator _First, std.StringVectorConstIterator _Last, std.ByteBuffer* _Dest, std.StringAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _t = default;
-        return ppj(_First, _Last, _Dest, _Al, _t);
+        return CopyRangeToDestinationTagged(_First, _Last, _Dest, _Al, _t);
     }
 
     internal static unsafe std.ByteBuffer* ReturnBytePointer(std.ByteBuffer* _Arg)
@@ -435,7 +435,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* DisposeUsbScanner(HwMgr.UsbScanner* a, uint b)
     {
-        qkg(a);
+        DestroyUsbScanner(a);
         // Only bit 0 is tested. With b = 0 the object is cleaned up in place and its storage is
         // left to the caller.
         if ((b & 1) != 0)
@@ -448,7 +448,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* DisposeDeviceString(HwMgr.DeviceString* a, uint b)
     {
-        pql(a);
+        DestroyDeviceString(a);
         if ((b & 1) != 0)
         {
             delete(a);
@@ -459,7 +459,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void* DisposePciDeviceString(HwMgr.PciDeviceString* a, uint b)
     {
-        qnz(a);
+        DestroyPciDeviceString(a);
         if ((b & 1) != 0)
         {
             delete(a);
@@ -501,7 +501,7 @@ internal unsafe partial class Module1
 
     internal static unsafe std.NativeStringOperand* AssignHandleOperator(std.NativeStringOperand* a, std.NativeStringOperand* _Right)
     {
-        owg((std.NativeStringBase*)a, (std.NativeStringBase*)_Right);
+        CopyAssignNativeStringBase((std.NativeStringBase*)a, (std.NativeStringBase*)_Right);
         return a;
     }
 
@@ -1121,12 +1121,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// The trailing 0 and the nonscalar tag select the per-element copy path in pym.
+    /// The trailing 0 and the nonscalar tag select the per-element copy path in CopyOxRangeToDestinationTagged.
     /// </summary>
     internal static unsafe std.NativeBuilderIterator* CopyOxRangeToDestination(std.NativeBuilderIterator* _First, std.NativeBuilderIterator* _Last, std.NativeBuilderIterator* _Dest, std.BuilderIteratorAllocator* _Al)
     {
         std._Nonscalar_ptr_iterator_tag _Ut = default;
-        return pym(_First, _Last, _Dest, _Al, 0L, _Ut);
+        return CopyOxRangeToDestinationTagged(_First, _Last, _Dest, _Al, 0L, _Ut);
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag ReturnNonscalarTagForOx(std.NativeBuilderIterator* a, std.NativeBuilderIterator* b)

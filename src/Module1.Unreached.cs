@@ -22,7 +22,7 @@ internal partial class Module1
     /// <summary>
     /// The message buffer that ReleaseExceptionMessage copies into.
     /// </summary>
-    internal static unsafe ByteBuffer* cfm;
+    internal static unsafe ByteBuffer* exceptionMessage;
 
     internal static bool cfn;
 
@@ -48,24 +48,24 @@ internal partial class Module1
     /// <summary>
     /// Assigns _Count characters of _Right starting at _Roff; the result is self.
     /// </summary>
-    internal static unsafe ByteBuffer* osw(ByteBuffer* self, ByteBuffer* _Right, ulong _Roff, ulong _Count)
+    internal static unsafe ByteBuffer* AssignSubstring(ByteBuffer* self, ByteBuffer* _Right, ulong _Roff, ulong _Count)
     {
         return self;
     }
 
-    internal static unsafe void ovx(std.hm* self)
+    internal static unsafe void DestroyHmTree(std.hm* self)
     {
     }
 
-    internal static unsafe void owg(NativeStringBase* self, NativeStringBase* _Right)
+    internal static unsafe void CopyAssignNativeStringBase(NativeStringBase* self, NativeStringBase* _Right)
     {
     }
 
-    internal static unsafe void owl(HandleBlock32* self)
+    internal static unsafe void ReleaseHgStorage(HandleBlock32* self)
     {
     }
 
-    internal static unsafe void owt(HashBlock32* self)
+    internal static unsafe void ReleaseHjStorage(HashBlock32* self)
     {
     }
 
@@ -77,7 +77,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void pax(NativeStringBase* self, std.il* result, std.ie._Node* _Newnode, [MarshalAs(UnmanagedType.U1)] bool _Leftish)
+    internal static unsafe void LinkNativeStringBaseNode(NativeStringBase* self, std.il* result, std.ie._Node* _Newnode, [MarshalAs(UnmanagedType.U1)] bool _Leftish)
     {
     }
 
@@ -85,20 +85,20 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe std.ie._Node* pbk(std.hu* self, ByteBuffer* _Val)
+    internal static unsafe std.ie._Node* BuildByteBufferNode(std.hu* self, ByteBuffer* _Val)
     {
         return null;
     }
 
     /// <summary>
-    /// Element-by-element copy of 160-byte HdwInfo elements through pgy. Returns the end of the
+    /// Element-by-element copy of 160-byte HdwInfo elements through CopyConstructHdwInfo. Returns the end of the
     /// written destination range.
     /// </summary>
-    internal static unsafe HwMgr.HdwInfo* pcg(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, HdwInfoAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe HwMgr.HdwInfo* UninitializedCopyHdwInfoTagged(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, HdwInfoAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         while (_First != _Last)
         {
-            pgy(_Dest, _First);
+            CopyConstructHdwInfo(_Dest, _First);
             _First = (HwMgr.HdwInfo*)((long)_First + 160);
             _Dest = (HwMgr.HdwInfo*)((long)_Dest + 160);
         }
@@ -106,29 +106,29 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Element-by-element copy of 280-byte EeHeaderAccessInfo elements through phk. Returns the end
+    /// Element-by-element copy of 280-byte EeHeaderAccessInfo elements through CopyConstructEeHeader. Returns the end
     /// of the written destination range.
     /// </summary>
-    internal static unsafe HwMgr.EeHeaderAccessInfo* pgv(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, EeHeaderAccessInfoAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe HwMgr.EeHeaderAccessInfo* UninitializedCopyEeHeaderTagged(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, EeHeaderAccessInfoAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         while (_First != _Last)
         {
-            phk(_Dest, _First);
+            CopyConstructEeHeader(_Dest, _First);
             _First = (HwMgr.EeHeaderAccessInfo*)((long)_First + 280);
             _Dest = (HwMgr.EeHeaderAccessInfo*)((long)_Dest + 280);
         }
         return _Dest;
     }
 
-    internal static unsafe void pgy(HwMgr.HdwInfo* self, HwMgr.HdwInfo* __that)
+    internal static unsafe void CopyConstructHdwInfo(HwMgr.HdwInfo* self, HwMgr.HdwInfo* __that)
     {
     }
 
-    internal static unsafe void phk(HwMgr.EeHeaderAccessInfo* self, HwMgr.EeHeaderAccessInfo* __that)
+    internal static unsafe void CopyConstructEeHeader(HwMgr.EeHeaderAccessInfo* self, HwMgr.EeHeaderAccessInfo* __that)
     {
     }
 
-    internal static unsafe NativeOutputStream* piy(NativeOutputStream* _Ostr, sbyte _Ch)
+    internal static unsafe NativeOutputStream* WriteCharToStream(NativeOutputStream* _Ostr, sbyte _Ch)
     {
         return _Ostr;
     }
@@ -136,21 +136,21 @@ internal partial class Module1
     /// <summary>
     /// Appends _Count characters of _Right starting at _Roff; the result is self.
     /// </summary>
-    internal static unsafe ByteBuffer* pnr(ByteBuffer* self, ByteBuffer* _Right, ulong _Roff, ulong _Count)
+    internal static unsafe ByteBuffer* AppendSubstring(ByteBuffer* self, ByteBuffer* _Right, ulong _Roff, ulong _Count)
     {
         return self;
     }
 
-    internal static unsafe ByteBuffer* ppj(StringVectorConstIterator _First, StringVectorConstIterator _Last, ByteBuffer* _Dest, StringAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
+    internal static unsafe ByteBuffer* CopyRangeToDestinationTagged(StringVectorConstIterator _First, StringVectorConstIterator _Last, ByteBuffer* _Dest, StringAllocator* _Al, std._Nonscalar_ptr_iterator_tag __unnamed004)
     {
         return _Dest;
     }
 
-    internal static unsafe void pqe(HwMgr.PhysicalDeviceFactory* self)
+    internal static unsafe void TearDownPhysicalDeviceFactory(HwMgr.PhysicalDeviceFactory* self)
     {
     }
 
-    internal static unsafe void pql(HwMgr.DeviceString* self)
+    internal static unsafe void DestroyDeviceString(HwMgr.DeviceString* self)
     {
     }
 
@@ -158,7 +158,7 @@ internal partial class Module1
     /// Each element is one 8-byte iterator, copied slot by slot. Returns the end of the written
     /// destination range.
     /// </summary>
-    internal static unsafe NativeBuilderIterator* pym(NativeBuilderIterator* _First, NativeBuilderIterator* _Last, NativeBuilderIterator* _Dest, BuilderIteratorAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe NativeBuilderIterator* CopyOxRangeToDestinationTagged(NativeBuilderIterator* _First, NativeBuilderIterator* _Last, NativeBuilderIterator* _Dest, BuilderIteratorAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         while (_First != _Last)
         {
@@ -169,23 +169,23 @@ internal partial class Module1
         return _Dest;
     }
 
-    internal static unsafe void pyu(HwMgr.DeviceRegistry* self)
+    internal static unsafe void TearDownDeviceRegistry(HwMgr.DeviceRegistry* self)
     {
     }
 
-    internal static unsafe void qbf(HwMgr.LatchRegistry* self)
+    internal static unsafe void TearDownLatchRegistry(HwMgr.LatchRegistry* self)
     {
     }
 
-    internal static unsafe void qbr(long self, std.kr* latchlist)
+    internal static unsafe void LoadRegistryLatchList(long self, std.kr* latchlist)
     {
     }
 
-    internal static unsafe void qkg(HwMgr.UsbScanner* self)
+    internal static unsafe void DestroyUsbScanner(HwMgr.UsbScanner* self)
     {
     }
 
-    internal static unsafe void qnz(HwMgr.PciDeviceString* self)
+    internal static unsafe void DestroyPciDeviceString(HwMgr.PciDeviceString* self)
     {
     }
 
@@ -223,28 +223,28 @@ internal partial class Module1
         exitListLockReady = false;
     }
 
-    internal static unsafe void wdr(long _Ptr)
+    internal static unsafe void IncrementLocaleRef(long _Ptr)
     {
     }
 
-    internal static unsafe void wdw(std.exception* self)
+    internal static unsafe void DestroyException(std.exception* self)
     {
     }
 
-    internal static unsafe void web(std.ios_base* self, int _Newfmtflags, int _Mask)
+    internal static unsafe void SetIosFlags(std.ios_base* self, int _Newfmtflags, int _Mask)
     {
     }
 
-    internal static unsafe void web(std.ios_base* self, int _Newfmtflags)
+    internal static unsafe void SetIosFlags(std.ios_base* self, int _Newfmtflags)
     {
     }
 
-    internal static unsafe ByteBuffer* ybs(ByteBuffer* self, ByteBuffer* _Right)
+    internal static unsafe ByteBuffer* AppendString(ByteBuffer* self, ByteBuffer* _Right)
     {
         return self;
     }
 
-    internal static unsafe NativeInputStream* ybz(NativeInputStream* _Istr, sbyte* _Ch)
+    internal static unsafe NativeInputStream* ReadCharFromStream(NativeInputStream* _Istr, sbyte* _Ch)
     {
         return _Istr;
     }
@@ -253,12 +253,12 @@ internal partial class Module1
     /// The stored EEPROM clock speed in Hz. SetEepClockSpeed writes it and GetEepClockSpeed reads
     /// it.
     /// </summary>
-    internal static uint eep;
+    internal static uint eepClockSpeed;
 
     /// <summary>
     /// Clears the container. The container carries no data here, so there is nothing to release.
     /// </summary>
-    internal static unsafe void qca(qm* self)
+    internal static unsafe void ClearQmTree(qm* self)
     {
     }
 
@@ -266,7 +266,7 @@ internal partial class Module1
     /// Looks up the node for _Keyval. There is nothing to search, so no node is found and null is
     /// returned.
     /// </summary>
-    internal static unsafe qs._Node* qdp(qm* self, ByteBuffer* _Keyval)
+    internal static unsafe qs._Node* FindQmNode(qm* self, ByteBuffer* _Keyval)
     {
         return null;
     }
@@ -279,17 +279,17 @@ internal partial class Module1
     /// Links _Newnode into the container and reports it through result. The node pointer is
     /// stored in the first slot of result.
     /// </summary>
-    internal static unsafe void qeu(qm* self, qx* result, qs._Node* _Newnode, bool _Leftish)
+    internal static unsafe void LinkQmNode(qm* self, qx* result, qs._Node* _Newnode, bool _Leftish)
     {
         *(qs._Node**)result = _Newnode;
     }
 
-    internal static unsafe void qex(qy* self, qz* result, rb._Node* _Newnode, bool _Leftish)
+    internal static unsafe void LinkQyNode(qy* self, qz* result, rb._Node* _Newnode, bool _Leftish)
     {
         *(rb._Node**)result = _Newnode;
     }
 
-    internal static unsafe void qez(hm* self, ra* result, std.ia._Node* _Newnode, bool _Leftish)
+    internal static unsafe void LinkHmNode(hm* self, ra* result, std.ia._Node* _Newnode, bool _Leftish)
     {
         *(std.ia._Node**)result = _Newnode;
     }
@@ -310,17 +310,17 @@ internal partial class Module1
     /// Builds a node from _Val. The value carries no data, so no node is made and null is
     /// returned.
     /// </summary>
-    internal static unsafe qs._Node* qgz(qt* self, qg* _Val)
+    internal static unsafe qs._Node* BuildQgNode(qt* self, qg* _Val)
     {
         return null;
     }
 
-    internal static unsafe rb._Node* qhc(rd* self, qi* _Val)
+    internal static unsafe rb._Node* BuildQiNode(rd* self, qi* _Val)
     {
         return null;
     }
 
-    internal static unsafe std.ia._Node* qhf(std.ib* self, qk* _Val)
+    internal static unsafe std.ia._Node* BuildQkNode(std.ib* self, qk* _Val)
     {
         return null;
     }
@@ -328,26 +328,26 @@ internal partial class Module1
     /// <summary>
     /// Constructs the value at _Pdest from _Src. The value carries no data, so nothing is copied.
     /// </summary>
-    internal static unsafe void qix(NativeStructEight* _Alval, qo* _Pdest, qg* _Src)
+    internal static unsafe void ConstructQoFromQg(NativeStructEight* _Alval, qo* _Pdest, qg* _Src)
     {
     }
 
-    internal static unsafe void qiy(rl* _Alval, re* _Pdest, qi* _Src)
+    internal static unsafe void ConstructReFromQi(rl* _Alval, re* _Pdest, qi* _Src)
     {
     }
 
-    internal static unsafe void qiz(NativeValueSix* _Alval, std.ho* _Pdest, qk* _Src)
+    internal static unsafe void ConstructHoFromQk(NativeValueSix* _Alval, std.ho* _Pdest, qk* _Src)
     {
     }
 
-    internal static unsafe void qko(sl* self)
+    internal static unsafe void ClearSlTree(sl* self)
     {
     }
 
     /// <summary>
     /// Looks up the set node for _Keyval. There is nothing to search, so null is returned.
     /// </summary>
-    internal static unsafe sw._Node* qlp(sl* self, ByteBuffer* _Keyval)
+    internal static unsafe sw._Node* FindSlNode(sl* self, ByteBuffer* _Keyval)
     {
         return null;
     }
@@ -356,7 +356,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void qmu(sl* self, tg* result, sw._Node* _Newnode, bool _Leftish)
+    internal static unsafe void LinkSlNode(sl* self, tg* result, sw._Node* _Newnode, bool _Leftish)
     {
         *(sw._Node**)result = _Newnode;
     }
@@ -365,12 +365,12 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe sw._Node* qnh(sx* self, sj* _Val)
+    internal static unsafe sw._Node* BuildSjNode(sx* self, sj* _Val)
     {
         return null;
     }
 
-    internal static unsafe void qnu(NativeStructNine* _Alval, sp* _Pdest, sj* _Src)
+    internal static unsafe void ConstructSpFromSj(NativeStructNine* _Alval, sp* _Pdest, sj* _Src)
     {
     }
 
@@ -386,18 +386,18 @@ internal partial class Module1
     /// Sends the I/O control request given by code. The manager carries no device to send it on,
     /// so nothing is sent.
     /// </summary>
-    internal static unsafe void qxd(HwMgr.SerialAddressBufferMgr* self, uint code, void* bufPtr, uint bufLen, void* rtrnPtr, uint rtrnLen, HwMgr.SerialAddressBufferMgr._IoCtrlStruct* ioPtr, uint timeout)
+    internal static unsafe void SendIoControl(HwMgr.SerialAddressBufferMgr* self, uint code, void* bufPtr, uint bufLen, void* rtrnPtr, uint rtrnLen, HwMgr.SerialAddressBufferMgr._IoCtrlStruct* ioPtr, uint timeout)
     {
     }
 
-    internal static unsafe void qyu(std.MapBase* self)
+    internal static unsafe void ClearMapTree(std.MapBase* self)
     {
     }
 
     /// <summary>
     /// Looks up the node for _Keyval. There is nothing to search, so null is returned.
     /// </summary>
-    internal static unsafe std.ListBase._Node* rak(std.MapBase* self, int* _Keyval)
+    internal static unsafe std.ListBase._Node* FindMapNode(std.MapBase* self, int* _Keyval)
     {
         return null;
     }
@@ -422,17 +422,17 @@ internal partial class Module1
     /// Builds the node from the key. The key carries no data, so no node is made and 0 is
     /// returned.
     /// </summary>
-    internal static unsafe ulong rcp(std.ListAllocator* self, std.InsertKey* _Val)
+    internal static unsafe ulong BuildInsertKeyNode(std.ListAllocator* self, std.InsertKey* _Val)
     {
         return 0uL;
     }
 
-    internal static unsafe ulong rct(std.ListAllocator* self, std.ValueRef* _Val)
+    internal static unsafe ulong BuildValueRefNode(std.ListAllocator* self, std.ValueRef* _Val)
     {
         return 0uL;
     }
 
-    internal static unsafe void rdr(std.NativeStructThirteen* _Alval, std.ElementEnd* _Pdest, std.ValueRef* _Src)
+    internal static unsafe void ConstructElementEndFromValueRef(std.NativeStructThirteen* _Alval, std.ElementEnd* _Pdest, std.ValueRef* _Src)
     {
     }
 
@@ -440,7 +440,7 @@ internal partial class Module1
     /// Copies [_First, _Last) to _Dest element by element. The elements carry no data, so nothing
     /// is copied; the end of the destination range is returned.
     /// </summary>
-    internal static unsafe ByteBuffer* rgl(ByteBuffer* _First, ByteBuffer* _Last, ByteBuffer* _Dest, StringAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
+    internal static unsafe ByteBuffer* CopyBytesRangeTagged(ByteBuffer* _First, ByteBuffer* _Last, ByteBuffer* _Dest, StringAllocator* _Al, long __unnamed004, std._Nonscalar_ptr_iterator_tag __unnamed005)
     {
         return _Dest + (_Last - _First);
     }
@@ -448,7 +448,7 @@ internal partial class Module1
     /// <summary>
     /// The shared address parse step. The state carries nothing to parse, so nothing is done.
     /// </summary>
-    internal static unsafe void rxe(HwMgr.AddressParseState* self)
+    internal static unsafe void ParseBaseAddress(HwMgr.AddressParseState* self)
     {
     }
 
@@ -457,15 +457,15 @@ internal partial class Module1
     /// reports success.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool rxh(HwMgr.AddressParseState* self)
+    internal static unsafe bool ParseBaseEepromAddress(HwMgr.AddressParseState* self)
     {
         return true;
     }
 
     /// <summary>
-    /// Frees a buffer allocated by wdy. A null pointer frees nothing.
+    /// Frees a buffer allocated by NewArray. A null pointer frees nothing.
     /// </summary>
-    internal static unsafe void wds(void* _Ptr)
+    internal static unsafe void DeleteArray(void* _Ptr)
     {
         Marshal.FreeHGlobal((System.IntPtr)_Ptr);
     }
@@ -473,141 +473,141 @@ internal partial class Module1
     /// <summary>
     /// Allocates a native buffer of _Size bytes.
     /// </summary>
-    internal static unsafe void* wdy(ulong _Size)
+    internal static unsafe void* NewArray(ulong _Size)
     {
         return (void*)Marshal.AllocHGlobal((nint)_Size);
     }
 
-    internal static unsafe void qsa(HwMgr.AddressRegistry* self)
+    internal static unsafe void DestroyAddressRegistry(HwMgr.AddressRegistry* self)
     {
     }
 
-    internal static unsafe void qxm(HwMgr.ParseState* self)
+    internal static unsafe void ParseBaseState(HwMgr.ParseState* self)
     {
     }
 
-    internal static unsafe void rzz(HwMgr.I2CbusM24C32EepromAddress* self)
+    internal static unsafe void ResetM24C32(HwMgr.I2CbusM24C32EepromAddress* self)
     {
     }
 
-    internal static unsafe void sey(std.abn* self)
+    internal static unsafe void DestroyAbnTree(std.abn* self)
     {
     }
 
-    internal static unsafe long sfw(std.abn* self, int* _Keyval)
+    internal static unsafe long FindAbnNode(std.abn* self, int* _Keyval)
     {
         return 0L;
     }
 
-    internal static unsafe void sgs(std.abv* self)
+    internal static unsafe void AdvanceAbv(std.abv* self)
     {
     }
 
-    internal static unsafe void smx(std.adn* self)
+    internal static unsafe void AdvanceAdn(std.adn* self)
     {
     }
 
-    internal static unsafe void snd(std.adf* self, std.ado* result, std.adj._Node* _Newnode, bool _Leftish)
+    internal static unsafe void LinkAdfNode(std.adf* self, std.ado* result, std.adj._Node* _Newnode, bool _Leftish)
     {
     }
 
-    internal static unsafe void snn(std.adn* self)
+    internal static unsafe void RetreatAdn(std.adn* self)
     {
     }
 
-    internal static unsafe std.adj._Node* snq(std.adk* self, ushort* _Val)
+    internal static unsafe std.adj._Node* BuildUshortNode(std.adk* self, ushort* _Val)
     {
         return null;
     }
 
-    internal static unsafe void srx(std.aen* self)
+    internal static unsafe void ReleaseAenNodes(std.aen* self)
     {
     }
 
-    internal static unsafe long sug(std.sy* self, ByteBuffer* _Keyval)
+    internal static unsafe long FindSyNode(std.sy* self, ByteBuffer* _Keyval)
     {
         return 0L;
     }
 
-    internal static unsafe void suz(std.sy* self, std.sz* result, std.sg _Where, std.tb._Node* _Newnode)
+    internal static unsafe void LinkSyNodeAt(std.sy* self, std.sz* result, std.sg _Where, std.tb._Node* _Newnode)
     {
     }
 
-    internal static unsafe void svn(std.td* self)
+    internal static unsafe void AdvanceTd(std.td* self)
     {
     }
 
-    internal static unsafe void svo(std.td* self)
+    internal static unsafe void RetreatTd(std.td* self)
     {
     }
 
-    internal static unsafe std.tb._Node* svv(std.ta* self, std.sr* _Val)
+    internal static unsafe std.tb._Node* BuildSrNode(std.ta* self, std.sr* _Val)
     {
         return null;
     }
 
-    internal static unsafe void swj(NativeStructTen* _Alval, std.sr* _Pdest, std.sr* _Src)
+    internal static unsafe void CopyConstructSr(NativeStructTen* _Alval, std.sr* _Pdest, std.sr* _Src)
     {
     }
 
-    internal static unsafe void sxa(std.afk* self)
+    internal static unsafe void ClearAfkPair(std.afk* self)
     {
     }
 
-    internal static unsafe void sxv(std.afm* self)
+    internal static unsafe void ClearAfmTree(std.afm* self)
     {
     }
 
-    internal static unsafe void sxz(std.afo* self)
+    internal static unsafe void ClearAfoTree(std.afo* self)
     {
     }
 
-    internal static unsafe long szw(std.afm* self, ByteBuffer* _Keyval)
+    internal static unsafe long FindAfmNode(std.afm* self, ByteBuffer* _Keyval)
     {
         return 0L;
     }
 
-    internal static unsafe void tab(std.afo* self, std.aga* result, int* _Keyval)
+    internal static unsafe void LookupAfoKey(std.afo* self, std.aga* result, int* _Keyval)
     {
         *(long*)result = 0L;
     }
 
-    internal static unsafe long tac(std.afo* self, int* _Keyval)
+    internal static unsafe long FindAfoNode(std.afo* self, int* _Keyval)
     {
         return 0L;
     }
 
-    internal static unsafe void tai(std.agf* self)
+    internal static unsafe void AdvanceAgf(std.agf* self)
     {
     }
 
-    internal static unsafe void tbg(std.age* self)
+    internal static unsafe void AdvanceAge(std.age* self)
     {
     }
 
-    internal static unsafe void tby(std.afm* self, std.agj* result, std.afw._Node* _Newnode, bool _Leftish)
+    internal static unsafe void LinkAfmNode(std.afm* self, std.agj* result, std.afw._Node* _Newnode, bool _Leftish)
     {
     }
 
-    internal static unsafe void tca(std.afo* self, std.agk* result, std.agb._Node* _Newnode, bool _Leftish)
+    internal static unsafe void LinkAfoNode(std.afo* self, std.agk* result, std.agb._Node* _Newnode, bool _Leftish)
     {
     }
 
-    internal static unsafe void tct(std.afk* self, ByteBuffer* _Val1, HwMgr.FT4232hDeviceFinder._FT4232hChannelInfo* _Val2)
+    internal static unsafe void ConstructAfkPair(std.afk* self, ByteBuffer* _Val1, HwMgr.FT4232hDeviceFinder._FT4232hChannelInfo* _Val2)
     {
     }
 
-    internal static unsafe std.afw._Node* tcv(std.afv* self, std.afh* _Val)
-    {
-        return null;
-    }
-
-    internal static unsafe std.agb._Node* tda(std.agc* self, std.afi* _Val)
+    internal static unsafe std.afw._Node* BuildAfhNode(std.afv* self, std.afh* _Val)
     {
         return null;
     }
 
-    internal static unsafe long ych(MapBase* self, int* _Keyval)
+    internal static unsafe std.agb._Node* BuildAfiNode(std.agc* self, std.afi* _Val)
+    {
+        return null;
+    }
+
+    internal static unsafe long FindMapCursorNode(MapBase* self, int* _Keyval)
     {
         return 0L;
     }

@@ -61,11 +61,11 @@ internal partial class Module1
 
     internal static unsafe void DestroyRuntimeError(std.runtime_error* self)
     {
-        wdw((std.exception*)self);
+        DestroyException((std.exception*)self);
     }
 
     /// <summary>
-    /// The impl pointer is copied before wdr is called on it, so wdr receives the same pointer that
+    /// The impl pointer is copied before IncrementLocaleRef is called on it, so IncrementLocaleRef receives the same pointer that
     /// self now holds.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
@@ -73,18 +73,18 @@ internal partial class Module1
     {
         long impl = *(long*)_Right;
         *(long*)self = impl;
-        wdr(impl);
+        IncrementLocaleRef(impl);
         return self;
     }
 
     internal static unsafe void DestroySystemError(std.system_error* self)
     {
-        wdw((std.exception*)self);
+        DestroyException((std.exception*)self);
     }
 
     internal static unsafe void DestroyIosFailure(std.ios_base.failure* self)
     {
-        wdw((std.exception*)self);
+        DestroyException((std.exception*)self);
     }
 
     internal static unsafe std.eo* ConstructEo(std.eo* self, CharAllocator* _Al)
@@ -178,7 +178,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyHe(std.he* self)
     {
-        ovx((std.hm*)self);
+        DestroyHmTree((std.hm*)self);
     }
 
     internal static unsafe ByteBuffer* AssignBu(ByteBuffer* self, ByteBuffer* _Right)
@@ -188,7 +188,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyHg(HandleBlock32* self)
     {
-        owl(self);
+        ReleaseHgStorage(self);
     }
 
     /// <summary>
@@ -221,7 +221,7 @@ internal partial class Module1
 
     internal static unsafe void DestroyHj(HashBlock32* self)
     {
-        owt(self);
+        ReleaseHjStorage(self);
     }
 
     internal static unsafe std.hk* CopyHjToHk(HashBlock32* self, std.hk* result)
@@ -279,8 +279,8 @@ internal partial class Module1
 
     internal static unsafe ByteBuffer* AssignBuFull(ByteBuffer* self, ByteBuffer* _Right)
     {
-        // Passing offset 0 and an all-ones count asks osw to copy all of _Right.
-        return osw(self, _Right, 0uL, 18446744073709551615uL);
+        // Passing offset 0 and an all-ones count asks AssignSubstring to copy all of _Right.
+        return AssignSubstring(self, _Right, 0uL, 18446744073709551615uL);
     }
 
     internal static unsafe CharAllocator* ConvertBuToCharAllocator(ByteBuffer* self, CharAllocator* result)
@@ -646,7 +646,7 @@ internal partial class Module1
 
     internal static unsafe std.il* ConstructIl(NativeStringBase* self, std.il* result, ByteBuffer* _Val)
     {
-        pax(self, result, pbk((std.hu*)self, _Val), false);
+        LinkNativeStringBaseNode(self, result, BuildByteBufferNode((std.hu*)self, _Val), false);
         return result;
     }
 
@@ -656,7 +656,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null destination counts as success and constructs nothing. If pgy throws, constructed
+    /// A null destination counts as success and constructs nothing. If CopyConstructHdwInfo throws, constructed
     /// stays false and the finally block runs the placement delete, which is a no-op, before the
     /// exception propagates.
     /// </summary>
@@ -672,7 +672,7 @@ internal partial class Module1
             }
             else
             {
-                pgy(_Pdest, _Src);
+                CopyConstructHdwInfo(_Pdest, _Src);
                 constructed = true;
             }
         }
@@ -684,7 +684,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null destination returns before the try, so pgy is only ever called with a non-null
+    /// A null destination returns before the try, so CopyConstructHdwInfo is only ever called with a non-null
     /// target.
     /// </summary>
     internal static unsafe void ConstructHdwInfoAllocatorElementPtr(HdwInfoAllocator* _Alval, HwMgr.HdwInfo* _Pdest, HwMgr.HdwInfo* _Src)
@@ -701,7 +701,7 @@ internal partial class Module1
         }
         try
         {
-            pgy(_Pdest, _Src);
+            CopyConstructHdwInfo(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -757,7 +757,7 @@ internal partial class Module1
             }
             else
             {
-                pgy(_Ptr, _Val);
+                CopyConstructHdwInfo(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -798,7 +798,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null slot returns before the try, so pgy is only ever called with a non-null slot.
+    /// A null slot returns before the try, so CopyConstructHdwInfo is only ever called with a non-null slot.
     /// </summary>
     internal static unsafe void ConstructHdwInfoAllocatorSlot(HdwInfoAllocator* self, HwMgr.HdwInfo* _Ptr, HwMgr.HdwInfo* _Val)
     {
@@ -811,7 +811,7 @@ internal partial class Module1
         }
         try
         {
-            pgy(_Ptr, _Val);
+            CopyConstructHdwInfo(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -830,9 +830,9 @@ internal partial class Module1
 
     internal static unsafe HwMgr.HdwInfo* UninitializedCopyHdwInfo(HwMgr.HdwInfo* _First, HwMgr.HdwInfo* _Last, HwMgr.HdwInfo* _Dest, HdwInfoAllocator* _Al)
     {
-        // The trailing 0 and the non-scalar tag make pcg take its element-by-element copy path
+        // The trailing 0 and the non-scalar tag make UninitializedCopyHdwInfoTagged take its element-by-element copy path
         // rather than a raw memory move.
-        return pcg(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopyHdwInfoTagged(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe std._Nonscalar_ptr_iterator_tag HdwIteratorTag(HwMgr.HdwInfo* first, HwMgr.HdwInfo* last)
@@ -863,7 +863,7 @@ internal partial class Module1
             }
             else
             {
-                pgy(_Ptr, _Val);
+                CopyConstructHdwInfo(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -911,7 +911,7 @@ internal partial class Module1
             }
             else
             {
-                pgy(_Pdest, _Src);
+                CopyConstructHdwInfo(_Pdest, _Src);
                 constructed = true;
             }
         }
@@ -934,7 +934,7 @@ internal partial class Module1
             }
             else
             {
-                pgy(_Ptr, _Val);
+                CopyConstructHdwInfo(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -1034,48 +1034,48 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same teardown pattern: pqe runs first, and the memory is freed only when bit 0 of flags is
+    /// Same teardown pattern: TearDownPhysicalDeviceFactory runs first, and the memory is freed only when bit 0 of flags is
     /// set.
     /// </summary>
     internal static unsafe void* DestroyPhysicalDeviceFactory(HwMgr.PhysicalDeviceFactory* self, uint flags)
     {
-        pqe(self);
+        TearDownPhysicalDeviceFactory(self);
         if ((flags & 1) != 0)
             delete(self);
         return self;
     }
 
     /// <summary>
-    /// Same teardown pattern: pyu runs first, and the memory is freed only when bit 0 of flags is
+    /// Same teardown pattern: TearDownDeviceRegistry runs first, and the memory is freed only when bit 0 of flags is
     /// set.
     /// </summary>
     internal static unsafe void* DestroyDeviceRegistry(HwMgr.DeviceRegistry* self, uint flags)
     {
-        pyu(self);
+        TearDownDeviceRegistry(self);
         if ((flags & 1) != 0)
             delete(self);
         return self;
     }
 
     /// <summary>
-    /// Same teardown pattern: qbf runs first, and the memory is freed only when bit 0 of flags is
+    /// Same teardown pattern: TearDownLatchRegistry runs first, and the memory is freed only when bit 0 of flags is
     /// set.
     /// </summary>
     internal static unsafe void* DestroyLatchRegistry(HwMgr.LatchRegistry* self, uint flags)
     {
-        qbf(self);
+        TearDownLatchRegistry(self);
         if ((flags & 1) != 0)
             delete(self);
         return self;
     }
 
     /// <summary>
-    /// The first 8 bytes of the manager are read as a 64-bit value and passed to qbr with the latch
+    /// The first 8 bytes of the manager are read as a 64-bit value and passed to LoadRegistryLatchList with the latch
     /// list. This relies on that field being the first member of the manager.
     /// </summary>
     internal static unsafe void LoadLatchList(HwMgr.HardwareManager* self, std.kr* latchlist)
     {
-        qbr(*(long*)self, latchlist);
+        LoadRegistryLatchList(*(long*)self, latchlist);
     }
 
     internal static unsafe std.kh* CopyKgToKh(KeyBlock32* self, std.kh* result)
@@ -1203,7 +1203,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Mirrors ConstructHdwInfoAllocatorElementSafely for EeHeaderAccessInfo, using phk as the copy step.
+    /// Mirrors ConstructHdwInfoAllocatorElementSafely for EeHeaderAccessInfo, using CopyConstructEeHeader as the copy step.
     /// </summary>
     internal static unsafe void ConstructEeHeaderSafely(EeHeaderAccessInfoAllocator* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
     {
@@ -1217,7 +1217,7 @@ internal partial class Module1
             }
             else
             {
-                phk(_Pdest, _Src);
+                CopyConstructEeHeader(_Pdest, _Src);
                 constructed = true;
             }
         }
@@ -1229,7 +1229,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null destination returns before phk is reached, as in ConstructHdwInfoAllocatorElementPtr.
+    /// A null destination returns before CopyConstructEeHeader is reached, as in ConstructHdwInfoAllocatorElementPtr.
     /// </summary>
     internal static unsafe void ConstructEeHeaderPtr(EeHeaderAccessInfoAllocator* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
     {
@@ -1245,7 +1245,7 @@ internal partial class Module1
         }
         try
         {
-            phk(_Pdest, _Src);
+            CopyConstructEeHeader(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1274,7 +1274,7 @@ internal partial class Module1
             }
             else
             {
-                phk(_Ptr, _Val);
+                CopyConstructEeHeader(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -1301,7 +1301,7 @@ internal partial class Module1
         }
         try
         {
-            phk(_Ptr, _Val);
+            CopyConstructEeHeader(_Ptr, _Val);
             constructed = true;
         }
         finally
@@ -1329,9 +1329,9 @@ internal partial class Module1
 
     internal static unsafe HwMgr.EeHeaderAccessInfo* UninitializedCopyEeHeader(HwMgr.EeHeaderAccessInfo* _First, HwMgr.EeHeaderAccessInfo* _Last, HwMgr.EeHeaderAccessInfo* _Dest, EeHeaderAccessInfoAllocator* _Al)
     {
-        // Same non-scalar element-by-element copy as UninitializedCopyHdwInfo, done here by pgv
+        // Same non-scalar element-by-element copy as UninitializedCopyHdwInfo, done here by UninitializedCopyEeHeaderTagged
         // for EeHeaderAccessInfo.
-        return pgv(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
+        return UninitializedCopyEeHeaderTagged(_First, _Last, _Dest, _Al, 0L, default(std._Nonscalar_ptr_iterator_tag));
     }
 
     internal static unsafe void ConstructEeHeaderElement(HwMgr.EeHeaderAccessInfo* _Ptr, HwMgr.EeHeaderAccessInfo* _Val)
@@ -1347,7 +1347,7 @@ internal partial class Module1
             }
             else
             {
-                phk(_Ptr, _Val);
+                CopyConstructEeHeader(_Ptr, _Val);
                 constructed = true;
             }
         }
@@ -1369,8 +1369,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null slot returns early. Otherwise phk copies _Src into _Pdest, and the no-op placement
-    /// delete runs only if phk throws.
+    /// A null slot returns early. Otherwise CopyConstructEeHeader copies _Src into _Pdest, and the no-op placement
+    /// delete runs only if CopyConstructEeHeader throws.
     /// </summary>
     internal static unsafe void ConstructEeHeaderSlot(EeHeaderAccessInfoAllocator* _Alval, HwMgr.EeHeaderAccessInfo* _Pdest, HwMgr.EeHeaderAccessInfo* _Src)
     {
@@ -1383,7 +1383,7 @@ internal partial class Module1
         }
         try
         {
-            phk(_Pdest, _Src);
+            CopyConstructEeHeader(_Pdest, _Src);
             constructed = true;
         }
         finally
