@@ -49,13 +49,13 @@ internal partial class Module1
 		DestroyAgp((std.agp*)_Ptr);
 	}
 
-	internal static unsafe std.afn* FinalizeAfnNode(std.afn* self)
+	internal static unsafe std.afn* RetreatAfn(std.afn* self)
 	{
 		RetreatAge((std.age*)self);
 		return self;
 	}
 
-	internal static unsafe std.afp* FinalizeAfpNode(std.afp* self)
+	internal static unsafe std.afp* RetreatAfp(std.afp* self)
 	{
 		RetreatAgf((std.agf*)self);
 		return self;
@@ -72,13 +72,13 @@ internal partial class Module1
 		return 461168601842738790uL;
 	}
 
-	internal static unsafe std.aff* FinalizeAffNode(std.aff* self)
+	internal static unsafe std.aff* RetreatAff(std.aff* self)
 	{
 		RetreatAge((std.age*)self);
 		return self;
 	}
 
-	internal static unsafe std.afe* FinalizeAfeNode(std.afe* self)
+	internal static unsafe std.afe* RetreatAfe(std.afe* self)
 	{
 		RetreatAgf((std.agf*)self);
 		return self;
@@ -154,7 +154,7 @@ internal partial class Module1
 	}
 
 	[global::System.Runtime.CompilerServices.SpecialName]
-	internal static unsafe HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* SwapDeviceInfo(HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* self, HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* other)
+	internal static unsafe HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* CopyAssignDeviceInfo(HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* self, HwMgr.FT4232hDeviceFinder._FT4232hDeviceInfo* other)
 	{
 		CopyAssignAfm((std.afm*)self, (std.afm*)other);
 		return self;
@@ -611,7 +611,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.abo* FinalizeAboNode(std.abo* self)
+	internal static unsafe std.abo* RetreatAbo(std.abo* self)
 	{
 		RetreatAbv((std.abv*)self);
 		return self;
@@ -623,7 +623,7 @@ internal partial class Module1
 		return 2305843009213693951uL;
 	}
 
-	internal static unsafe std.abl* FinalizeAblNode(std.abl* self)
+	internal static unsafe std.abl* RetreatAbl(std.abl* self)
 	{
 		RetreatAbv((std.abv*)self);
 		return self;
