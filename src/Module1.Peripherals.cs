@@ -268,7 +268,7 @@ internal partial class Module1 {
         // Allocates a normal (strong) handle with no target yet. The handle value is stored in the
         // first 8 bytes of self, and the target stays alive until FreeGcHandle runs.
         handle = (global::System.IntPtr)global::System.Runtime.InteropServices.GCHandle.Alloc(null);
-        *(long*)self = (long)handle;
+        *(long*)self = handle;
         return self;
     }
     

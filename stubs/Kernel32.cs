@@ -64,7 +64,7 @@ public static class Kernel32
     {
         lock (handles)
         {
-            return handles.TryGetValue((long)handle, out object target) ? target as T : null;
+            return handles.TryGetValue(handle, out object target) ? target as T : null;
         }
     }
 
@@ -85,7 +85,7 @@ public static class Kernel32
     {
         lock (handles)
         {
-            if (!handles.Remove((long)handle, out object target))
+            if (!handles.Remove(handle, out object target))
                 return false;
             (target as WaitHandle)?.Dispose();
             return true;
