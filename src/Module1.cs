@@ -143,12 +143,12 @@ internal partial class Module1
 
     internal static unsafe ulong MaxSizeWideCharAllocator(WideCharAllocator* self)
     {
-        return 9223372036854775807uL;
+        return long.MaxValue;
     }
 
     internal static unsafe ulong MaxSizeCharAllocator(CharAllocator* self)
     {
-        return 18446744073709551615uL;
+        return ulong.MaxValue;
     }
 
     internal static unsafe void* PlacementNew(ulong __unnamed000, void* _Where)
@@ -280,7 +280,7 @@ internal partial class Module1
     internal static unsafe ByteBuffer* AssignBuFull(ByteBuffer* self, ByteBuffer* _Right)
     {
         // Passing offset 0 and an all-ones count asks AssignSubstring to copy all of _Right.
-        return AssignSubstring(self, _Right, 0uL, 18446744073709551615uL);
+        return AssignSubstring(self, _Right, 0uL, ulong.MaxValue);
     }
 
     internal static unsafe CharAllocator* ConvertBuToCharAllocator(ByteBuffer* self, CharAllocator* result)
